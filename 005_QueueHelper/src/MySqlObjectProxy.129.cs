@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Queue.Helper
+{
+    /// <summary>
+    /// Values start at 1, so default(IDStyle), 0, names no member.
+    /// </summary>
+    public class MySqlObjectProxy : ObjectProxy
+    {
+        private enum IDStyle
+        {
+            集中屏 = 1,
+            窗口屏 =2
+        }
+    }
+}

@@ -1,0 +1,627 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Data;
+using MySql.Data.MySqlClient;
+using System.Data.Common;
+namespace Queue.Helper
+{
+	public partial class MySqlObjectProxy
+	{
+		
+		/// <summary>
+		/// 按C3查询
+		/// </summary>
+		/// <param name="input_C3">C3</param>
+		/// <returns></returns>
+		public override List<queueconfig> LoadqueueconfigsByC3(string input_C3)
+		{
+			// Returns every queueconfig row whose C3 equals the argument. If a row cannot be read,
+			// the error is logged and the rows read so far are returned. Errors from ExecuteReader
+			// itself are not caught and reach the caller.
+			string sql = @"SELECT 
+				  `ID`
+				, `Flag`
+				, `SysName`
+				, `Remarks`
+				, `IsDisabled`
+				, `MoreInfo`
+				, `C1`
+				, `C2`
+				, `C3`
+				, `N1`
+				, `N2`
+				, `N3`
+				, `T1`
+				, `T2`
+				, `T3`
+				FROM `queueconfig` WHERE `C3`=@C3";
+			// The command runs on the shared conn and trans, so it joins any open transaction.
+			// Every "@" in the text becomes "?", the marker the parameter is bound to. Because of
+			// that the SQL must not hold a literal "@".
+			MySqlCommand cmd = new MySqlCommand(sql.Replace("@","?"), conn, trans);
+			// The parameter name has no marker prefix and must match the placeholder after the
+			// replace, here ?C3.
+			MySqlParameter para = new MySqlParameter("C3", input_C3);  
+			para.MySqlDbType = MySqlDbType.String; 
+			cmd.Parameters.Add(para);
+			List<queueconfig> objs = new List<queueconfig>();
+			// The reader is opened before the try. A failure while executing is therefore neither
+			// logged nor closed here.
+			MySqlDataReader dr =  cmd.ExecuteReader();
+			try
+			{
+				// No match gives an empty list, not null.
+				while(dr.Read())
+				{
+					queueconfig r=new queueconfig();
+					r.ID = (string)GetValueByReaderFieldName(dr, "ID", "string");
+					r.Flag = (string)GetValueByReaderFieldName(dr, "Flag", "string");
+					r.SysName = (string)GetValueByReaderFieldName(dr, "SysName", "string");
+					r.Remarks = (string)GetValueByReaderFieldName(dr, "Remarks", "string");
+					// Each cast must match the boxed type the helper returns for the type name
+					// passed. A mismatch throws, ends the loop and leaves a partial list.
+					r.IsDisabled = (byte)GetValueByReaderFieldName(dr, "IsDisabled", "byte");
+					r.MoreInfo = (string)GetValueByReaderFieldName(dr, "MoreInfo", "string");
+					r.C1 = (string)GetValueByReaderFieldName(dr, "C1", "string");
+					r.C2 = (string)GetValueByReaderFieldName(dr, "C2", "string");
+					r.C3 = (string)GetValueByReaderFieldName(dr, "C3", "string");
+					r.N1 = (decimal)GetValueByReaderFieldName(dr, "N1", "decimal");
+					r.N2 = (decimal)GetValueByReaderFieldName(dr, "N2", "decimal");
+					r.N3 = (decimal)GetValueByReaderFieldName(dr, "N3", "decimal");
+					r.T1 = (DateTime)GetValueByReaderFieldName(dr, "T1", "DateTime");
+					r.T2 = (DateTime)GetValueByReaderFieldName(dr, "T2", "DateTime");
+					r.T3 = (DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime");
+					// A row is added only after all fifteen fields are read, so the list never
+					// holds a half-filled record.
+					objs.Add(r);
+				}
+			}
+			catch(Exception ex)
+			{
+				// The exception is swallowed. Callers cannot tell a failed read from a short
+				// result.
+				LogHelper.Log.Error(ex);
+			}
+			finally
+			{
+				// The reader must be closed before the shared connection can run another command.
+				dr.Close();
+			}
+			
+			return objs;
+		}
+		
+		/// <summary>
+		/// 按N1查询
+		/// </summary>
+		/// <param name="input_N1">N1</param>
+		/// <returns></returns>
+		public override List<queueconfig> LoadqueueconfigsByN1(decimal input_N1)
+		{
+			// Same as the C3 lookup, but matches N1 exactly as a decimal.
+			string sql = @"SELECT 
+				  `ID`
+				, `Flag`
+				, `SysName`
+				, `Remarks`
+				, `IsDisabled`
+				, `MoreInfo`
+				, `C1`
+				, `C2`
+				, `C3`
+				, `N1`
+				, `N2`
+				, `N3`
+				, `T1`
+				, `T2`
+				, `T3`
+				FROM `queueconfig` WHERE `N1`=@N1";
+			MySqlCommand cmd = new MySqlCommand(sql.Replace("@","?"), conn, trans);
+			MySqlParameter para = new MySqlParameter("N1", input_N1);  
+			para.MySqlDbType = MySqlDbType.Decimal; 
+			cmd.Parameters.Add(para);
+			List<queueconfig> objs = new List<queueconfig>();
+			MySqlDataReader dr =  cmd.ExecuteReader();
+			try
+			{
+				while(dr.Read())
+				{
+					queueconfig r=new queueconfig();
+					r.ID = (string)GetValueByReaderFieldName(dr, "ID", "string");
+					r.Flag = (string)GetValueByReaderFieldName(dr, "Flag", "string");
+					r.SysName = (string)GetValueByReaderFieldName(dr, "SysName", "string");
+					r.Remarks = (string)GetValueByReaderFieldName(dr, "Remarks", "string");
+					r.IsDisabled = (byte)GetValueByReaderFieldName(dr, "IsDisabled", "byte");
+					r.MoreInfo = (string)GetValueByReaderFieldName(dr, "MoreInfo", "string");
+					r.C1 = (string)GetValueByReaderFieldName(dr, "C1", "string");
+					r.C2 = (string)GetValueByReaderFieldName(dr, "C2", "string");
+					r.C3 = (string)GetValueByReaderFieldName(dr, "C3", "string");
+					r.N1 = (decimal)GetValueByReaderFieldName(dr, "N1", "decimal");
+					r.N2 = (decimal)GetValueByReaderFieldName(dr, "N2", "decimal");
+					r.N3 = (decimal)GetValueByReaderFieldName(dr, "N3", "decimal");
+					r.T1 = (DateTime)GetValueByReaderFieldName(dr, "T1", "DateTime");
+					r.T2 = (DateTime)GetValueByReaderFieldName(dr, "T2", "DateTime");
+					r.T3 = (DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime");
+					objs.Add(r);
+				}
+			}
+			catch(Exception ex)
+			{
+				LogHelper.Log.Error(ex);
+			}
+			finally
+			{
+				dr.Close();
+			}
+			
+			return objs;
+		}
+		
+		/// <summary>
+		/// 按N2查询
+		/// </summary>
+		/// <param name="input_N2">N2</param>
+		/// <returns></returns>
+		public override List<queueconfig> LoadqueueconfigsByN2(decimal input_N2)
+		{
+			// Same as the C3 lookup, but matches N2 exactly as a decimal.
+			string sql = @"SELECT 
+				  `ID`
+				, `Flag`
+				, `SysName`
+				, `Remarks`
+				, `IsDisabled`
+				, `MoreInfo`
+				, `C1`
+				, `C2`
+				, `C3`
+				, `N1`
+				, `N2`
+				, `N3`
+				, `T1`
+				, `T2`
+				, `T3`
+				FROM `queueconfig` WHERE `N2`=@N2";
+			MySqlCommand cmd = new MySqlCommand(sql.Replace("@","?"), conn, trans);
+			MySqlParameter para = new MySqlParameter("N2", input_N2);  
+			para.MySqlDbType = MySqlDbType.Decimal; 
+			cmd.Parameters.Add(para);
+			List<queueconfig> objs = new List<queueconfig>();
+			MySqlDataReader dr =  cmd.ExecuteReader();
+			try
+			{
+				while(dr.Read())
+				{
+					queueconfig r=new queueconfig();
+					r.ID = (string)GetValueByReaderFieldName(dr, "ID", "string");
+					r.Flag = (string)GetValueByReaderFieldName(dr, "Flag", "string");
+					r.SysName = (string)GetValueByReaderFieldName(dr, "SysName", "string");
+					r.Remarks = (string)GetValueByReaderFieldName(dr, "Remarks", "string");
+					r.IsDisabled = (byte)GetValueByReaderFieldName(dr, "IsDisabled", "byte");
+					r.MoreInfo = (string)GetValueByReaderFieldName(dr, "MoreInfo", "string");
+					r.C1 = (string)GetValueByReaderFieldName(dr, "C1", "string");
+					r.C2 = (string)GetValueByReaderFieldName(dr, "C2", "string");
+					r.C3 = (string)GetValueByReaderFieldName(dr, "C3", "string");
+					r.N1 = (decimal)GetValueByReaderFieldName(dr, "N1", "decimal");
+					r.N2 = (decimal)GetValueByReaderFieldName(dr, "N2", "decimal");
+					r.N3 = (decimal)GetValueByReaderFieldName(dr, "N3", "decimal");
+					r.T1 = (DateTime)GetValueByReaderFieldName(dr, "T1", "DateTime");
+					r.T2 = (DateTime)GetValueByReaderFieldName(dr, "T2", "DateTime");
+					r.T3 = (DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime");
+					objs.Add(r);
+				}
+			}
+			catch(Exception ex)
+			{
+				LogHelper.Log.Error(ex);
+			}
+			finally
+			{
+				dr.Close();
+			}
+			
+			return objs;
+		}
+		
+		/// <summary>
+		/// 按N3查询
+		/// </summary>
+		/// <param name="input_N3">N3</param>
+		/// <returns></returns>
+		public override List<queueconfig> LoadqueueconfigsByN3(decimal input_N3)
+		{
+			// Same as the C3 lookup, but matches N3 exactly as a decimal.
+			string sql = @"SELECT 
+				  `ID`
+				, `Flag`
+				, `SysName`
+				, `Remarks`
+				, `IsDisabled`
+				, `MoreInfo`
+				, `C1`
+				, `C2`
+				, `C3`
+				, `N1`
+				, `N2`
+				, `N3`
+				, `T1`
+				, `T2`
+				, `T3`
+				FROM `queueconfig` WHERE `N3`=@N3";
+			MySqlCommand cmd = new MySqlCommand(sql.Replace("@","?"), conn, trans);
+			MySqlParameter para = new MySqlParameter("N3", input_N3);  
+			para.MySqlDbType = MySqlDbType.Decimal; 
+			cmd.Parameters.Add(para);
+			List<queueconfig> objs = new List<queueconfig>();
+			MySqlDataReader dr =  cmd.ExecuteReader();
+			try
+			{
+				while(dr.Read())
+				{
+					queueconfig r=new queueconfig();
+					r.ID = (string)GetValueByReaderFieldName(dr, "ID", "string");
+					r.Flag = (string)GetValueByReaderFieldName(dr, "Flag", "string");
+					r.SysName = (string)GetValueByReaderFieldName(dr, "SysName", "string");
+					r.Remarks = (string)GetValueByReaderFieldName(dr, "Remarks", "string");
+					r.IsDisabled = (byte)GetValueByReaderFieldName(dr, "IsDisabled", "byte");
+					r.MoreInfo = (string)GetValueByReaderFieldName(dr, "MoreInfo", "string");
+					r.C1 = (string)GetValueByReaderFieldName(dr, "C1", "string");
+					r.C2 = (string)GetValueByReaderFieldName(dr, "C2", "string");
+					r.C3 = (string)GetValueByReaderFieldName(dr, "C3", "string");
+					r.N1 = (decimal)GetValueByReaderFieldName(dr, "N1", "decimal");
+					r.N2 = (decimal)GetValueByReaderFieldName(dr, "N2", "decimal");
+					r.N3 = (decimal)GetValueByReaderFieldName(dr, "N3", "decimal");
+					r.T1 = (DateTime)GetValueByReaderFieldName(dr, "T1", "DateTime");
+					r.T2 = (DateTime)GetValueByReaderFieldName(dr, "T2", "DateTime");
+					r.T3 = (DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime");
+					objs.Add(r);
+				}
+			}
+			catch(Exception ex)
+			{
+				LogHelper.Log.Error(ex);
+			}
+			finally
+			{
+				dr.Close();
+			}
+			
+			return objs;
+		}
+		
+		/// <summary>
+		/// 按T1查询
+		/// </summary>
+		/// <param name="input_T1">T1</param>
+		/// <returns></returns>
+		public override List<queueconfig> LoadqueueconfigsByT1(DateTime input_T1)
+		{
+			// Same as the C3 lookup, but matches T1 exactly as a DateTime. Values that differ in
+			// any stored time part do not match.
+			string sql = @"SELECT 
+				  `ID`
+				, `Flag`
+				, `SysName`
+				, `Remarks`
+				, `IsDisabled`
+				, `MoreInfo`
+				, `C1`
+				, `C2`
+				, `C3`
+				, `N1`
+				, `N2`
+				, `N3`
+				, `T1`
+				, `T2`
+				, `T3`
+				FROM `queueconfig` WHERE `T1`=@T1";
+			MySqlCommand cmd = new MySqlCommand(sql.Replace("@","?"), conn, trans);
+			MySqlParameter para = new MySqlParameter("T1", input_T1);  
+			para.MySqlDbType = MySqlDbType.DateTime; 
+			cmd.Parameters.Add(para);
+			List<queueconfig> objs = new List<queueconfig>();
+			MySqlDataReader dr =  cmd.ExecuteReader();
+			try
+			{
+				while(dr.Read())
+				{
+					queueconfig r=new queueconfig();
+					r.ID = (string)GetValueByReaderFieldName(dr, "ID", "string");
+					r.Flag = (string)GetValueByReaderFieldName(dr, "Flag", "string");
+					r.SysName = (string)GetValueByReaderFieldName(dr, "SysName", "string");
+					r.Remarks = (string)GetValueByReaderFieldName(dr, "Remarks", "string");
+					r.IsDisabled = (byte)GetValueByReaderFieldName(dr, "IsDisabled", "byte");
+					r.MoreInfo = (string)GetValueByReaderFieldName(dr, "MoreInfo", "string");
+					r.C1 = (string)GetValueByReaderFieldName(dr, "C1", "string");
+					r.C2 = (string)GetValueByReaderFieldName(dr, "C2", "string");
+					r.C3 = (string)GetValueByReaderFieldName(dr, "C3", "string");
+					r.N1 = (decimal)GetValueByReaderFieldName(dr, "N1", "decimal");
+					r.N2 = (decimal)GetValueByReaderFieldName(dr, "N2", "decimal");
+					r.N3 = (decimal)GetValueByReaderFieldName(dr, "N3", "decimal");
+					r.T1 = (DateTime)GetValueByReaderFieldName(dr, "T1", "DateTime");
+					r.T2 = (DateTime)GetValueByReaderFieldName(dr, "T2", "DateTime");
+					r.T3 = (DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime");
+					objs.Add(r);
+				}
+			}
+			catch(Exception ex)
+			{
+				LogHelper.Log.Error(ex);
+			}
+			finally
+			{
+				dr.Close();
+			}
+			
+			return objs;
+		}
+		
+		/// <summary>
+		/// 按T2查询
+		/// </summary>
+		/// <param name="input_T2">T2</param>
+		/// <returns></returns>
+		public override List<queueconfig> LoadqueueconfigsByT2(DateTime input_T2)
+		{
+			// Same as the C3 lookup, but matches T2 exactly as a DateTime.
+			string sql = @"SELECT 
+				  `ID`
+				, `Flag`
+				, `SysName`
+				, `Remarks`
+				, `IsDisabled`
+				, `MoreInfo`
+				, `C1`
+				, `C2`
+				, `C3`
+				, `N1`
+				, `N2`
+				, `N3`
+				, `T1`
+				, `T2`
+				, `T3`
+				FROM `queueconfig` WHERE `T2`=@T2";
+			MySqlCommand cmd = new MySqlCommand(sql.Replace("@","?"), conn, trans);
+			MySqlParameter para = new MySqlParameter("T2", input_T2);  
+			para.MySqlDbType = MySqlDbType.DateTime; 
+			cmd.Parameters.Add(para);
+			List<queueconfig> objs = new List<queueconfig>();
+			MySqlDataReader dr =  cmd.ExecuteReader();
+			try
+			{
+				while(dr.Read())
+				{
+					queueconfig r=new queueconfig();
+					r.ID = (string)GetValueByReaderFieldName(dr, "ID", "string");
+					r.Flag = (string)GetValueByReaderFieldName(dr, "Flag", "string");
+					r.SysName = (string)GetValueByReaderFieldName(dr, "SysName", "string");
+					r.Remarks = (string)GetValueByReaderFieldName(dr, "Remarks", "string");
+					r.IsDisabled = (byte)GetValueByReaderFieldName(dr, "IsDisabled", "byte");
+					r.MoreInfo = (string)GetValueByReaderFieldName(dr, "MoreInfo", "string");
+					r.C1 = (string)GetValueByReaderFieldName(dr, "C1", "string");
+					r.C2 = (string)GetValueByReaderFieldName(dr, "C2", "string");
+					r.C3 = (string)GetValueByReaderFieldName(dr, "C3", "string");
+					r.N1 = (decimal)GetValueByReaderFieldName(dr, "N1", "decimal");
+					r.N2 = (decimal)GetValueByReaderFieldName(dr, "N2", "decimal");
+					r.N3 = (decimal)GetValueByReaderFieldName(dr, "N3", "decimal");
+					r.T1 = (DateTime)GetValueByReaderFieldName(dr, "T1", "DateTime");
+					r.T2 = (DateTime)GetValueByReaderFieldName(dr, "T2", "DateTime");
+					r.T3 = (DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime");
+					objs.Add(r);
+				}
+			}
+			catch(Exception ex)
+			{
+				LogHelper.Log.Error(ex);
+			}
+			finally
+			{
+				dr.Close();
+			}
+			
+			return objs;
+		}
+		
+		/// <summary>
+		/// 按T3查询
+		/// </summary>
+		/// <param name="input_T3">T3</param>
+		/// <returns></returns>
+		public override List<queueconfig> LoadqueueconfigsByT3(DateTime input_T3)
+		{
+			// Same as the C3 lookup, but matches T3 exactly as a DateTime.
+			string sql = @"SELECT 
+				  `ID`
+				, `Flag`
+				, `SysName`
+				, `Remarks`
+				, `IsDisabled`
+				, `MoreInfo`
+				, `C1`
+				, `C2`
+				, `C3`
+				, `N1`
+				, `N2`
+				, `N3`
+				, `T1`
+				, `T2`
+				, `T3`
+				FROM `queueconfig` WHERE `T3`=@T3";
+			MySqlCommand cmd = new MySqlCommand(sql.Replace("@","?"), conn, trans);
+			MySqlParameter para = new MySqlParameter("T3", input_T3);  
+			para.MySqlDbType = MySqlDbType.DateTime; 
+			cmd.Parameters.Add(para);
+			List<queueconfig> objs = new List<queueconfig>();
+			MySqlDataReader dr =  cmd.ExecuteReader();
+			try
+			{
+				while(dr.Read())
+				{
+					queueconfig r=new queueconfig();
+					r.ID = (string)GetValueByReaderFieldName(dr, "ID", "string");
+					r.Flag = (string)GetValueByReaderFieldName(dr, "Flag", "string");
+					r.SysName = (string)GetValueByReaderFieldName(dr, "SysName", "string");
+					r.Remarks = (string)GetValueByReaderFieldName(dr, "Remarks", "string");
+					r.IsDisabled = (byte)GetValueByReaderFieldName(dr, "IsDisabled", "byte");
+					r.MoreInfo = (string)GetValueByReaderFieldName(dr, "MoreInfo", "string");
+					r.C1 = (string)GetValueByReaderFieldName(dr, "C1", "string");
+					r.C2 = (string)GetValueByReaderFieldName(dr, "C2", "string");
+					r.C3 = (string)GetValueByReaderFieldName(dr, "C3", "string");
+					r.N1 = (decimal)GetValueByReaderFieldName(dr, "N1", "decimal");
+					r.N2 = (decimal)GetValueByReaderFieldName(dr, "N2", "decimal");
+					r.N3 = (decimal)GetValueByReaderFieldName(dr, "N3", "decimal");
+					r.T1 = (DateTime)GetValueByReaderFieldName(dr, "T1", "DateTime");
+					r.T2 = (DateTime)GetValueByReaderFieldName(dr, "T2", "DateTime");
+					r.T3 = (DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime");
+					objs.Add(r);
+				}
+			}
+			catch(Exception ex)
+			{
+				LogHelper.Log.Error(ex);
+			}
+			finally
+			{
+				dr.Close();
+			}
+			
+			return objs;
+		}
+
+		/// <summary>
+		/// 查询
+		/// </summary>
+		/// <param name="args"></param>
+		/// <returns></returns>
+		public override SearchModel<queueconfig> Searchqueueconfig(Search_queueconfig args)
+		{
+			// Runs a filtered, sorted, paged search and fills Total with the number of matches
+			// across all pages. Read errors are logged, and the total and rows read so far are
+			// returned.
+			SearchModel<queueconfig> result = new SearchModel<queueconfig>();
+			// The constant "1=1" gives a fixed WHERE, so each filter below can be appended after
+			// it whether or not earlier ones were.
+			StringBuilder sbSql = new StringBuilder(@"SELECT 
+				  `ID`
+				, `Flag`
+				, `SysName`
+				, `Remarks`
+				, `IsDisabled`
+				, `MoreInfo`
+				, `C1`
+				, `C2`
+				, `C3`
+				, `N1`
+				, `N2`
+				, `N3`
+				, `T1`
+				, `T2`
+				, `T3`
+				FROM `queueconfig` WHERE 1=1");
+			MySqlCommand cmd = new MySqlCommand();
+			// Parameter names carry an "as_" prefix so they stay distinct from the column names in
+			// the text.
+			SetParameters_Equals(sbSql, cmd, "ID", "as_ID", args.ID);
+			SetParameters_Equals(sbSql, cmd, "Flag", "as_Flag", args.Flag);
+			SetParameters_Equals(sbSql, cmd, "SysName", "as_SysName", args.SysName);
+			SetParameters_Equals(sbSql, cmd, "Remarks", "as_Remarks", args.Remarks);
+			
+			// IsDisabled is read back as a byte but is filtered as a nullable int range.
+			SetParameters_Between(sbSql, cmd, "IsDisabled", "as_IsDisabled", (int?)args.IsDisabledFrom, (int?)args.IsDisabledTo);
+			SetParameters_Equals(sbSql, cmd, "MoreInfo", "as_MoreInfo", args.MoreInfo);
+			SetParameters_Equals(sbSql, cmd, "C1", "as_C1", args.C1);
+			SetParameters_Equals(sbSql, cmd, "C2", "as_C2", args.C2);
+			SetParameters_Equals(sbSql, cmd, "C3", "as_C3", args.C3);
+			
+			SetParameters_Between(sbSql, cmd, "N1", "as_N1", args.N1From, args.N1To);
+			
+			SetParameters_Between(sbSql, cmd, "N2", "as_N2", args.N2From, args.N2To);
+			
+			SetParameters_Between(sbSql, cmd, "N3", "as_N3", args.N3From, args.N3To);
+			
+			
+			SetParameters_Between(sbSql, cmd, "T1", "as_T1", args.T1From, args.T1To);
+			
+			SetParameters_Between(sbSql, cmd, "T2", "as_T2", args.T2From, args.T2To);
+			
+			SetParameters_Between(sbSql, cmd, "T3", "as_T3", args.T3From, args.T3To);
+			
+			
+			// The count wraps the filtered query before ORDER BY and LIMIT are added. That way
+			// Total counts every match, not just the page. Both statements use the same parameters
+			// on this one command.
+			string countSql = string.Format("SELECT COUNT(*) FROM ({0}) as T", sbSql.ToString());
+			// OrderBy is used only if it is a comma-separated list of column names. Each name may
+			// be backticked or dotted and may be followed by ASC or DESC. Example: "SysName DESC,
+			// `ID`" passes. Anything else, such as text with brackets or a semicolon, is dropped
+			// and the rows come back in no defined order.
+			if (!string.IsNullOrEmpty(args.Info.OrderBy)
+				&& Regex.IsMatch(args.Info.OrderBy, @"^\s*`?[\w.]+`?(\s+(ASC|DESC))?(\s*,\s*`?[\w.]+`?(\s+(ASC|DESC))?)*\s*$", RegexOptions.IgnoreCase))
+			{
+				sbSql.Append(string.Format(" ORDER BY {0}", args.Info.OrderBy));
+			}
+			// The LIMIT form is offset then row count. Example: Start 20 and PageSize 10 return
+			// matches 21 to 30. Start is zero-based.
+			sbSql.Append(string.Format(" LIMIT {0},{1}",args.Info.Start,args.Info.PageSize));
+		    // Two statements go in one batch, with the count first. The reader depends on this
+		    // order, so swapping them would put page rows where the total is expected.
+		    cmd.CommandText = countSql.Replace("@","?")+";"+ sbSql.ToString().Replace("@", "?"); //多条SQL 
+			// Connection and transaction are set after the text, from the same shared fields as
+			// the single-column lookups.
+			cmd.Connection = conn;
+			cmd.Transaction = trans;
+			
+			
+			List<queueconfig> objs = new List<queueconfig>();
+			MySqlDataReader dr =  cmd.ExecuteReader();
+			try
+			{
+				// The first result set always has exactly one row, the count.
+				dr.Read();
+				// COUNT(*) is read as a decimal, so Total holds a decimal even though the value is
+				// whole.
+				result.Total = dr.GetDecimal(0);
+				// Moves to the second result set, the page rows. With zero matches it is empty and
+				// Total is 0.
+				dr.NextResult();
+				
+				while(dr.Read())
+				{
+					queueconfig r=new queueconfig();
+					r.ID = (string)GetValueByReaderFieldName(dr, "ID", "string");
+					r.Flag = (string)GetValueByReaderFieldName(dr, "Flag", "string");
+					r.SysName = (string)GetValueByReaderFieldName(dr, "SysName", "string");
+					r.Remarks = (string)GetValueByReaderFieldName(dr, "Remarks", "string");
+					r.IsDisabled = (byte)GetValueByReaderFieldName(dr, "IsDisabled", "byte");
+					r.MoreInfo = (string)GetValueByReaderFieldName(dr, "MoreInfo", "string");
+					r.C1 = (string)GetValueByReaderFieldName(dr, "C1", "string");
+					r.C2 = (string)GetValueByReaderFieldName(dr, "C2", "string");
+					r.C3 = (string)GetValueByReaderFieldName(dr, "C3", "string");
+					r.N1 = (decimal)GetValueByReaderFieldName(dr, "N1", "decimal");
+					r.N2 = (decimal)GetValueByReaderFieldName(dr, "N2", "decimal");
+					r.N3 = (decimal)GetValueByReaderFieldName(dr, "N3", "decimal");
+					r.T1 = (DateTime)GetValueByReaderFieldName(dr, "T1", "DateTime");
+					r.T2 = (DateTime)GetValueByReaderFieldName(dr, "T2", "DateTime");
+					r.T3 = (DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime");
+					// The page rows arrive in the same order as ORDER BY when one was applied.
+					result.Objs.Add(r);
+				}
+			}
+			catch(Exception ex)
+			{
+				LogHelper.Log.Error(ex);
+			}
+			finally
+			{
+				dr.Close();
+			}
+
+			// On a read error Total may be set while Objs is short or empty, so the two can
+			// disagree.
+			return result;
+		}
+	}
+}

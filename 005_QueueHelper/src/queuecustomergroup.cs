@@ -1,0 +1,87 @@
+using System;
+using System.Text;
+
+namespace Queue.Helper  {
+
+/// <summary>
+/// Customer group. ParentId is a plain string, and nothing here checks that it names an existing
+/// group or avoids cycles.
+/// </summary>
+public class queuecustomergroup {
+
+//属性
+//--------
+public queuecustomergroup() {
+	this.ID = "";
+	this.Name = "";
+	this.ParentId = "";
+	this.Remark = "";
+	this.CreateTime = DateTime.MinValue;
+	// User ids are stored as text only, and nothing here ties them to a user record.
+	this.CreateUserId = "";
+	this.ModifyTime = DateTime.MinValue;
+	this.ModifyUserId = "";
+} //end constructor queuecustomergroup
+
+public string ID {
+	get;
+	set;
+}
+
+public string Name {
+	get;
+	set;
+}
+
+public string ParentId {
+	get;
+	set;
+}
+
+public string Remark {
+	get;
+	set;
+}
+
+public DateTime CreateTime {
+	get;
+	set;
+}
+
+public string CreateUserId {
+	get;
+	set;
+}
+
+public DateTime ModifyTime {
+	get;
+	set;
+}
+
+public string ModifyUserId {
+	get;
+	set;
+}
+
+/// <summary>
+/// A create or modify time that was never set prints as DateTime.MinValue, in the current culture's
+/// date format.
+/// </summary>
+public string GetDescription() {
+StringBuilder lxDescription = new StringBuilder();
+lxDescription.AppendFormat("[Begin][queuecustomergroup]\r\n");
+lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+lxDescription.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
+lxDescription.AppendFormat("[ParentId]{0}\r\n",this.ParentId.ToString());
+lxDescription.AppendFormat("[Remark]{0}\r\n",this.Remark.ToString());
+lxDescription.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
+lxDescription.AppendFormat("[CreateUserId]{0}\r\n",this.CreateUserId.ToString());
+lxDescription.AppendFormat("[ModifyTime]{0}\r\n",this.ModifyTime.ToString());
+lxDescription.AppendFormat("[ModifyUserId]{0}\r\n",this.ModifyUserId.ToString());
+lxDescription.AppendFormat("[End][queuecustomergroup]\r\n");
+return lxDescription.ToString();
+} //end function GetDescription
+
+} // end class queuecustomergroup
+
+} // end namespace Queue.Helper {

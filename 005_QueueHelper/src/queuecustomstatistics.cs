@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+
+namespace Queue.Helper
+{
+    //app_customstatistics
+    public class queuecustomstatistics
+    {
+        ///<summary>
+        ///主键
+        ///</summary>
+        public int id { get; set; }
+        ///<summary>
+        ///身份证号
+        ///</summary>
+        public string IDCard { get; set; }
+        ///<summary>
+        ///姓名
+        ///</summary>
+        public string Name { get; set; }
+        ///<summary>
+        ///创建日期
+        ///</summary>
+        public DateTime CreateTime { get; set; }
+        ///<summary>
+        ///手机号码
+        ///</summary>
+        public string PhoneNumber { get; set; }
+        ///<summary>
+        ///外部接入点
+        ///</summary>
+        public string Location { get; set; }
+        ///<summary>
+        ///T1
+        ///</summary>
+        public string T1 { get; set; }
+        ///<summary>
+        ///T2
+        ///</summary>
+        public string T2 { get; set; }
+        ///<summary>
+        ///T3
+        ///</summary>
+        public string T3 { get; set; }
+
+
+        public queuecustomstatistics()
+        {
+                id=0;
+                IDCard="";
+                Name="";
+                CreateTime=DateTime.MinValue;
+                PhoneNumber="";
+                Location="";
+                T1="";
+                T2="";
+                T3="";
+        }
+
+        public string GetDescription()
+        {
+            StringBuilder loetr_txt = new StringBuilder();
+            loetr_txt.AppendFormat("[Begin][queuecustomstatistics]\r\n");
+            loetr_txt.AppendFormat("[id]{0}\r\n", id.ToString()); 
+            loetr_txt.AppendFormat("[IDCard]{0}\r\n", IDCard.ToString()); 
+            loetr_txt.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
+            loetr_txt.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
+            loetr_txt.AppendFormat("[PhoneNumber]{0}\r\n", PhoneNumber.ToString()); 
+            loetr_txt.AppendFormat("[Location]{0}\r\n", Location.ToString()); 
+            loetr_txt.AppendFormat("[T1]{0}\r\n", T1.ToString()); 
+            loetr_txt.AppendFormat("[T2]{0}\r\n", T2.ToString()); 
+            loetr_txt.AppendFormat("[T3]{0}\r\n", T3.ToString()); 
+            loetr_txt.AppendFormat("[End][queuecustomstatistics]\r\n");
+            return loetr_txt.ToString();
+        }
+    }
+}

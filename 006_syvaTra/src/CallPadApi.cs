@@ -1,0 +1,44 @@
+using System;
+
+namespace syvaTra
+{
+    public class CallPadApi : IDisposable
+    {
+        private unsafe nyDllLoader* pLoader;
+
+        private unsafe void ago()
+        {
+            uint h;
+            nyDllLoader* n;
+            nyDllLoader* p = this.pLoader;
+            if (p != null)
+            {
+                n = p;
+                // The loader's first int holds the library handle; zero skips FreeLibrary.
+                h = (uint)(*(int*)n);
+                if (h != 0u)
+                {
+                    Module1.FreeLibrary(h);
+                }
+                Module1.delete(n);
+                // Clearing the pointer makes repeated Dispose calls do nothing instead of freeing
+                // twice.
+                this.pLoader = null;
+            }
+        }
+
+        protected virtual void Dispose(bool A_0)
+        {
+            if (A_0)
+            {
+                ago();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,161 @@
+namespace Queue.Engine
+{
+    using Queue.Helper;
+    using System;
+    using System.Configuration;
+    using System.Threading;
+
+    public static class AutoCreateYYTime
+    {
+        private static object lckThread = new object();
+        private static bool tmpThreadRunning = false;
+        private static Thread tmpThread;
+
+        private static void CB_Thread(object obj)
+        {
+            try
+            {
+                NTrace.LogMessage("{0} started.", new object[] { "AutoCreateYYTime" });
+                while (true)
+                {
+                    Thread.Sleep(0x2710);
+                    try
+                    {
+                        Dowork();
+                    }
+                    catch (ThreadAbortException)
+                    {
+                        break;
+                    }
+                    catch (Exception exception)
+                    {
+                        NTrace.LogError(exception);
+                    }
+                    Thread.Sleep(0x927c0);
+                }
+            }
+            catch (ThreadAbortException)
+            {
+            }
+            catch (Exception exception2)
+            {
+                NTrace.LogError(exception2);
+            }
+            finally
+            {
+                object lckThread = null;
+                bool lockTaken = false;
+                try
+                {
+                    Monitor.Enter(lckThread = AutoCreateYYTime.lckThread, ref lockTaken);
+                    tmpThreadRunning = false;
+                }
+                finally
+                {
+                    if (lockTaken)
+                    {
+                        Monitor.Exit(lckThread);
+                    }
+                }
+                NTrace.LogMessage("{0} stopped.", new object[] { "AutoCreateYYTime" });
+            }
+        }
+
+        private static void Dowork()
+        {
+            string str = ConfigurationManager.AppSettings["MorningStartTime"];
+            foreach (queueservertype type in AppEngineExec.GetqueueservertypesByIsAutoYY(1))
+            {
+                for (int i = 1; i <= 30; i++)
+                {
+                    DateTime date = DateTime.Now.AddDays((double) i);
+                    string str2 = date.DayOfWeek.ToString();
+                    if ((str2 != "Saturday") && (str2 != "Sunday"))
+                    {
+                        if (AppEngineExec.QueueYYTimeService_GetByDate(type.TypeID, date).Count == 0)
+                        {
+                            AppEngineExec.Savequeueyytimesbydate(type.TypeID, str, date, 0, type.AutoYYCount.ToString());
+                        }
+                    }
+                    else if (AppEngineExec.QueueYYTimeService_GetByDate(type.TypeID, date).Count == 0)
+                    {
+                        AppEngineExec.Savequeueyytimesbydate(type.TypeID, str, date, 1, type.AutoYYCount.ToString());
+                    }
+                }
+            }
+        }
+
+        public static bool IsRunning
+        {
+            get
+            {
+                return (tmpThreadRunning && tmpThread.IsAlive);
+            }
+        }
+
+        public static void StartThread()
+        {
+            try
+            {
+                object lckThread = null;
+                bool lockTaken = false;
+                try
+                {
+                    Monitor.Enter(lckThread = AutoCreateYYTime.lckThread, ref lockTaken);
+                    if (tmpThreadRunning)
+                    {
+                        throw new ExSys("Thread is running!", new object[0]);
+                    }
+                    tmpThreadRunning = true;
+                }
+                finally
+                {
+                    if (lockTaken)
+                    {
+                        Monitor.Exit(lckThread);
+                    }
+                }
+                NTrace.LogMessage("{0} is starting...", new object[] { "AutoCreateYYTime" });
+                tmpThread = new Thread(new ParameterizedThreadStart(AutoCreateYYTime.CB_Thread));
+                tmpThread.SetApartmentState(ApartmentState.STA);
+                tmpThread.IsBackground = true;
+                tmpThread.Start();
+            }
+            catch (Exception exception)
+            {
+                NTrace.LogError(exception);
+            }
+        }
+
+        public static void StopThread()
+        {
+            try
+            {
+                object lckThread = null;
+                bool lockTaken = false;
+                try
+                {
+                    Monitor.Enter(lckThread = AutoCreateYYTime.lckThread, ref lockTaken);
+                    if (!tmpThreadRunning)
+                    {
+                        return;
+                    }
+                }
+                finally
+                {
+                    if (lockTaken)
+                    {
+                        Monitor.Exit(lckThread);
+                    }
+                }
+                NTrace.LogMessage("{0} is stopping...", new object[] { "AutoCreateYYTime" });
+                tmpThread.Abort();
+                tmpThread.Join();
+            }
+            catch (Exception exception)
+            {
+                NTrace.LogError(exception);
+            }
+        }
+    }
+}

@@ -1,0 +1,100 @@
+namespace Queue.Engine
+{
+    using Queue.Helper;
+    using System;
+    using System.ServiceModel;
+    using System.ServiceModel.Description;
+
+    public static class SvcManager
+    {
+        private static ServiceHost SvcServer;
+
+        public static void Start()
+        {
+            if (SvcServer == null)
+            {
+                try
+                {
+                    NTrace.LogMessage("Queue Engine v{0} is starting...", new object[] { App.Ver });
+                    AppEngineExec.DBProvider = App.DBProvider;
+                    AppEngineExec.DBConnStr = App.DBConnStr;
+                    SvcServer = new ServiceHost(typeof(AppEngine), new Uri[0]);
+                    SvcServer.Description.Name = "Queue.Engine";
+                    NetTcpBinding binding = new NetTcpBinding();
+                    binding.MaxConnections = App.AppEngineTCPPoolSize;
+                    binding.Security.Mode = SecurityMode.None;
+                    binding.MaxBufferSize = 0x7fffffff;
+                    binding.MaxBufferPoolSize = 0x7fffffffL;
+                    binding.MaxReceivedMessageSize = 0x7fffffffL;
+                    binding.ReaderQuotas.MaxArrayLength = 0x7fffffff;
+                    binding.ReaderQuotas.MaxBytesPerRead = 0x7fffffff;
+                    binding.ReaderQuotas.MaxDepth = 0x7fffffff;
+                    binding.ReaderQuotas.MaxNameTableCharCount = 0x7fffffff;
+                    binding.ReaderQuotas.MaxStringContentLength = 0x7fffffff;
+                    SvcServer.AddServiceEndpoint(typeof(AppEngineContract), binding, App.AppEngine);
+                    if (SvcServer.Description.Behaviors.Find<ServiceDebugBehavior>() == null)
+                    {
+                        ServiceDebugBehavior item = new ServiceDebugBehavior();
+                        item.IncludeExceptionDetailInFaults = true;
+                        SvcServer.Description.Behaviors.Add(item);
+                    }
+                    else
+                    {
+                        SvcServer.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+                    }
+                    if (SvcServer.Description.Behaviors.Find<ServiceMetadataBehavior>() == null)
+                    {
+                        ServiceMetadataBehavior behavior2 = new ServiceMetadataBehavior();
+                        behavior2.HttpGetEnabled = true;
+                        behavior2.HttpGetUrl = new Uri("http://localhost:10501/AppEngine");
+                        SvcServer.Description.Behaviors.Add(behavior2);
+                    }
+                    SvcServer.Open();
+                    NTrace.LogMessage("Queue Engine v{0} started.", new object[] { App.Ver });
+                    AutoProcess_Remove2His.StartThread();
+                    AutoCreateYYTime.StartThread();
+                    AutoBackTransferRecord.StartThread();
+                }
+                catch (Exception exception)
+                {
+                    NTrace.LogError(exception);
+                }
+            }
+        }
+
+        public static void Stop()
+        {
+            if (SvcServer != null)
+            {
+                bool flag = false;
+                try
+                {
+                    NTrace.LogMessage("Queue Engine v{0} is stopping...", new object[] { App.Ver });
+                    SvcServer.Close();
+                    NTrace.LogMessage("Queue Engine v{0} stopped.", new object[] { App.Ver });
+                }
+                catch (Exception exception)
+                {
+                    flag = true;
+                    NTrace.LogError(exception);
+                }
+                finally
+                {
+                    try
+                    {
+                        if (flag)
+                        {
+                            SvcServer.Abort();
+                            NTrace.LogMessage("Queue Engine v{0} stopped.", new object[] { App.Ver });
+                        }
+                    }
+                    catch (Exception exception2)
+                    {
+                        NTrace.LogError(exception2);
+                    }
+                    SvcServer = null;
+                }
+            }
+        }
+    }
+}
