@@ -9,7 +9,6 @@ using RendaDex.Media.Model.SecondaryDB;
 using System.Data.Common;
 using RendaDex.DBUtility;
 using System.Data;
-using RendaDex.Media.Model.Web;
 
 namespace RendaDex.Media.DBDAO
 {

@@ -5,7 +5,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using RendaDex.Media.IDAO;
 using RendaDex.Media.Model.DB;
-using RendaDex.Constans;
 using System.Data.Common;
 using RendaDex.DBUtility;
 using System.Data;

@@ -1,7 +1,6 @@
 using System;
 using RendaDex.Media.IDAO;
 using RendaDex.Media.Model.DB.WM;
-using RendaDex.Media.IDAO.Query;
 using RendaDex.Media.Model.DB;
 using System.Data;
 using RendaDex.DBUtility;

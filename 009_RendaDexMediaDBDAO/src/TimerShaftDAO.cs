@@ -1,7 +1,6 @@
 using RendaDex.DBUtility;
 using RendaDex.Media.IDAO;
 using RendaDex.Media.Model.DB;
-using RendaDex.Media.Web.BehindCode.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;

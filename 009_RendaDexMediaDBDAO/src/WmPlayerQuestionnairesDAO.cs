@@ -7,7 +7,6 @@ using System.Text;
 using NLog;
 using RendaDex.DBUtility;
 
-using RendaDex.Media.StaticBase;
 using System.Data.Common;
 using System.Data;
 

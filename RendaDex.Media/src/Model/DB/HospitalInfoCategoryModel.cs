@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+
+namespace RendaDex.Media.Model.DB
+{
+    public class HospitalInfoCategoryModel
+    {
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public string Isparent { get; set; }
+        public string ParentId { get; set; }
+        public string Belong { get; set; }
+        public string WardCode { get; set; }
+        public string OrderNo { get; set; }
+        public DateTime CreateTime { get; set; }
+        public DateTime ModifyTime { get; set; }
+        public string WardName { get; set; }
+        public string Category { get; set; }
+        public string Enable { get; set; }
+        public string GroupId { get; set; }
+    }
+}

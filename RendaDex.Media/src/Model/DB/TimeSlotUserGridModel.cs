@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace RendaDex.Media.Model.DB
+{
+    public class TimeSlotUserGridModel
+    {
+    }
+}

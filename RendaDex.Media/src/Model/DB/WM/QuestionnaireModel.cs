@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace RendaDex.Media.Model.DB.WM
+{
+    public class QuestionnaireModel
+    {
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public int State { get; set; }
+        public int Count { get; set; }
+        public string OrderNo { get; set; }
+        public string WardName { get; set; }
+        public string ModifyName { get; set; }
+        public int CheckState { get; set; }
+        public string LastPublishName { get; set; }
+        public string LastPublishTime { get; set; }
+        public DateTime ModifyTime { get; set; }
+        public string CheckWord { get; set; }
+    }
+}

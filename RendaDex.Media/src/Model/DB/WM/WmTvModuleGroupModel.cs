@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+
+namespace RendaDex.Media.Model.DB.WM
+{
+    public class WmTvModuleGroupModel
+    {
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public string Belong { get; set; }
+        public string WardCode { get; set; }
+        public string WardName { get; set; }
+        public string IsDefault { get; set; }
+        public string CreateId { get; set; }
+        public DateTime CreateTime { get; set; }
+        public string ModifyId { get; set; }
+        public DateTime ModifyTime { get; set; }
+        public string OrderNo { get; set; }
+    }
+}
