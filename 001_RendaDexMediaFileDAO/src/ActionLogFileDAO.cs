@@ -48,10 +48,10 @@ namespace RendaDex.Media.FileDAO
         {
             try
             {
-                // This scans only files directly in the table folder; GetTableDirectory creates
-                // that folder if needed.
+                // Add writes into day subfolders, so every folder under the table folder is
+                // scanned; GetTableDirectory creates that folder if needed.
                 string dir = GetTableDirectory();
-                string[] arr = Directory.GetFiles(dir);
+                string[] arr = Directory.GetFiles(dir, "*", SearchOption.AllDirectories);
                 List<ActionLogModel> list = new List<ActionLogModel>();
                 foreach (string f in arr)
                 {

@@ -17,7 +17,7 @@ namespace RendaDex.Media.FileDAO
             string root = AppDomain.CurrentDomain.BaseDirectory;
             // root is concatenated without a separator, so it must end with one; there is one
             // folder per day, named yyyyMMdd.
-            string dir = string.Format("{0}{1}\\{2}\\{3}", root, "logs", "dao", DateTime.Now.ToString("yyyyMMdd"));
+            string dir = string.Format("{0}{1}/{2}/{3}", root, "logs", "dao", DateTime.Now.ToString("yyyyMMdd"));
             // The file name is this object's ToString(), by default the full type name, so each
             // DAO type has its own log file.
             string file = ToString();
@@ -27,7 +27,7 @@ namespace RendaDex.Media.FileDAO
             // throw.
             try
             {
-                StreamWriter sw = File.AppendText(dir + "\\" + file);
+                StreamWriter sw = File.AppendText(dir + "/" + file);
                 sw.WriteLine(string.Format("{0} {1}", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), log));
                 sw.Flush();
                 sw.Close();
@@ -57,7 +57,7 @@ namespace RendaDex.Media.FileDAO
         protected string GetTableDirectory()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
-            string dir = root + "logs\\FileDAO\\" + TableName;
+            string dir = root + "logs/FileDAO/" + TableName;
             if (!Directory.Exists(dir))
                 Directory.CreateDirectory(dir);
             return dir;
@@ -68,7 +68,7 @@ namespace RendaDex.Media.FileDAO
         protected string GetTableDirectory(DateTime dateTime)
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
-            string dir = root + "logs\\FileDAO\\" + TableName;
+            string dir = root + "logs/FileDAO/" + TableName;
             if (!Directory.Exists(dir))
                 Directory.CreateDirectory(dir);
             dir = Path.Combine(dir, FormatDateTime(dateTime));

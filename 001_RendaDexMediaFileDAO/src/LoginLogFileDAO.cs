@@ -15,7 +15,7 @@ namespace RendaDex.Media.FileDAO
         protected override string TableName
         {
             // This nests the folder inside the ActionLog folder.
-            get { return "ActionLog\\LoginLog"; }
+            get { return "ActionLog/LoginLog"; }
         }
         public string Add(LoginLogModel model)
         {
