@@ -19,7 +19,8 @@ if ! mariadb-admin --socket=$SOCK ping >/dev/null 2>&1; then
 fi
 mariadb --socket=$SOCK -e "CREATE USER IF NOT EXISTS 'backend'@'localhost' IDENTIFIED BY 'backend';
   CREATE USER IF NOT EXISTS 'backend'@'127.0.0.1' IDENTIFIED BY 'backend';
-  GRANT ALL ON *.* TO 'backend'@'localhost'; GRANT ALL ON *.* TO 'backend'@'127.0.0.1'; FLUSH PRIVILEGES;"
+  GRANT ALL ON *.* TO 'backend'@'localhost'; GRANT ALL ON *.* TO 'backend'@'127.0.0.1'; FLUSH PRIVILEGES;
+  SET GLOBAL old_mode='UTF8_IS_UTF8MB3,NO_NULL_COLLATION_IDS';"  # MySql.Data 6.9 fails on NULL collation ids
 for f in $(ls */sql/*.sql 2>/dev/null | sort); do
   echo "loading $f"; mariadb --socket=$SOCK < "$f"
 done

@@ -24,7 +24,7 @@ namespace RendaDex.DBUtility
             xml = new XmlDocument();
             dbtype = DatabaseType.SQLITE;// 默认配置的是sqlite
 
-            xmlFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase) + @"\DBUtility.xml";
+            xmlFile = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath) + "/DBUtility.xml";
             xml.Load(xmlFile);
         }
 
