@@ -76,7 +76,7 @@ AND IsCall=1 AND IsProcessed=0 AND IsFinish=1 AND TO_DAYS(CreateTime) = TO_DAYS(
         public override int QueueTransferRecordService_BackTransferRecord()
         {
             StringBuilder strSql = new StringBuilder();
-			strSql.Append(@"insert into queuetransferrecordbak select * from queuetransferrecord where DATEDIFF(now(),CreatedTime) >=30");
+			strSql.Append(@"insert into queuetransferrecord_bak select * from queuetransferrecord where DATEDIFF(now(),CreatedTime) >=30");
             int count = new MySqlCommand(strSql.ToString().Replace('@','?'),conn,trans).ExecuteNonQuery();
             if (count > 0)
             {

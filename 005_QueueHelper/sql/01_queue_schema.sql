@@ -1,0 +1,583 @@
+-- The queue database of the Queue Engine (Queue.Helper's MySqlObjectProxy): one table for each
+-- table its SQL reads or writes, with the columns of the newer-column entity classes and the
+-- MySqlDbType of each parameter (String -> VARCHAR/TEXT, Bit -> TINYINT UNSIGNED, Int32 -> INT,
+-- Decimal -> DECIMAL, DateTime -> DATETIME, MediumBlob -> MEDIUMBLOB). The key is the column of
+-- the *ByID/ById/ByTypeID/ByWinID... methods; the two link tables have a two-column key.
+-- MyISAM: AppEngineExec opens every proxy with a transaction and never commits it (Dispose rolls
+-- back); the writes stand because these tables don't roll back.
+-- Loaded by .ci/db.sh (every */sql/*.sql in name order).
+SET NAMES utf8mb4;
+DROP DATABASE IF EXISTS queue;
+CREATE DATABASE queue CHARACTER SET utf8mb4;
+USE queue;
+
+CREATE TABLE `queue_wx_templatenewssend` (
+  `id` VARCHAR(64) NOT NULL,
+  `creater_id` VARCHAR(255) NULL,
+  `create_time` DATETIME NULL,
+  `send_id` VARCHAR(255) NULL,
+  `send_time` DATETIME NULL,
+  `isSend` VARCHAR(255) NULL,
+  `templateId` VARCHAR(255) NULL,
+  `touserOpenid` VARCHAR(255) NULL,
+  `url` TEXT NULL,
+  `firstValue` VARCHAR(255) NULL,
+  `firstColor` VARCHAR(255) NULL,
+  `keyword1Value` VARCHAR(255) NULL,
+  `keyword1Color` VARCHAR(255) NULL,
+  `keyword2Value` VARCHAR(255) NULL,
+  `keyword2Color` VARCHAR(255) NULL,
+  `keyword3Value` VARCHAR(255) NULL,
+  `keyword3Color` VARCHAR(255) NULL,
+  `remarkValue` VARCHAR(255) NULL,
+  `remarkColor` VARCHAR(255) NULL,
+  `errcode` VARCHAR(255) NULL,
+  `errmsg` TEXT NULL,
+  `msgid` VARCHAR(255) NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueattendance` (
+  `KQID` VARCHAR(64) NOT NULL,
+  `Name` VARCHAR(255) NULL,
+  `Code` VARCHAR(255) NULL,
+  `WinNumber` VARCHAR(255) NULL,
+  `Remark` VARCHAR(255) NULL,
+  `State` TINYINT UNSIGNED NULL,
+  `InWorkTime` DATETIME NULL,
+  `AfterWorkTime` DATETIME NULL,
+  PRIMARY KEY (`KQID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuebwuser` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Phone` VARCHAR(255) NULL,
+  `IdCardNo` VARCHAR(255) NULL,
+  `Name` VARCHAR(255) NULL,
+  `Type` TINYINT UNSIGNED NULL,
+  `CreateTime` DATETIME NULL,
+  `Record` TINYINT UNSIGNED NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueclient` (
+  `ClientID` VARCHAR(64) NOT NULL,
+  `Customer` VARCHAR(255) NULL,
+  `IC` VARCHAR(255) NULL,
+  `ID` VARCHAR(255) NULL,
+  `CardInfo` VARCHAR(255) NULL,
+  `Phone` VARCHAR(255) NULL,
+  `IsBack` TINYINT UNSIGNED NULL,
+  `WXID` VARCHAR(255) NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`ClientID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueconfig` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Flag` VARCHAR(255) NULL,
+  `SysName` VARCHAR(255) NULL,
+  `Remarks` VARCHAR(255) NULL,
+  `IsDisabled` TINYINT UNSIGNED NULL,
+  `MoreInfo` TEXT NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuecustomer` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Name` VARCHAR(255) NULL,
+  `CardId` VARCHAR(255) NULL,
+  `CardInfo` VARCHAR(255) NULL,
+  `Phone` VARCHAR(255) NULL,
+  `IsBlack` TINYINT UNSIGNED NULL,
+  `WXID` VARCHAR(255) NULL,
+  `GroupId` VARCHAR(255) NULL,
+  `Grade` INT NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuecustomergroup` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Name` VARCHAR(255) NULL,
+  `ParentId` VARCHAR(255) NULL,
+  `Remark` VARCHAR(255) NULL,
+  `CreateTime` DATETIME NULL,
+  `CreateUserId` VARCHAR(255) NULL,
+  `ModifyTime` DATETIME NULL,
+  `ModifyUserId` VARCHAR(255) NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueevaluation` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Description` VARCHAR(255) NULL,
+  `Score` INT NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueholiday` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Date` DATETIME NULL,
+  `Record` TINYINT UNSIGNED NULL,
+  `CreateTime` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueinterstitial` (
+  `ID` VARCHAR(64) NOT NULL,
+  `DeviceId` VARCHAR(255) NULL,
+  `DeviceName` VARCHAR(255) NULL,
+  `Content` TEXT NULL,
+  `IsBold` TINYINT UNSIGNED NULL,
+  `IsItalic` TINYINT UNSIGNED NULL,
+  `IsUnderline` TINYINT UNSIGNED NULL,
+  `IsDeleteline` TINYINT UNSIGNED NULL,
+  `IsTransparent` TINYINT UNSIGNED NULL,
+  `FontColor` VARCHAR(255) NULL,
+  `BackColor` VARCHAR(255) NULL,
+  `FontSize` INT NULL,
+  `Direction` INT NULL,
+  `Speed` INT NULL,
+  `Position` INT NULL,
+  `StartTime` DATETIME NULL,
+  `EndTime` DATETIME NULL,
+  `CreateTime` DATETIME NULL,
+  `Record` TINYINT UNSIGNED NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueperformance` (
+  `Id` VARCHAR(64) NOT NULL,
+  `Month` VARCHAR(255) NULL,
+  `Account` VARCHAR(255) NULL,
+  `Name` VARCHAR(255) NULL,
+  `CallCount` INT NULL,
+  `NoBusinessVolume` INT NULL,
+  `NoBusinessScore` DECIMAL(18,4) NULL,
+  `BusinessVolume` INT NULL,
+  `BusinessScore` DECIMAL(18,4) NULL,
+  `GSBusinessVolume` INT NULL,
+  `GSBusinessScore` DECIMAL(18,4) NULL,
+  `SumScore` DECIMAL(18,4) NULL,
+  `CalculatedScore` DECIMAL(18,4) NULL,
+  `ReceiveScore` DECIMAL(18,4) NULL,
+  `ServiceScore` DECIMAL(18,4) NULL,
+  `AttendanceScore` DECIMAL(18,4) NULL,
+  `OtherScore` DECIMAL(18,4) NULL,
+  `TotalScore` DECIMAL(18,4) NULL,
+  `GroupId` VARCHAR(255) NULL,
+  PRIMARY KEY (`Id`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueprintconfig` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Content` TEXT NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuerecord` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Queue` VARCHAR(255) NULL,
+  `WinNumber` VARCHAR(255) NULL,
+  `TypeID` VARCHAR(255) NULL,
+  `TypeName` VARCHAR(255) NULL,
+  `CreateTime` DATETIME NULL,
+  `CustomID` VARCHAR(255) NULL,
+  `CustomIDCard` VARCHAR(255) NULL,
+  `CustomName` VARCHAR(255) NULL,
+  `CustomPhone` VARCHAR(255) NULL,
+  `IsYY` TINYINT UNSIGNED NULL,
+  `YYNumber` VARCHAR(255) NULL,
+  `Check` TINYINT UNSIGNED NULL,
+  `CheckTime` DATETIME NULL,
+  `QueueLevel` INT NULL,
+  `IsAdd` TINYINT UNSIGNED NULL,
+  `IsCall` INT NULL,
+  `Remark` VARCHAR(255) NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  `OpenId` VARCHAR(255) NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuerecordhis` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Queue` VARCHAR(255) NULL,
+  `WinID` VARCHAR(255) NULL,
+  `WinName` VARCHAR(255) NULL,
+  `UserID` VARCHAR(255) NULL,
+  `UserName` VARCHAR(255) NULL,
+  `TypeID` VARCHAR(255) NULL,
+  `TypeName` VARCHAR(255) NULL,
+  `CreateTime` DATETIME NULL,
+  `StartTime` DATETIME NULL,
+  `EndTime` DATETIME NULL,
+  `WaitTime` INT NULL,
+  `ProcessTime` INT NULL,
+  `CustomID` VARCHAR(255) NULL,
+  `CustomIDCard` VARCHAR(255) NULL,
+  `CustomName` VARCHAR(255) NULL,
+  `CustomPhone` VARCHAR(255) NULL,
+  `IsProcessed` TINYINT UNSIGNED NULL,
+  `IsAdd` TINYINT UNSIGNED NULL,
+  `IsCall` TINYINT UNSIGNED NULL,
+  `CallTime` DATETIME NULL,
+  `IsYY` TINYINT UNSIGNED NULL,
+  `YYNumber` VARCHAR(255) NULL,
+  `CheckTime` DATETIME NULL,
+  `IsFinish` TINYINT UNSIGNED NULL,
+  `FinishTime` DATETIME NULL,
+  `Evaluation` VARCHAR(255) NULL,
+  `EvaluationTime` DATETIME NULL,
+  `Sorce` INT NULL,
+  `QueueLevel` INT NULL,
+  `Remark` VARCHAR(255) NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  `OpenId` VARCHAR(255) NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuerecordhis_bak` (
+  `ID` VARCHAR(64) NOT NULL,
+  `Queue` VARCHAR(255) NULL,
+  `WinID` VARCHAR(255) NULL,
+  `WinName` VARCHAR(255) NULL,
+  `UserID` VARCHAR(255) NULL,
+  `UserName` VARCHAR(255) NULL,
+  `TypeID` VARCHAR(255) NULL,
+  `TypeName` VARCHAR(255) NULL,
+  `CreateTime` DATETIME NULL,
+  `StartTime` DATETIME NULL,
+  `EndTime` DATETIME NULL,
+  `WaitTime` INT NULL,
+  `ProcessTime` INT NULL,
+  `CustomID` VARCHAR(255) NULL,
+  `CustomIDCard` VARCHAR(255) NULL,
+  `CustomName` VARCHAR(255) NULL,
+  `CustomPhone` VARCHAR(255) NULL,
+  `IsProcessed` TINYINT UNSIGNED NULL,
+  `IsAdd` TINYINT UNSIGNED NULL,
+  `IsCall` TINYINT UNSIGNED NULL,
+  `CallTime` DATETIME NULL,
+  `IsYY` TINYINT UNSIGNED NULL,
+  `YYNumber` VARCHAR(255) NULL,
+  `CheckTime` DATETIME NULL,
+  `IsFinish` TINYINT UNSIGNED NULL,
+  `FinishTime` DATETIME NULL,
+  `Evaluation` VARCHAR(255) NULL,
+  `EvaluationTime` DATETIME NULL,
+  `Sorce` INT NULL,
+  `QueueLevel` INT NULL,
+  `Remark` VARCHAR(255) NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  `OpenId` VARCHAR(255) NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueservergroup` (
+  `ID` VARCHAR(64) NOT NULL,
+  `ParentID` VARCHAR(255) NULL,
+  `GroupName` VARCHAR(255) NULL,
+  `Remark` VARCHAR(255) NULL,
+  `ModifiedBy` VARCHAR(255) NULL,
+  `ModifiedTime` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueservertype` (
+  `TypeID` VARCHAR(64) NOT NULL,
+  `GroupID` VARCHAR(255) NULL,
+  `GroupName` VARCHAR(255) NULL,
+  `TypeCode` VARCHAR(255) NULL,
+  `TypeName` VARCHAR(255) NULL,
+  `CallPrev` VARCHAR(255) NULL,
+  `CallNumS` VARCHAR(255) NULL,
+  `CallNumE` VARCHAR(255) NULL,
+  `YYType` VARCHAR(255) NULL,
+  `YYPrev` VARCHAR(255) NULL,
+  `YYNumS` VARCHAR(255) NULL,
+  `YYNumE` VARCHAR(255) NULL,
+  `PlayerID` VARCHAR(255) NULL,
+  `ProcessTimeout` INT NULL,
+  `NextTypeID` VARCHAR(255) NULL,
+  `TypeLevel` INT NULL,
+  `TakeTicketTime` TEXT NULL,
+  `MonMorningCount` INT NULL,
+  `MonAfternoonCount` INT NULL,
+  `TueMorningCount` INT NULL,
+  `TueAfternoonCount` INT NULL,
+  `WedMorningCount` INT NULL,
+  `WedAfternoonCount` INT NULL,
+  `ThuMorningCount` INT NULL,
+  `ThuAfternoonCount` INT NULL,
+  `FriMorningCount` INT NULL,
+  `FriAfternoonCount` INT NULL,
+  `SatMorningCount` INT NULL,
+  `SatAfternoonCount` INT NULL,
+  `SunMorningCount` INT NULL,
+  `SunAfternoonCount` INT NULL,
+  `IsPassword` TINYINT UNSIGNED NULL,
+  `IsID` TINYINT UNSIGNED NULL,
+  `IsIC` TINYINT UNSIGNED NULL,
+  `IsCard` TINYINT UNSIGNED NULL,
+  `IsTerminated` TINYINT UNSIGNED NULL,
+  `AllowCallCount` INT NULL,
+  `RecallCount` INT NULL,
+  `Remark` VARCHAR(255) NULL,
+  `PrintConfigId` VARCHAR(255) NULL,
+  `VoiceConfiguration` TEXT NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  `IsAutoYY` TINYINT UNSIGNED NULL,
+  `YYDay` INT NULL,
+  `IsbwUser` TINYINT UNSIGNED NULL,
+  `AutoYYCount` INT NULL,
+  PRIMARY KEY (`TypeID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuetimesplit` (
+  `ID` VARCHAR(64) NOT NULL,
+  `StartTime` DATETIME NULL,
+  `EndTime` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuetransferrecord` (
+  `ID` VARCHAR(64) NOT NULL,
+  `RecordType` INT NULL,
+  `CreatedTime` DATETIME NULL,
+  `QueueID` VARCHAR(255) NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuetransferrecord_bak` (
+  `ID` VARCHAR(64) NOT NULL,
+  `RecordType` INT NULL,
+  `CreatedTime` DATETIME NULL,
+  `QueueID` VARCHAR(255) NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`ID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueuser` (
+  `UserID` VARCHAR(64) NOT NULL,
+  `Account` VARCHAR(255) NULL,
+  `Password` VARCHAR(255) NULL,
+  `UserName` VARCHAR(255) NULL,
+  `Sex` VARCHAR(255) NULL,
+  `GroupID` VARCHAR(255) NULL,
+  `Job` VARCHAR(255) NULL,
+  `PowerID` VARCHAR(255) NULL,
+  `Level` INT NULL,
+  `PhotoHash` VARCHAR(255) NULL,
+  `Photo` MEDIUMBLOB NULL,
+  `Remark` VARCHAR(255) NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`UserID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuewin` (
+  `WinID` VARCHAR(64) NOT NULL,
+  `WinNumber` VARCHAR(255) NULL,
+  `WinName` VARCHAR(255) NULL,
+  `CallID` VARCHAR(255) NULL,
+  `LEDID` VARCHAR(255) NULL,
+  `ShowNumID` VARCHAR(255) NULL,
+  `EvaluatingID` VARCHAR(255) NULL,
+  `TackTicketID` VARCHAR(255) NULL,
+  `GroupID` INT NULL,
+  `Voice` VARCHAR(255) NULL,
+  `Welcome` VARCHAR(255) NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`WinID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuewin2servertype` (
+  `WinID` VARCHAR(64) NOT NULL,
+  `TypeID` VARCHAR(64) NOT NULL,
+  `Priority` INT NULL,
+  PRIMARY KEY (`WinID`, `TypeID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuewin2user` (
+  `WinID` VARCHAR(64) NOT NULL,
+  `UserID` VARCHAR(64) NOT NULL,
+  PRIMARY KEY (`WinID`, `UserID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queuewxmanager` (
+  `Id` VARCHAR(64) NOT NULL,
+  `Name` VARCHAR(255) NULL,
+  `Icon` TEXT NULL,
+  `Url` TEXT NULL,
+  `Record` TINYINT UNSIGNED NULL,
+  PRIMARY KEY (`Id`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueyy` (
+  `YYID` VARCHAR(64) NOT NULL,
+  `CreateTime` DATETIME NULL,
+  `TypeID` VARCHAR(255) NULL,
+  `TimeID` VARCHAR(255) NULL,
+  `AllMax` INT NULL,
+  `HasCount` INT NULL,
+  `YYTimeout` INT NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  PRIMARY KEY (`YYID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueyyinfo` (
+  `YYID` VARCHAR(64) NOT NULL,
+  `YYNumber` VARCHAR(255) NULL,
+  `CreateTime` DATETIME NULL,
+  `TypeID` VARCHAR(255) NULL,
+  `TimeID` VARCHAR(255) NULL,
+  `YYStartTime` DATETIME NULL,
+  `YYEndTime` DATETIME NULL,
+  `IdCardNo` VARCHAR(255) NULL,
+  `Phone` VARCHAR(255) NULL,
+  `Name` VARCHAR(255) NULL,
+  `OpenID` VARCHAR(255) NULL,
+  `UserId` VARCHAR(255) NULL,
+  `PushState` TINYINT UNSIGNED NULL,
+  `Record` TINYINT UNSIGNED NULL,
+  `C1` VARCHAR(255) NULL,
+  `C2` VARCHAR(255) NULL,
+  `C3` VARCHAR(255) NULL,
+  `N1` DECIMAL(18,4) NULL,
+  `N2` DECIMAL(18,4) NULL,
+  `N3` DECIMAL(18,4) NULL,
+  `T1` DATETIME NULL,
+  `T2` DATETIME NULL,
+  `T3` DATETIME NULL,
+  `TypeName` VARCHAR(255) NULL,
+  PRIMARY KEY (`YYID`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `queueyytime` (
+  `Id` VARCHAR(64) NOT NULL,
+  `Date` DATETIME NULL,
+  `StartTime` DATETIME NULL,
+  `EndTime` DATETIME NULL,
+  `TypeId` VARCHAR(255) NULL,
+  `MaxCount` INT NULL,
+  `HasCount` INT NULL,
+  `Record` TINYINT UNSIGNED NULL,
+  PRIMARY KEY (`Id`)
+) ENGINE=MyISAM DEFAULT CHARSET=utf8mb4;
+
