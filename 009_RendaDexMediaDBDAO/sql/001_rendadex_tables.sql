@@ -201,7 +201,7 @@ CREATE TABLE wm_ward_bed (
 CREATE TABLE wm_ward_user_ref (id varchar(64) NOT NULL PRIMARY KEY, userId varchar(64), ward_code varchar(64));
 CREATE TABLE wm_player_ward_ref (
   id varchar(64) NOT NULL PRIMARY KEY, deviceId varchar(64), ward_code varchar(64), bed varchar(64), bed_id varchar(64),
-  room_id varchar(64), call_number varchar(64), enable int, Trustee_deviceId varchar(64), Trusteeship_type int,
+  room_id varchar(64), call_number varchar(64), enable int, duty_state int, Trustee_deviceId varchar(64), Trusteeship_type int,
   create_id varchar(64), create_time datetime, modify_id varchar(64), modify_time datetime, KEY (deviceId));
 CREATE TABLE wm_dictionary (
   dic_id varchar(64) NOT NULL PRIMARY KEY, parent_id varchar(64), dic_code varchar(64), dic_name varchar(128),
