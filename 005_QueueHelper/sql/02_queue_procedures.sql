@@ -172,8 +172,8 @@ DROP PROCEDURE IF EXISTS proc_queue_statistic_window_time$$
 CREATE PROCEDURE proc_queue_statistic_window_time(IN pStartTime DATETIME, IN pEndTime DATETIME, IN pWindows TEXT)
 BEGIN
   SELECT win.WinName AS Title, win.WinID,
-    AVG(IF(his.IsCall = 1 AND his.IsProcessed = 1 AND his.IsFinish = 1,
-      TIMESTAMPDIFF(SECOND, his.StartTime, his.FinishTime), NULL)) AS `Value`
+    IFNULL(AVG(IF(his.IsCall = 1 AND his.IsProcessed = 1 AND his.IsFinish = 1,
+      TIMESTAMPDIFF(SECOND, his.StartTime, his.FinishTime), NULL)), 0) AS `Value`
   FROM queuerecordhis his JOIN queuewin win ON his.WinID = win.WinID
   WHERE FIND_IN_SET(win.WinID, pWindows) AND his.CreateTime BETWEEN pStartTime AND pEndTime
   GROUP BY win.WinID, win.WinName ORDER BY win.WinID;
@@ -216,7 +216,7 @@ END$$
 DROP PROCEDURE IF EXISTS proc_queue_monitor_type_ptime$$
 CREATE PROCEDURE proc_queue_monitor_type_ptime(IN pStartTime DATETIME, IN pEndTime DATETIME)
 BEGIN
-  SELECT MAX(TypeName) AS Title, AVG(TIMESTAMPDIFF(SECOND, StartTime, FinishTime)) AS `Value`
+  SELECT MAX(TypeName) AS Title, IFNULL(AVG(TIMESTAMPDIFF(SECOND, StartTime, FinishTime)), 0) AS `Value`
   FROM queuerecordhis
   WHERE CreateTime BETWEEN pStartTime AND pEndTime AND IsCall = 1 AND IsProcessed = 1 AND IsFinish = 1
   GROUP BY TypeID ORDER BY `Value` DESC, Title;
@@ -237,7 +237,7 @@ END$$
 DROP PROCEDURE IF EXISTS proc_queue_monitor_type_wtime$$
 CREATE PROCEDURE proc_queue_monitor_type_wtime(IN pStartTime DATETIME, IN pEndTime DATETIME)
 BEGIN
-  SELECT MAX(TypeName) AS Title, AVG(TIMESTAMPDIFF(SECOND, CreateTime, CallTime)) AS `Value`
+  SELECT MAX(TypeName) AS Title, IFNULL(AVG(TIMESTAMPDIFF(SECOND, CreateTime, CallTime)), 0) AS `Value`
   FROM queuerecordhis
   WHERE CreateTime BETWEEN pStartTime AND pEndTime AND IsCall = 1
   GROUP BY TypeID ORDER BY `Value` DESC, Title;
