@@ -85,14 +85,22 @@ namespace RendaDex.DBUtility
             return command;
         }
 
+        /// <summary>
+        /// The rows are read into memory before this returns, so the connection is free for the
+        /// next command at once: callers run further commands while a reader is open, and many
+        /// never close theirs. Typed getters convert as the provider's reader does.
+        /// </summary>
         public static DbDataReader ExecuteReader(DbConnection connection, CommandType commandType, string commandText, params DbParameter[] parameters)
         {
+            DataTable table = new DataTable();
             using (DbCommand command = PrepareCommand(connection, null, commandType, commandText, parameters))
+            using (DbDataAdapter adapter = Provider.Factory.CreateDataAdapter())
             {
-                DbDataReader reader = command.ExecuteReader();
+                adapter.SelectCommand = command;
+                adapter.Fill(table);
                 command.Parameters.Clear();
-                return reader;
             }
+            return new BufferedDataReader(table.CreateDataReader());
         }
 
         public static int ExecuteNonQuery(DbConnection connection, CommandType commandType, string commandText, params DbParameter[] parameters)

@@ -120,7 +120,7 @@ namespace RendaDex.Media.DBDAO
                 sqlBuilder.Append(",`bk2` varchar(1000) DEFAULT NULL");
                 sqlBuilder.Append(",PRIMARY KEY (`id`)");
                 sqlBuilder.Append(") DEFAULT CHARSET=utf8 COLLATE=utf8_bin");
-                return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sqlBuilder.ToString()) > 0;
+                return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sqlBuilder.ToString()) >= 0;
             }
             else
             {

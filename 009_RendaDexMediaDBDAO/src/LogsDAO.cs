@@ -134,7 +134,7 @@ namespace RendaDex.Media.DBDAO
                 // used by GetCount.
                 sql.AppendFormat(",KEY `idx_{0}` (`deviceID`,`logdate`) USING BTREE", name);
                 sql.Append(") DEFAULT CHARSET=utf8 COLLATE=utf8_bin");
-                return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql.ToString()) > 0;
+                return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql.ToString()) >= 0;
             }
             return true;
         }

@@ -25,7 +25,8 @@ namespace RendaDex.Media.IDAO
         bool DeleteByID(string id, DbConnection connection);
         List<PlayerModel> FindAllOnEnabled(DbConnection connection);
         bool AllocationGroup(string childId, string parentId, DbConnection connection);
-        [Obsolete] public List<string> FindAllDeviceIds(DbConnection connection);
+        [Obsolete]
+        List<string> FindAllDeviceIds(DbConnection connection);
         List<string> FindAllDidNames(DbConnection connection);
         List<PlayerModel> FindAllDidNamesByIds(List<string> ids, DbConnection connection);
         bool SetState(string deviceId, uint value, DbConnection connection);
