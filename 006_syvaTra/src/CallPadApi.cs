@@ -2,7 +2,7 @@ using System;
 
 namespace syvaTra
 {
-    public class CallPadApi : IDisposable
+    public partial class CallPadApi : IDisposable
     {
         private unsafe nyDllLoader* pLoader;
 
