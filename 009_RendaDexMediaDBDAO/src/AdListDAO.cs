@@ -35,7 +35,7 @@ namespace RendaDex.Media.DBDAO
                 DbHelper.MakeInParameter("@type", DbType.String, 64,model.Type),
                 DbHelper.MakeInParameter("@remark", DbType.String, 64,model.Remark),
                 DbHelper.MakeInParameter("@cuser", DbType.String, 64,model.CreateUserId),
-                DbHelper.MakeInParameter("@ctime", DbType.String, 64,model.CreateTime),
+                DbHelper.MakeInParameter("@ctime", DbType.DateTime, 64,model.CreateTime),
                 DbHelper.MakeInParameter("@adModifyTime", DbType.DateTime, 64,model.AdModifyTime)
             };
 

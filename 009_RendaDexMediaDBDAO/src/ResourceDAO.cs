@@ -108,7 +108,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 					DbHelper.MakeInParameter("@id", DbType.Int64, 8, id),
                      DbHelper.MakeInParameter("@state", DbType.Int32, 4, state) };
-            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql, parameters);
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
         }
 
         public int UpdateState(string path, int state, DbConnection connection)
@@ -119,7 +119,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 					DbHelper.MakeInParameter("@path", DbType.String, 1000, path.ToLower()),
                      DbHelper.MakeInParameter("@state", DbType.Int32, 4, state) };
-            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql, parameters);
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
         }
 
         public int Delete(long id, DbConnection connection)
