@@ -126,7 +126,7 @@ namespace RendaDex.Media.DBDAO
         public int Count(DbConnection connection)
         {
             string sql = "select count(*) from currentWeather";
-            return (int)DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sql));
+            return Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sql)));
         }
 
         #endregion

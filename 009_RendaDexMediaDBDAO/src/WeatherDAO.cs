@@ -111,7 +111,7 @@ namespace RendaDex.Media.DBDAO
         public int Count(DbConnection connection)
         {
             String sql = "select count(*) from weather";
-            return (int)DbHelper.ExecuteScalar(connection,CommandType.Text, sql);
+            return Convert.ToInt32(DbHelper.ExecuteScalar(connection,CommandType.Text, sql));
         }
 
         /// <summary>
