@@ -417,10 +417,4 @@ namespace Queue.Helper {
 			}
 		}
 	}
-
-	public static partial class AppEngineExec {
-		#region Members
-		private static object _lockObj = new object(); // global object to use lock
-		#endregion Members
-	}
 }

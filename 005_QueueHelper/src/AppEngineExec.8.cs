@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Queue.EFDB.DBUtility;
-using Queue.SqlDAL;
-using Queue.IDAL;
 using NLog;
 
 namespace Queue.Helper

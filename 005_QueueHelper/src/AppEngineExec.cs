@@ -29,11 +29,6 @@ namespace Queue.Helper
          }
 
         /// <summary>
-        /// Only ticket taking uses this lock. The other helpers run without it.
-        /// </summary>
-        private static object _lockObj = new object();
-
-        /// <summary>
         /// Every helper opens its own ObjectProxy from DBProvider and DBConnStr and disposes it on
         /// return. Both fields must be set before any helper is called.
         /// </summary>
@@ -267,20 +262,6 @@ namespace Queue.Helper
                 // The priority list is returned as a JSON string, not as objects.
                 return JsonConvert.SerializeObject(list);
             }
-        }
-
-        //根据业务ID批量删除队列窗口和业务关系
-        public static int Deletequeuewin2servertypesByTypeID(string typeid)
-        {
-            using (ObjectProxy op = ObjectProxy.New(DBProvider, DBConnStr, true))
-                return op.Deletequeuewin2servertypesByTypeID(typeid);
-        }
-
-        //根据窗口ID批量删除队列窗口和业务关系
-        public static int Deletequeuewin2servertypesByWinID(string winid)
-        {
-            using (ObjectProxy op = ObjectProxy.New(DBProvider, DBConnStr, true))
-                return op.Deletequeuewin2servertypesByWinID(winid);
         }
 
         public static int QueueWin2ServerTypeService_SetTypePriority(List<queuewin2servertype> list, string winId)

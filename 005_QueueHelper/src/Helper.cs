@@ -16,6 +16,7 @@ namespace Queue.Helper
     /// </summary>
     public class queuerecord
     {
+        public string OpenId { get; set; }
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -250,6 +251,7 @@ namespace Queue.Helper
     /// </summary>
     public class queuerecordhis
     {
+        public string OpenId { get; set; }
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -637,6 +639,11 @@ namespace Queue.Helper
     /// </summary>
     public class queueservertype
     {
+        public string VoiceConfiguration { get; set; }
+        public byte IsAutoYY { get; set; }
+        public int YYDay { get; set; }
+        public byte IsbwUser { get; set; }
+        public int AutoYYCount { get; set; }
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -1197,6 +1204,7 @@ namespace Queue.Helper
     /// </summary>
     public class queueuser
     {
+        public string GroupID { get; set; }
         /// <summary>
         /// 构造函数
         /// </summary>

@@ -8,6 +8,7 @@ namespace Queue.Helper
 	/// </summary>
 	public class queuewin
 	{
+		public string TackTicketID { get; set; }
 		/// <summary>
 		/// Every string starts as "" rather than null so GetDescription can call ToString on each
 		/// field without a null check; a field later set to null makes GetDescription throw
@@ -140,6 +141,7 @@ namespace Queue.Helper
 	/// </summary>
 	public class queuewin2servertype
 	{
+		public int Priority { get; set; }
 		/// <summary>
 		/// This is a link row pairing a window with a service type; both keys start as "" so
 		/// GetDescription cannot hit a null.

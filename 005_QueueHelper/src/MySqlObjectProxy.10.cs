@@ -1,8 +1,6 @@
 namespace Queue.Helper
 {
     using Queue;
-    using Queue.Model;
-    using Queue.Model.ViewModel;
     using MySql.Data.MySqlClient;
     using System;
     using System.Collections.Generic;
@@ -12,16 +10,9 @@ namespace Queue.Helper
     /// <summary>
     /// MySql数据库代理
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
         #region -- 成员 --
-        /// <summary>
-        /// Every command in this class is built on conn and trans, so conn must be open before any
-        /// method runs, and all queries join whatever transaction trans holds. Only one reader can
-        /// be open on conn at a time.
-        /// </summary>
-        private MySqlConnection conn;
-        private MySqlTransaction trans;
         #endregion
 
         #region -- 接口实现(Queue.Model.InterfaceIService.IProxyService) --

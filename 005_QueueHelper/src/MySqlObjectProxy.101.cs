@@ -10,14 +10,8 @@ namespace Queue.Helper
     /// <summary>
     /// MySqlObjectProxy类
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// Every command here is bound to this connection and, when set, this transaction. Commit
-        /// and rollback are therefore left to whoever owns them.
-        /// </summary>
-        MySqlConnection conn;
-        MySqlTransaction trans;
 
         #region queuetimesplit
 

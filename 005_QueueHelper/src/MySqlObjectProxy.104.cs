@@ -15,10 +15,8 @@ namespace Queue.Helper
 	/// MySQL implementation of ObjectProxy. Every command here runs on the conn and trans fields,
 	/// and no method in this class opens, commits or closes them.
 	/// </summary>
-	public class MySqlObjectProxy:ObjectProxy
+	public partial class MySqlObjectProxy:ObjectProxy
 	{
-		private MySqlConnection conn = null;
-		private MySqlTransaction trans = null;
 		
 	
 		/// <summary>

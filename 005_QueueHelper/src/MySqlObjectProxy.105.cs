@@ -5,7 +5,6 @@ using System.Collections;
 
 using MySql.Data.MySqlClient;
 
-using IQueueService;
 
 namespace Queue.Helper
 {

@@ -21,19 +21,19 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand();
             // Each filter call gets both the SQL builder and the command, so text and parameters
             // are added together and are shared by the count and page statements.
-            base.SetParameters_Equals(builder, command, "ID", "as_ID", args.ID);
-            base.SetParameters_Between(builder, command, "RecordType", "as_RecordType", args.RecordTypeFrom, args.RecordTypeTo);
-            base.SetParameters_Between(builder, command, "CreatedTime", "as_CreatedTime", args.CreatedTimeFrom, args.CreatedTimeTo);
-            base.SetParameters_Equals(builder, command, "QueueID", "as_QueueID", args.QueueID);
-            base.SetParameters_Equals(builder, command, "C1", "as_C1", args.C1);
-            base.SetParameters_Equals(builder, command, "C2", "as_C2", args.C2);
-            base.SetParameters_Equals(builder, command, "C3", "as_C3", args.C3);
-            base.SetParameters_Between(builder, command, "N1", "as_N1", args.N1From, args.N1To);
-            base.SetParameters_Between(builder, command, "N2", "as_N2", args.N2From, args.N2To);
-            base.SetParameters_Between(builder, command, "N3", "as_N3", args.N3From, args.N3To);
-            base.SetParameters_Between(builder, command, "T1", "as_T1", args.T1From, args.T1To);
-            base.SetParameters_Between(builder, command, "T2", "as_T2", args.T2From, args.T2To);
-            base.SetParameters_Between(builder, command, "T3", "as_T3", args.T3From, args.T3To);
+            this.SetParameters_Equals(builder, command, "ID", "as_ID", args.ID);
+            this.SetParameters_Between(builder, command, "RecordType", "as_RecordType", args.RecordTypeFrom, args.RecordTypeTo);
+            this.SetParameters_Between(builder, command, "CreatedTime", "as_CreatedTime", args.CreatedTimeFrom, args.CreatedTimeTo);
+            this.SetParameters_Equals(builder, command, "QueueID", "as_QueueID", args.QueueID);
+            this.SetParameters_Equals(builder, command, "C1", "as_C1", args.C1);
+            this.SetParameters_Equals(builder, command, "C2", "as_C2", args.C2);
+            this.SetParameters_Equals(builder, command, "C3", "as_C3", args.C3);
+            this.SetParameters_Between(builder, command, "N1", "as_N1", args.N1From, args.N1To);
+            this.SetParameters_Between(builder, command, "N2", "as_N2", args.N2From, args.N2To);
+            this.SetParameters_Between(builder, command, "N3", "as_N3", args.N3From, args.N3To);
+            this.SetParameters_Between(builder, command, "T1", "as_T1", args.T1From, args.T1To);
+            this.SetParameters_Between(builder, command, "T2", "as_T2", args.T2From, args.T2To);
+            this.SetParameters_Between(builder, command, "T3", "as_T3", args.T3From, args.T3To);
             // The count is taken from the filtered SELECT before ORDER BY and LIMIT are appended,
             // so Total is the number of all matching rows, not the size of one page. Moving this
             // line below the appends would make Total at most PageSize.

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Queue.Db;
-using Queue.Model;
-using Queue.Common;
 using MySql.Data.MySqlClient;
 
 namespace Queue.Helper

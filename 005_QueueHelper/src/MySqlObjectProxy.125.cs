@@ -11,9 +11,7 @@ namespace Queue.Helper {
 	/// before a lookup is called, and a lookup sees changes made earlier in the same transaction
 	/// even if they are not yet committed.
 	/// </summary>
-	public class MySqlObjectProxy : ObjectProxy {
-		private MySqlConnection conn;
-		private MySqlTransaction trans;
+	public partial class MySqlObjectProxy : ObjectProxy {
 
 		/// <summary>
 		/// Returns every booking whose YYStartTime equals the argument exactly. This is not a range

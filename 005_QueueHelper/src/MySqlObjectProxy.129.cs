@@ -5,7 +5,7 @@ namespace Queue.Helper
     /// <summary>
     /// Values start at 1, so default(IDStyle), 0, names no member.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
         private enum IDStyle
         {

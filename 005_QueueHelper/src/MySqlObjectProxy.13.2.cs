@@ -9,10 +9,8 @@ namespace Queue.Helper
     /// Each method runs one statement on conn inside trans, which is passed to every command.
     /// Committing or rolling back trans is left to the caller.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        private MySqlConnection conn;
-        private MySqlTransaction trans;
 
         /// <summary>
         /// Writes all eighteen columns from obj, including ID, so the caller supplies the key.

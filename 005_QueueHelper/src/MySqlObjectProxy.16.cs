@@ -11,14 +11,8 @@ namespace Queue.Helper
 	/// MySQL implementation of ObjectProxy. Row loaders log read errors and still return a list,
 	/// while inserts and updates let exceptions reach the caller.
 	/// </summary>
-	public class MySqlObjectProxy : ObjectProxy
+	public partial class MySqlObjectProxy : ObjectProxy
 	{
-		/// <summary>
-		/// Every command in this class runs on this connection and joins whatever transaction is
-		/// set here when the method runs.
-		/// </summary>
-		MySqlConnection conn;
-		MySqlTransaction trans;
 		
 		#region Function queue_wx_templatenewssend
 		/// <summary>通过remarkColor将数据加载至List<queue_wx_templatenewssend></summary>

@@ -15,16 +15,8 @@ namespace Queue.Helper
     /// <summary>
 	/// MySqlObjectProxy 用于 数据库实例化代理类
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// 与数据库的唯一连接
-        /// </summary>
-        private MySqlConnection conn = null;
-        /// <summary>
-        /// 与数据库的交易
-        /// </summary>
-        private MySqlTransaction trans = null;
         /// <summary>
         /// Returns every attendance row whose Remark equals the argument exactly. It returns an
         /// empty list when none match.

@@ -10,9 +10,9 @@ namespace Queue.Helper
 		/// match count and the requested page. The "WHERE 1=1" lets each filter helper below append
 		/// its own condition without tracking whether it is the first.
 		/// </summary>
-		public override SearchModel<Queue.Models.queuecustomergroup> Searchqueuecustomergroup(Search_queuecustomergroup args)
+		public override SearchModel<queuecustomergroup> Searchqueuecustomergroup(Search_queuecustomergroup args)
 		{
-			SearchModel<Queue.Models.queuecustomergroup> results = new SearchModel<Queue.Models.queuecustomergroup>();
+			SearchModel<queuecustomergroup> results = new SearchModel<queuecustomergroup>();
 
 			#region sql
 			System.Text.StringBuilder sb = new System.Text.StringBuilder(@"SELECT 
@@ -83,7 +83,7 @@ namespace Queue.Helper
 				// is past the last row.
 				while (reader.Read())
 				{
-					Queue.Models.queuecustomergroup queuecustomergroup = new Queue.Models.queuecustomergroup();
+					queuecustomergroup queuecustomergroup = new queuecustomergroup();
 					queuecustomergroup.ID = (string)GetValueByReaderFieldName(reader, "ID", "string");
 					queuecustomergroup.Name = (string)GetValueByReaderFieldName(reader, "Name", "string");
 					queuecustomergroup.ParentId = (string)GetValueByReaderFieldName(reader, "ParentId", "string");
@@ -113,7 +113,7 @@ namespace Queue.Helper
 		/// Inserts one evaluation row with all twelve columns and returns the affected row count,
 		/// normally 1. It uses the shared connection and transaction, so nothing is committed here.
 		/// </summary>
-		public override int Insertqueueevaluation(Queue.Models.queueevaluation obj)
+		public override int Insertqueueevaluation(queueevaluation obj)
 		{
 			#region 生成Sql
 			string txt = @"INSERT INTO `queueevaluation`(
@@ -192,7 +192,7 @@ namespace Queue.Helper
 		/// Overwrites every column except ID for the row with the given ID; returns 0 when no row
 		/// has that ID rather than failing.
 		/// </summary>
-		public override int UpdatequeueevaluationByID(Queue.Models.queueevaluation obj)
+		public override int UpdatequeueevaluationByID(queueevaluation obj)
 		{
 			#region 生成Sql
 			string txt = @"UPDATE `queueevaluation` SET 
@@ -255,7 +255,7 @@ namespace Queue.Helper
 		/// Matches on Description instead of ID, so every row sharing that Description is
 		/// overwritten, including its ID; the return value tells how many rows changed.
 		/// </summary>
-		public override int UpdatequeueevaluationByDescription(Queue.Models.queueevaluation obj)
+		public override int UpdatequeueevaluationByDescription(queueevaluation obj)
 		{
 			#region 生成Sql
 			string txt = @"UPDATE `queueevaluation` SET 
@@ -352,7 +352,7 @@ namespace Queue.Helper
 		/// Returns null when no row matches. If several rows match, each overwrites the last, so
 		/// the last one read is returned.
 		/// </summary>
-		public override Queue.Models.queueevaluation TryLoadqueueevaluationByID(string input_ID)
+		public override queueevaluation TryLoadqueueevaluationByID(string input_ID)
 		{
 			#region sql
 			string txt = @"SELECT 
@@ -376,7 +376,7 @@ namespace Queue.Helper
 			#endregion
 
 			#region 执行
-			Queue.Models.queueevaluation obj = null;
+			queueevaluation obj = null;
 			MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
 			try
 			{
@@ -385,7 +385,7 @@ namespace Queue.Helper
 				// caught below.
 				while (reader.Read())
 				{
-					obj = new Queue.Models.queueevaluation();
+					obj = new queueevaluation();
 					obj.ID = (string)GetValueByReaderFieldName(reader, "ID", "string");
 					obj.Description = (string)GetValueByReaderFieldName(reader, "Description", "string");
 					obj.Score = (int)GetValueByReaderFieldName(reader, "Score", "int");
@@ -416,9 +416,9 @@ namespace Queue.Helper
 		/// Turns the null result of the Try variant into an ExSys error naming the ID. A null
 		/// input_ID makes the message build itself throw a NullReferenceException instead.
 		/// </summary>
-		public override Queue.Models.queueevaluation LoadqueueevaluationByID(string input_ID)
+		public override queueevaluation LoadqueueevaluationByID(string input_ID)
 		{
-			Queue.Models.queueevaluation obj = TryLoadqueueevaluationByID(input_ID);
+			queueevaluation obj = TryLoadqueueevaluationByID(input_ID);
 			if (null == obj) throw new ExSys("The queueevaluation does not exist!\r\nID: " + input_ID.ToString());
 			return obj;
 		}
@@ -426,7 +426,7 @@ namespace Queue.Helper
 		/// Same as the ID lookup but keyed on Description; with duplicate descriptions, the last
 		/// row read wins.
 		/// </summary>
-		public override Queue.Models.queueevaluation TryLoadqueueevaluationByDescription(string input_Description)
+		public override queueevaluation TryLoadqueueevaluationByDescription(string input_Description)
 		{
 			#region sql
 			string txt = @"SELECT 
@@ -450,13 +450,13 @@ namespace Queue.Helper
 			#endregion
 
 			#region 执行
-			Queue.Models.queueevaluation obj = null;
+			queueevaluation obj = null;
 			MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
 			try
 			{
 				while (reader.Read())
 				{
-					obj = new Queue.Models.queueevaluation();
+					obj = new queueevaluation();
 					obj.ID = (string)GetValueByReaderFieldName(reader, "ID", "string");
 					obj.Description = (string)GetValueByReaderFieldName(reader, "Description", "string");
 					obj.Score = (int)GetValueByReaderFieldName(reader, "Score", "int");
@@ -487,9 +487,9 @@ namespace Queue.Helper
 		/// Throws ExSys when nothing matches. A null input_Description fails on ToString before the
 		/// ExSys is built.
 		/// </summary>
-		public override Queue.Models.queueevaluation LoadqueueevaluationByDescription(string input_Description)
+		public override queueevaluation LoadqueueevaluationByDescription(string input_Description)
 		{
-			Queue.Models.queueevaluation obj = TryLoadqueueevaluationByDescription(input_Description);
+			queueevaluation obj = TryLoadqueueevaluationByDescription(input_Description);
 			if (null == obj) throw new ExSys("The queueevaluation does not exist!\r\nDescription: " + input_Description.ToString());
 			return obj;
 		}

@@ -12,10 +12,8 @@ namespace Queue.Helper
     /// connection and transaction held in conn and trans, so its work commits or rolls back
     /// together with other work on that transaction.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        private MySqlConnection conn;
-        private MySqlTransaction trans;
 
         public override decimal CountqueuebwusersByType(byte input_Type)
         {
@@ -154,13 +152,13 @@ namespace Queue.Helper
                     // Every row's columns are mapped through the base-class helper by column name.
                     // The casts assume the helper returns exactly these CLR types.
                     queuebwuser item = new queuebwuser();
-                    item.ID = (string) base.GetValueByReaderFieldName(reader, "ID", "string");
-                    item.Phone = (string) base.GetValueByReaderFieldName(reader, "Phone", "string");
-                    item.IdCardNo = (string) base.GetValueByReaderFieldName(reader, "IdCardNo", "string");
-                    item.Name = (string) base.GetValueByReaderFieldName(reader, "Name", "string");
-                    item.Type = (byte)base.GetValueByReaderFieldName(reader, "Type", "byte");
-                    item.CreateTime = (DateTime) base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    item.Record = (byte)base.GetValueByReaderFieldName(reader, "Record", "byte");
+                    item.ID = (string) this.GetValueByReaderFieldName(reader, "ID", "string");
+                    item.Phone = (string) this.GetValueByReaderFieldName(reader, "Phone", "string");
+                    item.IdCardNo = (string) this.GetValueByReaderFieldName(reader, "IdCardNo", "string");
+                    item.Name = (string) this.GetValueByReaderFieldName(reader, "Name", "string");
+                    item.Type = (byte)this.GetValueByReaderFieldName(reader, "Type", "byte");
+                    item.CreateTime = (DateTime) this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    item.Record = (byte)this.GetValueByReaderFieldName(reader, "Record", "byte");
                     list.Add(item);
                 }
             }
@@ -194,13 +192,13 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     queuebwuser item = new queuebwuser();
-                    item.ID = (string) base.GetValueByReaderFieldName(reader, "ID", "string");
-                    item.Phone = (string) base.GetValueByReaderFieldName(reader, "Phone", "string");
-                    item.IdCardNo = (string) base.GetValueByReaderFieldName(reader, "IdCardNo", "string");
-                    item.Name = (string) base.GetValueByReaderFieldName(reader, "Name", "string");
-                    item.Type = (byte)base.GetValueByReaderFieldName(reader, "Type", "byte");
-                    item.CreateTime = (DateTime) base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    item.Record = (byte)base.GetValueByReaderFieldName(reader, "Record", "byte");
+                    item.ID = (string) this.GetValueByReaderFieldName(reader, "ID", "string");
+                    item.Phone = (string) this.GetValueByReaderFieldName(reader, "Phone", "string");
+                    item.IdCardNo = (string) this.GetValueByReaderFieldName(reader, "IdCardNo", "string");
+                    item.Name = (string) this.GetValueByReaderFieldName(reader, "Name", "string");
+                    item.Type = (byte)this.GetValueByReaderFieldName(reader, "Type", "byte");
+                    item.CreateTime = (DateTime) this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    item.Record = (byte)this.GetValueByReaderFieldName(reader, "Record", "byte");
                     list.Add(item);
                 }
             }
@@ -231,13 +229,13 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     queuebwuser item = new queuebwuser();
-                    item.ID = (string) base.GetValueByReaderFieldName(reader, "ID", "string");
-                    item.Phone = (string) base.GetValueByReaderFieldName(reader, "Phone", "string");
-                    item.IdCardNo = (string) base.GetValueByReaderFieldName(reader, "IdCardNo", "string");
-                    item.Name = (string) base.GetValueByReaderFieldName(reader, "Name", "string");
-                    item.Type = (byte)base.GetValueByReaderFieldName(reader, "Type", "byte");
-                    item.CreateTime = (DateTime) base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    item.Record = (byte)base.GetValueByReaderFieldName(reader, "Record", "byte");
+                    item.ID = (string) this.GetValueByReaderFieldName(reader, "ID", "string");
+                    item.Phone = (string) this.GetValueByReaderFieldName(reader, "Phone", "string");
+                    item.IdCardNo = (string) this.GetValueByReaderFieldName(reader, "IdCardNo", "string");
+                    item.Name = (string) this.GetValueByReaderFieldName(reader, "Name", "string");
+                    item.Type = (byte)this.GetValueByReaderFieldName(reader, "Type", "byte");
+                    item.CreateTime = (DateTime) this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    item.Record = (byte)this.GetValueByReaderFieldName(reader, "Record", "byte");
                     list.Add(item);
                 }
             }
@@ -268,13 +266,13 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     queuebwuser item = new queuebwuser();
-                    item.ID = (string) base.GetValueByReaderFieldName(reader, "ID", "string");
-                    item.Phone = (string) base.GetValueByReaderFieldName(reader, "Phone", "string");
-                    item.IdCardNo = (string) base.GetValueByReaderFieldName(reader, "IdCardNo", "string");
-                    item.Name = (string) base.GetValueByReaderFieldName(reader, "Name", "string");
-                    item.Type = (byte)base.GetValueByReaderFieldName(reader, "Type", "byte");
-                    item.CreateTime = (DateTime) base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    item.Record = (byte)base.GetValueByReaderFieldName(reader, "Record", "byte");
+                    item.ID = (string) this.GetValueByReaderFieldName(reader, "ID", "string");
+                    item.Phone = (string) this.GetValueByReaderFieldName(reader, "Phone", "string");
+                    item.IdCardNo = (string) this.GetValueByReaderFieldName(reader, "IdCardNo", "string");
+                    item.Name = (string) this.GetValueByReaderFieldName(reader, "Name", "string");
+                    item.Type = (byte)this.GetValueByReaderFieldName(reader, "Type", "byte");
+                    item.CreateTime = (DateTime) this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    item.Record = (byte)this.GetValueByReaderFieldName(reader, "Record", "byte");
                     list.Add(item);
                 }
             }
@@ -305,13 +303,13 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     queuebwuser item = new queuebwuser();
-                    item.ID = (string) base.GetValueByReaderFieldName(reader, "ID", "string");
-                    item.Phone = (string) base.GetValueByReaderFieldName(reader, "Phone", "string");
-                    item.IdCardNo = (string) base.GetValueByReaderFieldName(reader, "IdCardNo", "string");
-                    item.Name = (string) base.GetValueByReaderFieldName(reader, "Name", "string");
-                    item.Type = (byte)base.GetValueByReaderFieldName(reader, "Type", "byte");
-                    item.CreateTime = (DateTime) base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    item.Record = (byte)base.GetValueByReaderFieldName(reader, "Record", "byte");
+                    item.ID = (string) this.GetValueByReaderFieldName(reader, "ID", "string");
+                    item.Phone = (string) this.GetValueByReaderFieldName(reader, "Phone", "string");
+                    item.IdCardNo = (string) this.GetValueByReaderFieldName(reader, "IdCardNo", "string");
+                    item.Name = (string) this.GetValueByReaderFieldName(reader, "Name", "string");
+                    item.Type = (byte)this.GetValueByReaderFieldName(reader, "Type", "byte");
+                    item.CreateTime = (DateTime) this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    item.Record = (byte)this.GetValueByReaderFieldName(reader, "Record", "byte");
                     list.Add(item);
                 }
             }
@@ -342,13 +340,13 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     queuebwuser item = new queuebwuser();
-                    item.ID = (string) base.GetValueByReaderFieldName(reader, "ID", "string");
-                    item.Phone = (string) base.GetValueByReaderFieldName(reader, "Phone", "string");
-                    item.IdCardNo = (string) base.GetValueByReaderFieldName(reader, "IdCardNo", "string");
-                    item.Name = (string) base.GetValueByReaderFieldName(reader, "Name", "string");
-                    item.Type = (byte)base.GetValueByReaderFieldName(reader, "Type", "byte");
-                    item.CreateTime = (DateTime) base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    item.Record = (byte)base.GetValueByReaderFieldName(reader, "Record", "byte");
+                    item.ID = (string) this.GetValueByReaderFieldName(reader, "ID", "string");
+                    item.Phone = (string) this.GetValueByReaderFieldName(reader, "Phone", "string");
+                    item.IdCardNo = (string) this.GetValueByReaderFieldName(reader, "IdCardNo", "string");
+                    item.Name = (string) this.GetValueByReaderFieldName(reader, "Name", "string");
+                    item.Type = (byte)this.GetValueByReaderFieldName(reader, "Type", "byte");
+                    item.CreateTime = (DateTime) this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    item.Record = (byte)this.GetValueByReaderFieldName(reader, "Record", "byte");
                     list.Add(item);
                 }
             }
@@ -379,13 +377,13 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     queuebwuser item = new queuebwuser();
-                    item.ID = (string) base.GetValueByReaderFieldName(reader, "ID", "string");
-                    item.Phone = (string) base.GetValueByReaderFieldName(reader, "Phone", "string");
-                    item.IdCardNo = (string) base.GetValueByReaderFieldName(reader, "IdCardNo", "string");
-                    item.Name = (string) base.GetValueByReaderFieldName(reader, "Name", "string");
-                    item.Type = (byte)base.GetValueByReaderFieldName(reader, "Type", "byte");
-                    item.CreateTime = (DateTime) base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    item.Record = (byte)base.GetValueByReaderFieldName(reader, "Record", "byte");
+                    item.ID = (string) this.GetValueByReaderFieldName(reader, "ID", "string");
+                    item.Phone = (string) this.GetValueByReaderFieldName(reader, "Phone", "string");
+                    item.IdCardNo = (string) this.GetValueByReaderFieldName(reader, "IdCardNo", "string");
+                    item.Name = (string) this.GetValueByReaderFieldName(reader, "Name", "string");
+                    item.Type = (byte)this.GetValueByReaderFieldName(reader, "Type", "byte");
+                    item.CreateTime = (DateTime) this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    item.Record = (byte)this.GetValueByReaderFieldName(reader, "Record", "byte");
                     list.Add(item);
                 }
             }
@@ -413,15 +411,15 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand();
             // Each filter helper adds its condition and parameter only for the argument it is
             // given. The "as_" names keep these parameters apart from the column names.
-            ObjectProxy.SetParameters_Equals(sql, (DbCommand) command, "ID", "as_ID", args.ID);
-            ObjectProxy.SetParameters_Equals(sql, (DbCommand) command, "Phone", "as_Phone", args.Phone);
-            ObjectProxy.SetParameters_Equals(sql, (DbCommand) command, "IdCardNo", "as_IdCardNo", args.IdCardNo);
-            ObjectProxy.SetParameters_Equals(sql, (DbCommand) command, "Name", "as_Name", args.Name);
+            this.SetParameters_Equals(sql, command, "ID", "as_ID", args.ID);
+            this.SetParameters_Equals(sql, command, "Phone", "as_Phone", args.Phone);
+            this.SetParameters_Equals(sql, command, "IdCardNo", "as_IdCardNo", args.IdCardNo);
+            this.SetParameters_Equals(sql, command, "Name", "as_Name", args.Name);
             // TypeFrom and RecordFrom are widened from nullable bytes to int? to fit the Between
             // helper. Null bounds are passed through unchanged.
-            ObjectProxy.SetParameters_Between(sql, (DbCommand) command, "Type", "as_Type", (int?) args.TypeFrom, (int?) args.TypeTo);
-            ObjectProxy.SetParameters_Between(sql, (DbCommand) command, "CreateTime", "as_CreateTime", args.CreateTimeFrom, args.CreateTimeTo);
-            ObjectProxy.SetParameters_Between(sql, (DbCommand) command, "Record", "as_Record", (int?) args.RecordFrom, (int?) args.RecordTo);
+            this.SetParameters_Between(sql, command, "Type", "as_Type", (int?) args.TypeFrom, (int?) args.TypeTo);
+            this.SetParameters_Between(sql, command, "CreateTime", "as_CreateTime", args.CreateTimeFrom, args.CreateTimeTo);
+            this.SetParameters_Between(sql, command, "Record", "as_Record", (int?) args.RecordFrom, (int?) args.RecordTo);
             // The count query wraps the filtered SELECT before ORDER BY and LIMIT are appended
             // below, so Total is the number of all matching rows, not the size of the page. Moving
             // this line after the appends would make Total at most PageSize.
@@ -458,13 +456,13 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     queuebwuser item = new queuebwuser();
-                    item.ID = (string) base.GetValueByReaderFieldName(reader, "ID", "string");
-                    item.Phone = (string) base.GetValueByReaderFieldName(reader, "Phone", "string");
-                    item.IdCardNo = (string) base.GetValueByReaderFieldName(reader, "IdCardNo", "string");
-                    item.Name = (string) base.GetValueByReaderFieldName(reader, "Name", "string");
-                    item.Type = (byte)base.GetValueByReaderFieldName(reader, "Type", "byte");
-                    item.CreateTime = (DateTime) base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    item.Record = (byte)base.GetValueByReaderFieldName(reader, "Record", "byte");
+                    item.ID = (string) this.GetValueByReaderFieldName(reader, "ID", "string");
+                    item.Phone = (string) this.GetValueByReaderFieldName(reader, "Phone", "string");
+                    item.IdCardNo = (string) this.GetValueByReaderFieldName(reader, "IdCardNo", "string");
+                    item.Name = (string) this.GetValueByReaderFieldName(reader, "Name", "string");
+                    item.Type = (byte)this.GetValueByReaderFieldName(reader, "Type", "byte");
+                    item.CreateTime = (DateTime) this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    item.Record = (byte)this.GetValueByReaderFieldName(reader, "Record", "byte");
                     model.Objs.Add(item);
                 }
             }

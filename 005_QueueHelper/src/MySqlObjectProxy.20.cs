@@ -14,16 +14,8 @@ namespace Queue.Helper
 	/// trans, so several calls can share one transaction that the caller commits or rolls back. No
 	/// method here opens, closes, commits or rolls back anything.
 	/// </summary>
-	public class MySqlObjectProxy : ObjectProxy
+	public partial class MySqlObjectProxy : ObjectProxy
 	{
-		/// <summary>
-		/// conn must already be open when any method is called. It is used as it is.
-		/// </summary>
-		MySqlConnection conn;
-		/// <summary>
-		/// When trans is null, commands run without an explicit transaction.
-		/// </summary>
-		MySqlTransaction trans;
 		
 		public override int Insertqueueclient(queueclient obj)
 		{

@@ -15,14 +15,8 @@ namespace Queue.Helper
 	/// same seventeen-column SELECT, filters by equality on one column and maps rows the same way.
 	/// Only the WHERE column, the parameter name and the parameter type differ between them.
 	/// </summary>
-	public class MySqlObjectProxy : ObjectProxy
+	public partial class MySqlObjectProxy : ObjectProxy
 	{
-		/// <summary>
-		/// Each command takes conn and trans as they stand when the method runs. With conn null or
-		/// not open, ExecuteReader throws and no row is read.
-		/// </summary>
-		private MySql.Data.MySqlClient.MySqlConnection conn = null;		
-		private MySql.Data.MySqlClient.MySqlTransaction trans = null;
 		/// <summary>
 		/// Returns every row whose IC equals input_IC. SQL = never matches NULL, so rows with a
 		/// NULL IC are never returned by this lookup, whatever the argument.

@@ -15,15 +15,9 @@ namespace Queue.Helper
 	/// while reading rows are logged and swallowed, so callers get whatever was mapped before the
 	/// failure.
 	/// </summary>
-	public class MySqlObjectProxy : ObjectProxy
+	public partial class MySqlObjectProxy : ObjectProxy
 	{
 		#region 成员变量
- 		/// <summary>
- 		/// Every command here is bound to this connection and transaction. Both must be set, and
- 		/// the connection open, before any method is called.
- 		/// </summary>
- 		private MySqlConnection conn;
-        private MySqlTransaction trans;
 		#endregion
 
         #region 公共方法
@@ -566,16 +560,6 @@ namespace Queue.Helper
 		#endregion
 
 		#region 私有方法
-        /// <summary>
-        /// 排序子句只允许列名、反引号、逗号、点和空白
-        /// </summary>
-        private static bool IsSafeOrderBy(string orderBy)
-        {
-            // Accepts only word characters, backticks, dots, commas and whitespace, as in "`T1`
-            // DESC, N2". Quotes, parentheses, semicolons and dashes fail the match. In .NET, \w
-            // also matches non-ASCII letters and digits.
-            return Regex.IsMatch(orderBy, @"^[\w`\.\s,]+$");
-        }
 		#endregion
 	}
 }

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Queue.Core.Entity;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -11,13 +10,6 @@ namespace Queue.Helper
     /// </summary>
     public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// Every command in this class is created on this connection and enlisted in trans.
-        /// Inserts, updates and deletes therefore commit or roll back together with the rest of the
-        /// transaction. Both fields must be set before any of these methods is called.
-        /// </summary>
-        private MySql.Data.MySqlClient.MySqlConnection conn;        //事务所使用的连接
-        private MySql.Data.MySqlClient.MySqlTransaction trans;      //事务
 
         /// <summary>
         /// Inserts one record with all nineteen columns taken from obj. Returns the affected-row

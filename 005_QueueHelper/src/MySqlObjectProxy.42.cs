@@ -9,74 +9,6 @@ namespace Queue.Helper
 	{
 		
 		/// <summary>
-		/// Loads every row of the table, in whatever order the server returns them, since the query
-		/// has no ORDER BY. Errors while reading are logged and the rows mapped so far are
-		/// returned, so the caller cannot tell a partial list from a complete one.
-		/// </summary>
-		public override List<queueprintconfig> Loadqueueprintconfigs()
-		{
-			// Replace turns every @ in the SQL text into ?, the parameter marker used here. Any
-			// literal @ added to this SQL later would be rewritten as well.
-			MySqlCommand cmd = new MySqlCommand(@"SELECT 
-				  `ID`
-				, `Content`
-				, `C1`
-				, `C2`
-				, `C3`
-				, `N1`
-				, `N2`
-				, `N3`
-				, `T1`
-				, `T2`
-				, `T3`
-				FROM `queueprintconfig`".Replace("@","?"),conn,trans);
-			
-			List<queueprintconfig> list = new List<queueprintconfig>();
-			// ExecuteReader sits outside the try, so a failure to run the query is not logged here
-			// and reaches the caller instead of returning an empty list.
-			MySqlDataReader reader = cmd.ExecuteReader();
-			try
-			{
-				while(reader.Read())
-				{
-					queueprintconfig obj = new queueprintconfig();	
-								  
-					// The casts require GetValueByReaderFieldName to return exactly the boxed type
-					// named. Unboxing a different numeric or date type throws
-					// InvalidCastException, which the catch below turns into an early end of the
-					// load.
-					obj.ID=(string)GetValueByReaderFieldName(reader, "ID", "string");
-					obj.Content=(string)GetValueByReaderFieldName(reader, "Content", "string");
-					obj.C1=(string)GetValueByReaderFieldName(reader, "C1", "string");
-					obj.C2=(string)GetValueByReaderFieldName(reader, "C2", "string");
-					obj.C3=(string)GetValueByReaderFieldName(reader, "C3", "string");
-					obj.N1=(decimal)GetValueByReaderFieldName(reader, "N1", "decimal");
-					obj.N2=(decimal)GetValueByReaderFieldName(reader, "N2", "decimal");
-					obj.N3=(decimal)GetValueByReaderFieldName(reader, "N3", "decimal");
-					obj.T1=(DateTime)GetValueByReaderFieldName(reader, "T1", "DateTime");
-					obj.T2=(DateTime)GetValueByReaderFieldName(reader, "T2", "DateTime");
-					obj.T3=(DateTime)GetValueByReaderFieldName(reader, "T3", "DateTime");
-					// The row is added only after all eleven fields are mapped, so a row that
-					// fails partway is dropped, not half-filled.
-					list.Add(obj);
-				}
-			}
-			catch(Exception ex)
-			{
-				// Any exception ends the loop. Rows read before it stay in the list, and rows
-				// after it are never read.
-				Log.Error(ex);
-			}
-			finally
-			{
-				// The reader has to be closed even after an error, because the connection cannot
-				// run another command while a reader is open on it.
-				reader.Close();
-			}
-			return list;
-		}
-		
-		/// <summary>
 		/// Returns the rows whose Content equals the given text. A SQL comparison with NULL is
 		/// never true, so rows with NULL in Content are never returned. Read errors are handled as
 		/// in Loadqueueprintconfigs.
@@ -239,21 +171,6 @@ namespace Queue.Helper
 			return list;
 		}
 		
-		/// <summary>
-		/// Deletes every row whose C2 equals the value and returns the number of rows removed, 0
-		/// when none match. There is no catch here, so errors reach the caller, and the delete
-		/// takes part in the transaction held in trans.
-		/// </summary>
-		public override int DeletequeueprintconfigsByC2(string input_C2)
-		{
-			MySqlCommand cmd = new MySqlCommand(@"DELETE FROM `queueprintconfig` WHERE `C2`=@C2".Replace("@","?"),conn,trans);
-			MySqlParameter param = new MySqlParameter("C2",input_C2);
-			param.MySqlDbType = MySqlDbType.String;
-			cmd.Parameters.Add(param);
-			// ExecuteNonQuery reports the affected row count, which is what this method returns.
-			return cmd.ExecuteNonQuery();
-		}
-		
 		public override List<queueprintconfig> LoadqueueprintconfigsByC3(string input_C3)
 		{
 			MySqlCommand cmd = new MySqlCommand(@"SELECT 
@@ -303,15 +220,6 @@ namespace Queue.Helper
 				reader.Close();
 			}
 			return list;
-		}
-		
-		public override int DeletequeueprintconfigsByC3(string input_C3)
-		{
-			MySqlCommand cmd = new MySqlCommand(@"DELETE FROM `queueprintconfig` WHERE `C3`=@C3".Replace("@","?"),conn,trans);
-			MySqlParameter param = new MySqlParameter("C3",input_C3);
-			param.MySqlDbType = MySqlDbType.String;
-			cmd.Parameters.Add(param);
-			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -368,15 +276,6 @@ namespace Queue.Helper
 			return list;
 		}
 		
-		public override int DeletequeueprintconfigsByN1(decimal input_N1)
-		{
-			MySqlCommand cmd = new MySqlCommand(@"DELETE FROM `queueprintconfig` WHERE `N1`=@N1".Replace("@","?"),conn,trans);
-			MySqlParameter param = new MySqlParameter("N1",input_N1);
-			param.MySqlDbType = MySqlDbType.Decimal;
-			cmd.Parameters.Add(param);
-			return cmd.ExecuteNonQuery();
-		}
-		
 		public override List<queueprintconfig> LoadqueueprintconfigsByN2(decimal input_N2)
 		{
 			MySqlCommand cmd = new MySqlCommand(@"SELECT 
@@ -428,15 +327,6 @@ namespace Queue.Helper
 			return list;
 		}
 		
-		public override int DeletequeueprintconfigsByN2(decimal input_N2)
-		{
-			MySqlCommand cmd = new MySqlCommand(@"DELETE FROM `queueprintconfig` WHERE `N2`=@N2".Replace("@","?"),conn,trans);
-			MySqlParameter param = new MySqlParameter("N2",input_N2);
-			param.MySqlDbType = MySqlDbType.Decimal;
-			cmd.Parameters.Add(param);
-			return cmd.ExecuteNonQuery();
-		}
-		
 		public override List<queueprintconfig> LoadqueueprintconfigsByN3(decimal input_N3)
 		{
 			MySqlCommand cmd = new MySqlCommand(@"SELECT 
@@ -486,15 +376,6 @@ namespace Queue.Helper
 				reader.Close();
 			}
 			return list;
-		}
-		
-		public override int DeletequeueprintconfigsByN3(decimal input_N3)
-		{
-			MySqlCommand cmd = new MySqlCommand(@"DELETE FROM `queueprintconfig` WHERE `N3`=@N3".Replace("@","?"),conn,trans);
-			MySqlParameter param = new MySqlParameter("N3",input_N3);
-			param.MySqlDbType = MySqlDbType.Decimal;
-			cmd.Parameters.Add(param);
-			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -550,43 +431,6 @@ namespace Queue.Helper
 				reader.Close();
 			}
 			return list;
-		}
-		
-		/// <summary>
-		/// Like DeletequeueprintconfigsByC2, but matched on the exact T1 value, time part included.
-		/// Returns 0 when nothing matches.
-		/// </summary>
-		public override int DeletequeueprintconfigsByT1(DateTime input_T1)
-		{
-			MySqlCommand cmd = new MySqlCommand(@"DELETE FROM `queueprintconfig` WHERE `T1`=@T1".Replace("@","?"),conn,trans);
-			MySqlParameter param = new MySqlParameter("T1",input_T1);
-			param.MySqlDbType = MySqlDbType.DateTime;
-			cmd.Parameters.Add(param);
-			return cmd.ExecuteNonQuery();
-		}
-		
-		/// <summary>
-		/// Same as DeletequeueprintconfigsByT1, matched on T2.
-		/// </summary>
-		public override int DeletequeueprintconfigsByT2(DateTime input_T2)
-		{
-			MySqlCommand cmd = new MySqlCommand(@"DELETE FROM `queueprintconfig` WHERE `T2`=@T2".Replace("@","?"),conn,trans);
-			MySqlParameter param = new MySqlParameter("T2",input_T2);
-			param.MySqlDbType = MySqlDbType.DateTime;
-			cmd.Parameters.Add(param);
-			return cmd.ExecuteNonQuery();
-		}
-		
-		/// <summary>
-		/// Same as DeletequeueprintconfigsByT1, matched on T3.
-		/// </summary>
-		public override int DeletequeueprintconfigsByT3(DateTime input_T3)
-		{
-			MySqlCommand cmd = new MySqlCommand(@"DELETE FROM `queueprintconfig` WHERE `T3`=@T3".Replace("@","?"),conn,trans);
-			MySqlParameter param = new MySqlParameter("T3",input_T3);
-			param.MySqlDbType = MySqlDbType.DateTime;
-			cmd.Parameters.Add(param);
-			return cmd.ExecuteNonQuery();
 		}
 	}
 }

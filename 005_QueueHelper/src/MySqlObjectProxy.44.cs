@@ -8,14 +8,8 @@ namespace Queue.Helper
     /// MySQL implementation of ObjectProxy for the queuerecord table. Every command is built on
     /// conn and given trans, so its effect commits or rolls back with that transaction.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
 	{
-		private MySqlConnection conn;
-		/// <summary>
-		/// conn must be open before any method here runs. trans is passed to every command
-		/// unchanged.
-		/// </summary>
-		private MySqlTransaction trans;
 		/// <summary>
 		/// Returns the row whose ID equals input_ID, or null when no row matches. If several rows
 		/// match, each one overwrites vvOut, so the last row read wins.

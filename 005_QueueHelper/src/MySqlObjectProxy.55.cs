@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Data.Common;
 using MySql.Data.MySqlClient;
 using Queue.Helper;
-using Queue.Model;
 
 
 namespace Queue.Helper

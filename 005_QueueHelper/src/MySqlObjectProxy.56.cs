@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Queue.Model;
 using System.Data.Common;
 using MySql.Data.MySqlClient;
 using Queue.Helper;

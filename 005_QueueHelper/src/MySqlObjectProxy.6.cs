@@ -10,10 +10,8 @@ namespace Queue.Helper
     /// <summary>
     /// MySql对象代理
     /// </summary>
-    public class MySqlObjectProxy:ObjectProxy
+    public partial class MySqlObjectProxy:ObjectProxy
     {
-        MySqlConnection conn;
-        MySqlTransaction trans;
 
         public  override List<queuerecordhis> QueueRecordHisService_GetPassListByDeviceId(string shownumID, string ledid)
         {

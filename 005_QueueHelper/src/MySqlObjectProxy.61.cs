@@ -19,19 +19,8 @@ namespace Queue.Helper
 	/// lookups share one column list and one row mapping. A column that is added, renamed or
 	/// retyped must be changed in all four queries and all four mappings.
 	/// </summary>
-	public class MySqlObjectProxy : ObjectProxy
+	public partial class MySqlObjectProxy : ObjectProxy
 	{
-		 
-		
-		/// <summary>
-		/// Every command in this class is built on this connection. MySql.Data allows only one open
-		/// reader per connection, which is why each lookup closes its reader in finally.
-		/// </summary>
-		private MySql.Data.MySqlClient.MySqlConnection conn;
-		/// <summary>
-		/// Passed to every command so that, when a transaction is set, the lookups run inside it.
-		/// </summary>
-		private MySql.Data.MySqlClient.MySqlTransaction trans;
 		 
 
 		

@@ -10,7 +10,7 @@ public partial class MySqlObjectProxy:ObjectProxy {
 /// come in whatever order the server returns them. When nothing matches, the result is an empty
 /// list, never null.
 /// </summary>
-public override System.Collections.Generic.List<Model.queuerecordhis> LoadqueuerecordhissByC2(string input_C2)
+public override System.Collections.Generic.List<queuerecordhis> LoadqueuerecordhissByC2(string input_C2)
 {
 MySqlCommand comm = new MySqlCommand("SELECT \r\n\t\t\t\t  `ID`\r\n\t\t\t\t, `Queue`\r\n\t\t\t\t, `WinID`\r\n\t\t\t\t, `WinName`\r\n\t\t\t\t, `UserID`\r\n\t\t\t\t, `UserName`\r\n\t\t\t\t, `TypeID`\r\n\t\t\t\t, `TypeName`\r\n\t\t\t\t, `CreateTime`\r\n\t\t\t\t, `StartTime`\r\n\t\t\t\t, `EndTime`\r\n\t\t\t\t, `WaitTime`\r\n\t\t\t\t, `ProcessTime`\r\n\t\t\t\t, `CustomID`\r\n\t\t\t\t, `CustomIDCard`\r\n\t\t\t\t, `CustomName`\r\n\t\t\t\t, `CustomPhone`\r\n\t\t\t\t, `IsProcessed`\r\n\t\t\t\t, `IsAdd`\r\n\t\t\t\t, `IsCall`\r\n\t\t\t\t, `CallTime`\r\n\t\t\t\t, `IsYY`\r\n\t\t\t\t, `YYNumber`\r\n\t\t\t\t, `CheckTime`\r\n\t\t\t\t, `IsFinish`\r\n\t\t\t\t, `FinishTime`\r\n\t\t\t\t, `Evaluation`\r\n\t\t\t\t, `EvaluationTime`\r\n\t\t\t\t, `Sorce`\r\n\t\t\t\t, `QueueLevel`\r\n\t\t\t\t, `Remark`\r\n\t\t\t\t, `C1`\r\n\t\t\t\t, `C2`\r\n\t\t\t\t, `C3`\r\n\t\t\t\t, `N1`\r\n\t\t\t\t, `N2`\r\n\t\t\t\t, `N3`\r\n\t\t\t\t, `T1`\r\n\t\t\t\t, `T2`\r\n\t\t\t\t, `T3`\r\n\t\t\t\t, `OpenId`\r\n\t\t\t\tFROM `queuerecordhis` WHERE `C2`=@C2".Replace("@","?"),conn,trans);
 // The name carries no prefix, and MySql.Data matches it to ?C2. Rows whose C2 is NULL never
@@ -18,7 +18,7 @@ MySqlCommand comm = new MySqlCommand("SELECT \r\n\t\t\t\t  `ID`\r\n\t\t\t\t, `Qu
 MySqlParameter p_input_C2 = new MySqlParameter("C2",input_C2);
 p_input_C2.MySqlDbType=MySqlDbType.String;
 comm.Parameters.Add(p_input_C2);
-System.Collections.Generic.List<Model.queuerecordhis> result = new System.Collections.Generic.List<Model.queuerecordhis>();
+System.Collections.Generic.List<queuerecordhis> result = new System.Collections.Generic.List<queuerecordhis>();
 // ExecuteReader sits outside the try. A connection or SQL error here reaches the caller and is not
 // logged; only failures after this point are logged.
 MySqlDataReader dr = comm.ExecuteReader();
@@ -28,7 +28,7 @@ try
 {
 while(dr.Read())
 {
-Model.queuerecordhis m = new Model.queuerecordhis();
+queuerecordhis m = new queuerecordhis();
 // Each cast unboxes, so the helper's result must be exactly the type named in the third argument.
 // For example, a boxed long cast to int throws InvalidCastException, which the catch below logs,
 // and that ends the loop. A null result also throws for the DateTime, int, byte and decimal
@@ -93,13 +93,13 @@ return result;
 /// Same steps, rules and error handling as LoadqueuerecordhissByC2, but the filter is C3 equal to
 /// input_C3. Rows with a NULL C3 never match.
 /// </summary>
-public override System.Collections.Generic.List<Model.queuerecordhis> LoadqueuerecordhissByC3(string input_C3)
+public override System.Collections.Generic.List<queuerecordhis> LoadqueuerecordhissByC3(string input_C3)
 {
 MySqlCommand comm = new MySqlCommand("SELECT \r\n\t\t\t\t  `ID`\r\n\t\t\t\t, `Queue`\r\n\t\t\t\t, `WinID`\r\n\t\t\t\t, `WinName`\r\n\t\t\t\t, `UserID`\r\n\t\t\t\t, `UserName`\r\n\t\t\t\t, `TypeID`\r\n\t\t\t\t, `TypeName`\r\n\t\t\t\t, `CreateTime`\r\n\t\t\t\t, `StartTime`\r\n\t\t\t\t, `EndTime`\r\n\t\t\t\t, `WaitTime`\r\n\t\t\t\t, `ProcessTime`\r\n\t\t\t\t, `CustomID`\r\n\t\t\t\t, `CustomIDCard`\r\n\t\t\t\t, `CustomName`\r\n\t\t\t\t, `CustomPhone`\r\n\t\t\t\t, `IsProcessed`\r\n\t\t\t\t, `IsAdd`\r\n\t\t\t\t, `IsCall`\r\n\t\t\t\t, `CallTime`\r\n\t\t\t\t, `IsYY`\r\n\t\t\t\t, `YYNumber`\r\n\t\t\t\t, `CheckTime`\r\n\t\t\t\t, `IsFinish`\r\n\t\t\t\t, `FinishTime`\r\n\t\t\t\t, `Evaluation`\r\n\t\t\t\t, `EvaluationTime`\r\n\t\t\t\t, `Sorce`\r\n\t\t\t\t, `QueueLevel`\r\n\t\t\t\t, `Remark`\r\n\t\t\t\t, `C1`\r\n\t\t\t\t, `C2`\r\n\t\t\t\t, `C3`\r\n\t\t\t\t, `N1`\r\n\t\t\t\t, `N2`\r\n\t\t\t\t, `N3`\r\n\t\t\t\t, `T1`\r\n\t\t\t\t, `T2`\r\n\t\t\t\t, `T3`\r\n\t\t\t\t, `OpenId`\r\n\t\t\t\tFROM `queuerecordhis` WHERE `C3`=@C3".Replace("@","?"),conn,trans);
 MySqlParameter p_input_C3 = new MySqlParameter("C3",input_C3);
 p_input_C3.MySqlDbType=MySqlDbType.String;
 comm.Parameters.Add(p_input_C3);
-System.Collections.Generic.List<Model.queuerecordhis> result = new System.Collections.Generic.List<Model.queuerecordhis>();
+System.Collections.Generic.List<queuerecordhis> result = new System.Collections.Generic.List<queuerecordhis>();
 // As in the C2 loader, an error from ExecuteReader reaches the caller, and only later read errors
 // are logged.
 MySqlDataReader dr = comm.ExecuteReader();
@@ -107,7 +107,7 @@ try
 {
 while(dr.Read())
 {
-Model.queuerecordhis m = new Model.queuerecordhis();
+queuerecordhis m = new queuerecordhis();
 m.ID=(string)this.GetValueByReaderFieldName(dr,"ID","string");
 m.Queue=(string)this.GetValueByReaderFieldName(dr,"Queue","string");
 m.WinID=(string)this.GetValueByReaderFieldName(dr,"WinID","string");
@@ -164,13 +164,13 @@ return result;
 /// Same steps as LoadqueuerecordhissByC2, but the filter is the decimal N1. The match is on value,
 /// so an input of 2.5 matches a stored 2.50 but not 2.49. Rows with a NULL N1 never match.
 /// </summary>
-public override System.Collections.Generic.List<Model.queuerecordhis> LoadqueuerecordhissByN1(decimal input_N1)
+public override System.Collections.Generic.List<queuerecordhis> LoadqueuerecordhissByN1(decimal input_N1)
 {
 MySqlCommand comm = new MySqlCommand("SELECT \r\n\t\t\t\t  `ID`\r\n\t\t\t\t, `Queue`\r\n\t\t\t\t, `WinID`\r\n\t\t\t\t, `WinName`\r\n\t\t\t\t, `UserID`\r\n\t\t\t\t, `UserName`\r\n\t\t\t\t, `TypeID`\r\n\t\t\t\t, `TypeName`\r\n\t\t\t\t, `CreateTime`\r\n\t\t\t\t, `StartTime`\r\n\t\t\t\t, `EndTime`\r\n\t\t\t\t, `WaitTime`\r\n\t\t\t\t, `ProcessTime`\r\n\t\t\t\t, `CustomID`\r\n\t\t\t\t, `CustomIDCard`\r\n\t\t\t\t, `CustomName`\r\n\t\t\t\t, `CustomPhone`\r\n\t\t\t\t, `IsProcessed`\r\n\t\t\t\t, `IsAdd`\r\n\t\t\t\t, `IsCall`\r\n\t\t\t\t, `CallTime`\r\n\t\t\t\t, `IsYY`\r\n\t\t\t\t, `YYNumber`\r\n\t\t\t\t, `CheckTime`\r\n\t\t\t\t, `IsFinish`\r\n\t\t\t\t, `FinishTime`\r\n\t\t\t\t, `Evaluation`\r\n\t\t\t\t, `EvaluationTime`\r\n\t\t\t\t, `Sorce`\r\n\t\t\t\t, `QueueLevel`\r\n\t\t\t\t, `Remark`\r\n\t\t\t\t, `C1`\r\n\t\t\t\t, `C2`\r\n\t\t\t\t, `C3`\r\n\t\t\t\t, `N1`\r\n\t\t\t\t, `N2`\r\n\t\t\t\t, `N3`\r\n\t\t\t\t, `T1`\r\n\t\t\t\t, `T2`\r\n\t\t\t\t, `T3`\r\n\t\t\t\t, `OpenId`\r\n\t\t\t\tFROM `queuerecordhis` WHERE `N1`=@N1".Replace("@","?"),conn,trans);
 MySqlParameter p_input_N1 = new MySqlParameter("N1",input_N1);
 p_input_N1.MySqlDbType=MySqlDbType.Decimal;
 comm.Parameters.Add(p_input_N1);
-System.Collections.Generic.List<Model.queuerecordhis> result = new System.Collections.Generic.List<Model.queuerecordhis>();
+System.Collections.Generic.List<queuerecordhis> result = new System.Collections.Generic.List<queuerecordhis>();
 // An error opening the reader reaches the caller. Errors while reading rows are logged, and the
 // records read up to that point are returned.
 MySqlDataReader dr = comm.ExecuteReader();
@@ -178,7 +178,7 @@ try
 {
 while(dr.Read())
 {
-Model.queuerecordhis m = new Model.queuerecordhis();
+queuerecordhis m = new queuerecordhis();
 m.ID=(string)this.GetValueByReaderFieldName(dr,"ID","string");
 m.Queue=(string)this.GetValueByReaderFieldName(dr,"Queue","string");
 m.WinID=(string)this.GetValueByReaderFieldName(dr,"WinID","string");
@@ -235,13 +235,13 @@ return result;
 /// Same steps as LoadqueuerecordhissByN1, but the filter is N2 equal to input_N2. Rows with a NULL
 /// N2 never match.
 /// </summary>
-public override System.Collections.Generic.List<Model.queuerecordhis> LoadqueuerecordhissByN2(decimal input_N2)
+public override System.Collections.Generic.List<queuerecordhis> LoadqueuerecordhissByN2(decimal input_N2)
 {
 MySqlCommand comm = new MySqlCommand("SELECT \r\n\t\t\t\t  `ID`\r\n\t\t\t\t, `Queue`\r\n\t\t\t\t, `WinID`\r\n\t\t\t\t, `WinName`\r\n\t\t\t\t, `UserID`\r\n\t\t\t\t, `UserName`\r\n\t\t\t\t, `TypeID`\r\n\t\t\t\t, `TypeName`\r\n\t\t\t\t, `CreateTime`\r\n\t\t\t\t, `StartTime`\r\n\t\t\t\t, `EndTime`\r\n\t\t\t\t, `WaitTime`\r\n\t\t\t\t, `ProcessTime`\r\n\t\t\t\t, `CustomID`\r\n\t\t\t\t, `CustomIDCard`\r\n\t\t\t\t, `CustomName`\r\n\t\t\t\t, `CustomPhone`\r\n\t\t\t\t, `IsProcessed`\r\n\t\t\t\t, `IsAdd`\r\n\t\t\t\t, `IsCall`\r\n\t\t\t\t, `CallTime`\r\n\t\t\t\t, `IsYY`\r\n\t\t\t\t, `YYNumber`\r\n\t\t\t\t, `CheckTime`\r\n\t\t\t\t, `IsFinish`\r\n\t\t\t\t, `FinishTime`\r\n\t\t\t\t, `Evaluation`\r\n\t\t\t\t, `EvaluationTime`\r\n\t\t\t\t, `Sorce`\r\n\t\t\t\t, `QueueLevel`\r\n\t\t\t\t, `Remark`\r\n\t\t\t\t, `C1`\r\n\t\t\t\t, `C2`\r\n\t\t\t\t, `C3`\r\n\t\t\t\t, `N1`\r\n\t\t\t\t, `N2`\r\n\t\t\t\t, `N3`\r\n\t\t\t\t, `T1`\r\n\t\t\t\t, `T2`\r\n\t\t\t\t, `T3`\r\n\t\t\t\t, `OpenId`\r\n\t\t\t\tFROM `queuerecordhis` WHERE `N2`=@N2".Replace("@","?"),conn,trans);
 MySqlParameter p_input_N2 = new MySqlParameter("N2",input_N2);
 p_input_N2.MySqlDbType=MySqlDbType.Decimal;
 comm.Parameters.Add(p_input_N2);
-System.Collections.Generic.List<Model.queuerecordhis> result = new System.Collections.Generic.List<Model.queuerecordhis>();
+System.Collections.Generic.List<queuerecordhis> result = new System.Collections.Generic.List<queuerecordhis>();
 // As in the other loaders, only errors after the reader opens are caught, and the reader is closed
 // in finally so conn can run the next command.
 MySqlDataReader dr = comm.ExecuteReader();
@@ -249,7 +249,7 @@ try
 {
 while(dr.Read())
 {
-Model.queuerecordhis m = new Model.queuerecordhis();
+queuerecordhis m = new queuerecordhis();
 m.ID=(string)this.GetValueByReaderFieldName(dr,"ID","string");
 m.Queue=(string)this.GetValueByReaderFieldName(dr,"Queue","string");
 m.WinID=(string)this.GetValueByReaderFieldName(dr,"WinID","string");

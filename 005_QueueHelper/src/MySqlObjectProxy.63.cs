@@ -10,18 +10,8 @@ namespace Queue.Helper
     /// and the parameter type. A column added, renamed or dropped must be changed in all four
     /// queries and all four mappings.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// Every command in this class runs on this one connection. A MySQL connection can have
-        /// only one open reader at a time, so each method closes its reader before it returns.
-        /// </summary>
-        private MySqlConnection conn;
-
-        /// <summary>
-        /// Passed to every command, so when a transaction is set, these reads run inside it.
-        /// </summary>
-        private MySqlTransaction trans;
 
         /// <summary>
         /// Returns every row whose N3 equals input_N3, as a new list. No match gives an empty list,

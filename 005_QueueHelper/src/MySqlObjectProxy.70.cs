@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Queue.Model;
 using MySql.Data.MySqlClient;
 using System.Windows.Forms;
-using Queue.Common;
 
 namespace Queue.Helper
 {

@@ -11,14 +11,8 @@ namespace Queue.Helper
     /// four loaders share the same column list and field mapping and differ only in the WHERE
     /// column and parameter type, so a column change must be made in all four.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// Shared by every command in this class. MySql.Data allows one open reader per connection,
-        /// which is why each loader closes its reader before returning.
-        /// </summary>
-        private MySqlConnection conn;
-        private MySqlTransaction trans; 
 
 		/// <summary>
 		/// Returns every backup record whose IsAdd flag equals the argument. The result is an empty

@@ -14,18 +14,8 @@ namespace Queue.Helper
     /// one SELECT with a single equality filter and maps every column of each row onto a new
     /// queuerecordhis_bak, matching columns by name.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// Every command in this class runs on this connection, so it must be open before any Load
-        /// call. MySql.Data allows only one open reader per connection at a time.
-        /// </summary>
-        private MySqlConnection conn;
-        /// <summary>
-        /// Each command is enlisted in this transaction, so the reads see what that transaction
-        /// sees.
-        /// </summary>
-        private MySqlTransaction trans;
 
         /// <summary>
         /// 通用查询方法.

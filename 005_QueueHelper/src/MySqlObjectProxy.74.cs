@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using LogHelper;
-using PartClass = Queue.Model;
 using MySql.Data.MySqlClient;
 
 namespace Queue.Helper

@@ -7,19 +7,8 @@ namespace Queue.Helper
 	/// Reads archived queue ticket rows from the queuerecordhis_bak table. Each loader returns the
 	/// rows it managed to map, and never returns null.
 	/// </summary>
-	public class MySqlObjectProxy:ObjectProxy
+	public partial class MySqlObjectProxy:ObjectProxy
 	{
-	    /// <summary>
-	    /// Every command is built on this connection, so it must already be open before a loader
-	    /// runs. Its open reader is closed before the loader returns, so the next command can use
-	    /// the connection.
-	    /// </summary>
-	    MySqlConnection conn;
-	    /// <summary>
-	    /// Commands are enlisted in this transaction, so reads can see uncommitted writes made
-	    /// through it.
-	    /// </summary>
-	    MySqlTransaction trans;
 	
 		/// <summary>
 		/// Matches T2 by exact equality, including the time part. A value whose time is 00:00:00

@@ -11,18 +11,8 @@ namespace Queue.Helper
     /// The MySQL implementation of ObjectProxy. Every command it builds shares one connection and
     /// one transaction.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// Commands are built on this connection. It must be open before any update method is
-        /// called.
-        /// </summary>
-        private MySqlConnection conn;
-        /// <summary>
-        /// Passed to every command, so updates join the caller's transaction. When it is null, each
-        /// statement commits on its own.
-        /// </summary>
-        private MySqlTransaction trans;
 
         /// <summary>
         /// 根据TypeID更新对象

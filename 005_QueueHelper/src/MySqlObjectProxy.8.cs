@@ -12,14 +12,11 @@ namespace Queue.Helper
     /// <summary>
     /// MYSql数据库帮助类
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
         #region 队列预约信息表 queueyyinfo
 
         #region 查询
-
-        MySql.Data.MySqlClient.MySqlConnection conn;
-        MySqlTransaction trans;
 
         /// <summary>
         /// queueyyinfo 分页、排序、条件查询
@@ -504,7 +501,7 @@ namespace Queue.Helper
             {
                 if (string.IsNullOrEmpty(item.ID))
                 {
-                    item.ID = IDHelper.NewID(DateTime.Now).ToString();
+                    item.ID = IDHelper.NewID().ToString();
                 }
                 sql.Append("(");
                 foreach (PropertyInfo prop in ps)

@@ -9,7 +9,7 @@ namespace Queue.Helper
     /// removes rows whose value in one column equals the argument. Loadqueueservertypes reads every
     /// row.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
         #region DatabaseName
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MySql.Data.MySqlClient;
-using Queue.Model;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json.Linq;

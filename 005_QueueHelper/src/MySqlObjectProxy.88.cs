@@ -5,21 +5,9 @@ using MySql.Data.MySqlClient;
 using System.Data.Common;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using Queue.Model;
 namespace Queue.Helper{
     public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// Shared by every Load method in this class. Connector/NET allows only one open data
-        /// reader per connection, so each method must close its reader before another command can
-        /// run on this connection.
-        /// </summary>
-        MySqlConnection conn;
-        /// <summary>
-        /// Passed to every command so the reads join the caller's open transaction, if there is
-        /// one, and see that transaction's uncommitted rows.
-        /// </summary>
-        MySqlTransaction trans;
 
         /// <summary>
         /// 加载[queueservertype],根据[PlayerID](操作员ID)
@@ -104,7 +92,7 @@ namespace Queue.Helper{
             List<queueservertype> ls = new List<queueservertype>();
             // The reader is opened outside the try. A failure here is not logged by the catch
             // below, and the finally has no reader to close.
-            DbDataReader dataReader = (DbDataReader)command.ExecuteReader();
+            MySqlDataReader dataReader = (MySqlDataReader)command.ExecuteReader();
             try
             {
                 while (dataReader.Read())
@@ -281,7 +269,7 @@ namespace Queue.Helper{
             List<queueservertype> ls = new List<queueservertype>();
             // The reader is opened outside the try, so a failure here reaches the caller without
             // being logged.
-            DbDataReader dataReader = (DbDataReader)command.ExecuteReader();
+            MySqlDataReader dataReader = (MySqlDataReader)command.ExecuteReader();
             try
             {
                 while (dataReader.Read())
@@ -447,7 +435,7 @@ namespace Queue.Helper{
 
             List<queueservertype> ls = new List<queueservertype>();
             // The reader is opened outside the try, so a failure here is not caught below.
-            DbDataReader dataReader = (DbDataReader)command.ExecuteReader();
+            MySqlDataReader dataReader = (MySqlDataReader)command.ExecuteReader();
             try
             {
                 while (dataReader.Read())

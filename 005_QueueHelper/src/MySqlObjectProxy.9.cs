@@ -54,25 +54,25 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     var model = new queueinterstitial();
-                    model.ID = (string)base.GetValueByReaderFieldName(reader, "ID", "string");
-                    model.DeviceId = (string)base.GetValueByReaderFieldName(reader, "DeviceId", "string");
-                    model.DeviceName = (string)base.GetValueByReaderFieldName(reader, "DeviceName", "string");
-                    model.Content = (string)base.GetValueByReaderFieldName(reader, "Content", "string");
-                    model.IsBold = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsBold", "byte"));
-                    model.IsItalic = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsItalic", "byte"));
-                    model.IsUnderline = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsUnderLine", "byte"));
-                    model.IsDeleteline = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsDeleteline", "byte"));
-                    model.IsTransparent = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsTransparent", "byte"));
-                    model.FontColor = (string)base.GetValueByReaderFieldName(reader, "FontColor", "string");
-                    model.BackColor = (string)base.GetValueByReaderFieldName(reader, "BackColor", "string");
-                    model.FontSize = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "FontSize", "int"));
-                    model.Direction = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Direction", "int"));
-                    model.Speed = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Speed", "int"));
-                    model.Position = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Position", "int"));
-                    model.StartTime = (DateTime)base.GetValueByReaderFieldName(reader, "StartTime", "DateTime");
-                    model.EndTime = (DateTime)base.GetValueByReaderFieldName(reader, "EndTime", "DateTime");
-                    model.CreateTime = (DateTime)base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    model.Record = Convert.ToByte(base.GetValueByReaderFieldName(reader, "Record", "byte"));
+                    model.ID = (string)this.GetValueByReaderFieldName(reader, "ID", "string");
+                    model.DeviceId = (string)this.GetValueByReaderFieldName(reader, "DeviceId", "string");
+                    model.DeviceName = (string)this.GetValueByReaderFieldName(reader, "DeviceName", "string");
+                    model.Content = (string)this.GetValueByReaderFieldName(reader, "Content", "string");
+                    model.IsBold = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsBold", "byte"));
+                    model.IsItalic = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsItalic", "byte"));
+                    model.IsUnderline = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsUnderLine", "byte"));
+                    model.IsDeleteline = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsDeleteline", "byte"));
+                    model.IsTransparent = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsTransparent", "byte"));
+                    model.FontColor = (string)this.GetValueByReaderFieldName(reader, "FontColor", "string");
+                    model.BackColor = (string)this.GetValueByReaderFieldName(reader, "BackColor", "string");
+                    model.FontSize = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "FontSize", "int"));
+                    model.Direction = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Direction", "int"));
+                    model.Speed = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Speed", "int"));
+                    model.Position = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Position", "int"));
+                    model.StartTime = (DateTime)this.GetValueByReaderFieldName(reader, "StartTime", "DateTime");
+                    model.EndTime = (DateTime)this.GetValueByReaderFieldName(reader, "EndTime", "DateTime");
+                    model.CreateTime = (DateTime)this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    model.Record = Convert.ToByte(this.GetValueByReaderFieldName(reader, "Record", "byte"));
                     re.Add(model);
                 }
             }
@@ -124,25 +124,25 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     var model = new queueinterstitial();
-                    model.ID = (string)base.GetValueByReaderFieldName(reader, "ID", "string");
-                    model.DeviceId = (string)base.GetValueByReaderFieldName(reader, "DeviceId", "string");
-                    model.DeviceName = (string)base.GetValueByReaderFieldName(reader, "DeviceName", "string");
-                    model.Content = (string)base.GetValueByReaderFieldName(reader, "Content", "string");
-                    model.IsBold = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsBold", "byte"));
-                    model.IsItalic = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsItalic", "byte"));
-                    model.IsUnderline = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsUnderLine", "byte"));
-                    model.IsDeleteline = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsDeleteline", "byte"));
-                    model.IsTransparent = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsTransparent", "byte"));
-                    model.FontColor = (string)base.GetValueByReaderFieldName(reader, "FontColor", "string");
-                    model.BackColor = (string)base.GetValueByReaderFieldName(reader, "BackColor", "string");
-                    model.FontSize = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "FontSize", "int"));
-                    model.Direction = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Direction", "int"));
-                    model.Speed = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Speed", "int"));
-                    model.Position = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Position", "int"));
-                    model.StartTime = (DateTime)base.GetValueByReaderFieldName(reader, "StartTime", "DateTime");
-                    model.EndTime = (DateTime)base.GetValueByReaderFieldName(reader, "EndTime", "DateTime");
-                    model.CreateTime = (DateTime)base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    model.Record = Convert.ToByte(base.GetValueByReaderFieldName(reader, "Record", "byte"));
+                    model.ID = (string)this.GetValueByReaderFieldName(reader, "ID", "string");
+                    model.DeviceId = (string)this.GetValueByReaderFieldName(reader, "DeviceId", "string");
+                    model.DeviceName = (string)this.GetValueByReaderFieldName(reader, "DeviceName", "string");
+                    model.Content = (string)this.GetValueByReaderFieldName(reader, "Content", "string");
+                    model.IsBold = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsBold", "byte"));
+                    model.IsItalic = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsItalic", "byte"));
+                    model.IsUnderline = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsUnderLine", "byte"));
+                    model.IsDeleteline = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsDeleteline", "byte"));
+                    model.IsTransparent = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsTransparent", "byte"));
+                    model.FontColor = (string)this.GetValueByReaderFieldName(reader, "FontColor", "string");
+                    model.BackColor = (string)this.GetValueByReaderFieldName(reader, "BackColor", "string");
+                    model.FontSize = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "FontSize", "int"));
+                    model.Direction = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Direction", "int"));
+                    model.Speed = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Speed", "int"));
+                    model.Position = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Position", "int"));
+                    model.StartTime = (DateTime)this.GetValueByReaderFieldName(reader, "StartTime", "DateTime");
+                    model.EndTime = (DateTime)this.GetValueByReaderFieldName(reader, "EndTime", "DateTime");
+                    model.CreateTime = (DateTime)this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    model.Record = Convert.ToByte(this.GetValueByReaderFieldName(reader, "Record", "byte"));
                     re.Add(model);
                 }
             }
@@ -198,25 +198,25 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     var model = new queueinterstitial();
-                    model.ID = (string)base.GetValueByReaderFieldName(reader, "ID", "string");
-                    model.DeviceId = (string)base.GetValueByReaderFieldName(reader, "DeviceId", "string");
-                    model.DeviceName = (string)base.GetValueByReaderFieldName(reader, "DeviceName", "string");
-                    model.Content = (string)base.GetValueByReaderFieldName(reader, "Content", "string");
-                    model.IsBold = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsBold", "byte"));
-                    model.IsItalic = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsItalic", "byte"));
-                    model.IsUnderline = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsUnderLine", "byte"));
-                    model.IsDeleteline = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsDeleteline", "byte"));
-                    model.IsTransparent = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsTransparent", "byte"));
-                    model.FontColor = (string)base.GetValueByReaderFieldName(reader, "FontColor", "string");
-                    model.BackColor = (string)base.GetValueByReaderFieldName(reader, "BackColor", "string");
-                    model.FontSize = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "FontSize", "int"));
-                    model.Direction = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Direction", "int"));
-                    model.Speed = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Speed", "int"));
-                    model.Position = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Position", "int"));
-                    model.StartTime = (DateTime)base.GetValueByReaderFieldName(reader, "StartTime", "DateTime");
-                    model.EndTime = (DateTime)base.GetValueByReaderFieldName(reader, "EndTime", "DateTime");
-                    model.CreateTime = (DateTime)base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    model.Record = Convert.ToByte(base.GetValueByReaderFieldName(reader, "Record", "byte"));
+                    model.ID = (string)this.GetValueByReaderFieldName(reader, "ID", "string");
+                    model.DeviceId = (string)this.GetValueByReaderFieldName(reader, "DeviceId", "string");
+                    model.DeviceName = (string)this.GetValueByReaderFieldName(reader, "DeviceName", "string");
+                    model.Content = (string)this.GetValueByReaderFieldName(reader, "Content", "string");
+                    model.IsBold = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsBold", "byte"));
+                    model.IsItalic = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsItalic", "byte"));
+                    model.IsUnderline = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsUnderLine", "byte"));
+                    model.IsDeleteline = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsDeleteline", "byte"));
+                    model.IsTransparent = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsTransparent", "byte"));
+                    model.FontColor = (string)this.GetValueByReaderFieldName(reader, "FontColor", "string");
+                    model.BackColor = (string)this.GetValueByReaderFieldName(reader, "BackColor", "string");
+                    model.FontSize = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "FontSize", "int"));
+                    model.Direction = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Direction", "int"));
+                    model.Speed = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Speed", "int"));
+                    model.Position = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Position", "int"));
+                    model.StartTime = (DateTime)this.GetValueByReaderFieldName(reader, "StartTime", "DateTime");
+                    model.EndTime = (DateTime)this.GetValueByReaderFieldName(reader, "EndTime", "DateTime");
+                    model.CreateTime = (DateTime)this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    model.Record = Convert.ToByte(this.GetValueByReaderFieldName(reader, "Record", "byte"));
                     re.Add(model);
                 }
 
@@ -282,32 +282,32 @@ namespace Queue.Helper
                 while (reader.Read())
                 {
                     var model = new queueinterstitial();
-                    model.ID = (string)base.GetValueByReaderFieldName(reader, "ID", "string");
-                    model.DeviceId = (string)base.GetValueByReaderFieldName(reader, "DeviceId", "string");
-                    model.DeviceName = (string)base.GetValueByReaderFieldName(reader, "DeviceName", "string");
-                    model.Content = (string)base.GetValueByReaderFieldName(reader, "Content", "string");
-                    model.IsBold = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsBold", "byte"));
-                    model.IsItalic = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsItalic", "byte"));
-                    model.IsUnderline = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsUnderLine", "byte"));
-                    model.IsDeleteline = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsDeleteline", "byte"));
-                    model.IsTransparent = Convert.ToByte(base.GetValueByReaderFieldName(reader, "IsTransparent", "byte"));
-                    model.FontColor = (string)base.GetValueByReaderFieldName(reader, "FontColor", "string");
-                    model.BackColor = (string)base.GetValueByReaderFieldName(reader, "BackColor", "string");
-                    model.FontSize = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "FontSize", "int"));
-                    model.Direction = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Direction", "int"));
-                    model.Speed = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Speed", "int"));
-                    model.Position = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "Position", "int"));
-                    model.StartTime = (DateTime)base.GetValueByReaderFieldName(reader, "StartTime", "DateTime");
-                    model.EndTime = (DateTime)base.GetValueByReaderFieldName(reader, "EndTime", "DateTime");
-                    model.CreateTime = (DateTime)base.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
-                    model.Record = Convert.ToByte(base.GetValueByReaderFieldName(reader, "Record", "byte"));
+                    model.ID = (string)this.GetValueByReaderFieldName(reader, "ID", "string");
+                    model.DeviceId = (string)this.GetValueByReaderFieldName(reader, "DeviceId", "string");
+                    model.DeviceName = (string)this.GetValueByReaderFieldName(reader, "DeviceName", "string");
+                    model.Content = (string)this.GetValueByReaderFieldName(reader, "Content", "string");
+                    model.IsBold = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsBold", "byte"));
+                    model.IsItalic = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsItalic", "byte"));
+                    model.IsUnderline = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsUnderLine", "byte"));
+                    model.IsDeleteline = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsDeleteline", "byte"));
+                    model.IsTransparent = Convert.ToByte(this.GetValueByReaderFieldName(reader, "IsTransparent", "byte"));
+                    model.FontColor = (string)this.GetValueByReaderFieldName(reader, "FontColor", "string");
+                    model.BackColor = (string)this.GetValueByReaderFieldName(reader, "BackColor", "string");
+                    model.FontSize = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "FontSize", "int"));
+                    model.Direction = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Direction", "int"));
+                    model.Speed = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Speed", "int"));
+                    model.Position = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "Position", "int"));
+                    model.StartTime = (DateTime)this.GetValueByReaderFieldName(reader, "StartTime", "DateTime");
+                    model.EndTime = (DateTime)this.GetValueByReaderFieldName(reader, "EndTime", "DateTime");
+                    model.CreateTime = (DateTime)this.GetValueByReaderFieldName(reader, "CreateTime", "DateTime");
+                    model.Record = Convert.ToByte(this.GetValueByReaderFieldName(reader, "Record", "byte"));
                     re.Add(model);
                 }
                 while (reader.NextResult())
                 {
                     while (reader.Read())
                     {
-                        total = Convert.ToInt32(base.GetValueByReaderFieldName(reader, "total", "int"));
+                        total = Convert.ToInt32(this.GetValueByReaderFieldName(reader, "total", "int"));
                     }
                 }
 

@@ -8,18 +8,8 @@ namespace Queue.Helper
     /// on the shared conn and trans below, so a caller that sets a transaction gets all of these
     /// reads inside it.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        /// <summary>
-        /// Shared by every command in this class. It must be open before any Load method is called,
-        /// because ExecuteReader runs on it directly and nothing here opens or closes it.
-        /// </summary>
-        MySqlConnection conn;
-        /// <summary>
-        /// Passed to every MySqlCommand so reads see the same transaction as the caller's writes on
-        /// conn.
-        /// </summary>
-        MySqlTransaction trans;
 
                 #region "表 queueservertype 的查询操作之LoadqueueservertypesByAllowCallCount"
         /// <summary>

@@ -15,10 +15,8 @@ namespace Queue.Helper
     /// Dispose. Every command passes trans, which is null when no transaction was started and after
     /// a commit.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
-        MySqlConnection conn;
-        MySqlTransaction trans;
 
         void SetParameters_Equals(StringBuilder sb, MySqlCommand cmd, string column, string alias, string obj)
         {

@@ -10,18 +10,8 @@ namespace Queue.Helper
 	/// command runs on conn and is enlisted in trans, so all loaders share one connection and
 	/// transaction.
 	/// </summary>
-	public class MySqlObjectProxy : ObjectProxy
+	public partial class MySqlObjectProxy : ObjectProxy
 	{
-		
-		/// <summary>
-		/// Must be open before any loader is called, because ExecuteReader does not open it.
-		/// </summary>
-		private MySqlConnection conn;
-		/// <summary>
-		/// If set, it must belong to conn. A transaction from another connection makes the command
-		/// fail when it executes.
-		/// </summary>
-		private MySqlTransaction trans;
 		
 		/// <summary>
 		/// Returns every row whose EndTime equals input_EndTime exactly. There is no range or

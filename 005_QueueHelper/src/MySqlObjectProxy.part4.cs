@@ -5,7 +5,6 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using LogHelper;
-using Queue.Common;
 using MySql.Data.MySqlClient;
 
 namespace Queue.Helper

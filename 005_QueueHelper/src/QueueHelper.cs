@@ -4,37 +4,6 @@ using System.Collections;
 
 namespace Queue.Helper
 {
-    public class QueueMonitoringModel
-    {
-        /// <summary>
-        /// State is a plain string, and nothing in this class limits it to these constants, so any
-        /// value can be assigned.
-        /// </summary>
-        public const string STATE_ABANDON = "abandon";
-        public const string STATE_WAITING = "waiting";
-        public const string STATE_CALLING = "calling";
-        public const string STATE_PROCESSING = "processing";
-        public const string STATE_FINISHED = "finished";
-        public const string STATE_TIMEOUT = "timeout";
-        public const string STATE_NONE = "none";
-
-
-        public string Queue { get; set; }
-        public string TypeName { get; set; }
-        public DateTime CreateTime { get; set; }
-        public string State { get; set; }
-
-        public string WaitWindowNumbers { get; set; }
-        public string ProcessWindowNumber { get; set; }
-        public int ProcessTime { get; set; }
-
-        /// <summary>
-        /// DateTime cannot be null; an unset StartTime or FinishTime reads as DateTime.MinValue, so
-        /// "not yet started or finished" must be tested against that value.
-        /// </summary>
-        public DateTime StartTime { get; set; }
-        public DateTime FinishTime { get; set; }
-    }
 
 
     public class CommonStatisticModel
@@ -107,7 +76,7 @@ namespace Queue.Helper
         public int MaxProcessTime { get; set; }
     }
 
-    public class WindowStatisticModel
+    public partial class WindowStatisticModel
     {
         public string Title { get; set; }
         public string WinID { get; set; }

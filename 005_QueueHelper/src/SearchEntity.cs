@@ -414,6 +414,7 @@ namespace Queue.Helper
 	/// </summary>
 	public class Search_queuerecord
 	{
+		public string OpenId { get; set; }
 		/// <summary>
 		/// The queue record filter defaults to no conditions, page 1 and 20 rows per page.
 		/// </summary>

@@ -9,6 +9,7 @@ namespace Queue.Helper
     /// </summary>
     public class Search_queuerecordhis
     {
+        public string OpenId { get; set; }
         public Search_queuerecordhis()
         {
             // Every criterion starts null, so a freshly built filter narrows nothing until a

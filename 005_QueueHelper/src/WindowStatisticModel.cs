@@ -6,21 +6,12 @@ namespace Queue.Helper
     /// <summary>
     /// 针对具体窗口利用情况统计项的结果
     /// </summary>
-    public class WindowStatisticModel
+    public partial class WindowStatisticModel
     {
         /// <summary>
         /// 窗口标签
         /// </summary>
         public String WinNumber
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// 窗口编号
-        /// </summary>
-        public String WinID
         {
             get;
             set;

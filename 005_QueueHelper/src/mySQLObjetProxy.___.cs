@@ -2,7 +2,6 @@ namespace Queue.Helper
 {
 	using System;
 	using System.Data;
-	using System.Collections;	
 	using System.Data.SqlClient;
 	using System.Windows.Forms;
 
