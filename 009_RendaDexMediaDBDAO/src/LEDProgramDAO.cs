@@ -281,7 +281,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 				                       DbHelper.MakeInParameter("@programId",DbType.String,50,programId)
 								   };
-            return 1 == DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
+            return 0 < DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
         }
         #endregion
 
