@@ -1530,7 +1530,7 @@ namespace Queue.Engine.API
         /// <param name="winnumber">窗口编号</param>
         /// <param name="staffname">办理人</param>
         /// <returns>服务记录列表</returns>
-        public List<QueueRecordHisApiModel> GetQueueRecordHisApi(DateTime startTime, DateTime endTime, string winnumber, string staffname)
+        public List<QueueRecordHisModel> GetQueueRecordHisApi(DateTime startTime, DateTime endTime, string winnumber, string staffname)
         {
             // prepare args
             string serviceName = "GetQueueRecordHisApi";
@@ -1550,7 +1550,7 @@ namespace Queue.Engine.API
             // execute
             string xml = Exec(serviceName, serviceArgs);
             // process results
-            return XmlHelper.FromOuterXml<List<QueueRecordHisApiModel>>(xml);
+            return XmlHelper.FromOuterXml<List<QueueRecordHisModel>>(xml);
         }
     }
 }

@@ -10,14 +10,6 @@ namespace Queue.Engine.API
     public abstract partial class AppEngineClient : IDisposable
     {
         /// <summary>
-        /// 子类必须实现的方法
-        /// </summary>
-        /// <param name="svcName"></param>
-        /// <param name="svcArgs"></param>
-        /// <returns></returns>
-        public abstract string Exec(string svcName, string[] svcArgs);
-
-        /// <summary>
         /// 队列控制器用于BLL层
         /// </summary>
         #region 

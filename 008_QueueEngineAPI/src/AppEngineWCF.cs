@@ -32,9 +32,9 @@ namespace Queue.Engine.API
             b.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
             b.ListenBacklog = 10;
             b.MaxConnections = 10;
-            b.ReliableSession.Ordered = true;
-            b.ReliableSession.InactivityTimeout = new TimeSpan(0, 10, 0);
-            b.ReliableSession.Enabled = false;
+            b.ReliableSession?.Ordered = true;
+            b.ReliableSession?.InactivityTimeout = new TimeSpan(0, 10, 0);
+            b.ReliableSession?.Enabled = false;
 
             this.SvcClient = new AppEngineReference.AppEngineContractClient(b, new EndpointAddress(svcAddress));
             this.SvcClient.Open();
