@@ -42,12 +42,6 @@ namespace RendaDex.DBUtility
             DbConnection connection = Provider.Factory.CreateConnection();
             connection.ConnectionString = Provider.BuildConnectionString(DBUtilityConfiguration.ConnectionString);
             connection.Open();
-            if (DBUtilityConfiguration.DatabaseType == DatabaseType.MYSQL)
-            {
-                // MySql.Data 6.9 asks for results in each column's own character set and cannot
-                // decode MariaDB's utf8mb3 (information_schema, database(), procedure metadata).
-                ExecuteNonQuery(connection, CommandType.Text, "SET character_set_results=utf8mb4");
-            }
             return connection;
         }
 
