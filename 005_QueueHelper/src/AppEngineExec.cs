@@ -301,6 +301,11 @@ namespace Queue.Helper
             using (ObjectProxy op = ObjectProxy.New(DBProvider, DBConnStr, true))
                 return op.QueueRecordService_GetWaitPersionByWinNumber(winNumber);
         }
+        public static int QueueRecordHisService_GetProcessPersionByWinNumber(string winNumber)
+        {
+            using (ObjectProxy op = ObjectProxy.New(DBProvider, DBConnStr, true))
+                return op.QueueRecordHisService_GetProcessPersionByWinNumber(winNumber);
+        }
 
         public static List<queuerecord> QueueRecordService_GetTop(string winNumber, int count)
         {

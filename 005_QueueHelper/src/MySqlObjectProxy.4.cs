@@ -627,5 +627,20 @@ LEFT OUTER JOIN queuewin2servertype w2t
             return Convert.ToInt32(cmd.ExecuteScalar());
         }
 
+        /// <summary>
+        /// Counts today's history rows of the window with this number (the people it has
+        /// served today); -1 when no window has the number.
+        /// </summary>
+        public override int QueueRecordHisService_GetProcessPersionByWinNumber(string winNumber)
+        {
+            StringBuilder sql = new StringBuilder();
+            sql.Append("select if(exists(select * from queuewin where WinNumber=@winNumber), (select count(*) from queuerecordhis where WinID=(select WinID from queuewin where WinNumber=@winNumber limit 1) and TO_DAYS(CreateTime)=TO_DAYS(NOW())), -1)");
+            MySqlCommand cmd = new MySqlCommand(sql.ToString().Replace("@", "?"), conn, trans);
+            MySqlParameter p1 = new MySqlParameter("winNumber", winNumber);
+            p1.MySqlDbType = MySqlDbType.String;
+            cmd.Parameters.Add(p1);
+            return Convert.ToInt32(cmd.ExecuteScalar());
+        }
+
     }
 }

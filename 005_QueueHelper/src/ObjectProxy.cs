@@ -197,6 +197,7 @@ namespace Queue.Helper{
 		/// </summary>
 		public abstract int QueueRecordService_ClearQueueRecord();
 		public abstract int QueueRecordService_GetWaitPersionByWinNumber(string winNumber);
+		public abstract int QueueRecordHisService_GetProcessPersionByWinNumber(string winNumber);
 		public abstract int QueueRecordService_GetWaitPersionByTypeID(string typeID);
 		/// <summary>
 		/// count is an int, so a caller can pass zero or a negative value. The signature does not
