@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using RendaDex.DBUtility;
+using Xunit;
+
+namespace RendaDex.Media.DBDAO.Tests
+{
+    public class LogTests : DaoTest
+    {
+        [Fact]
+        public void DayTablesPagedPlayLogDailyAndHourlyStatisticsAndFaceLogs()
+        {
+            // A day of its own in the past, so the day table is new and can be dropped afterwards.
+            DateTime day = new DateTime(1990, 1, 1).AddDays(new Random().Next(7000));
+            var did = new List<string> { NewId("D") };
+            var logs = new LogsDAO();
+            string table = logs.TableName(day);
+            Assert.Equal(0, logs.GetCount(did, "", day, day.AddDays(1), c));
+            Assert.True(logs.CreateTable(table, c));
+            DataTable rows = logs.NewMemoryTable(table);
+            foreach (var r in new[] { "10:05 video a.mp4 30", "10:15 video a.mp4 30", "11:00 image b.jpg 5" }.Select(s => s.Split(' ')))
+                rows.Rows.Add(did[0], day + TimeSpan.Parse(r[0]), "play", r[1], r[2], int.Parse(r[3]), "");
+            Assert.True(logs.Insert(rows, c));
+            Assert.Equal(2, logs.GetCount(did, "VIDEO", day, day.AddDays(1), c));
+            int total;
+            var page = logs.FindPage(did, "", day, day.AddDays(1), 0, 2, out total, c);
+            Assert.Equal(3, total);
+            Assert.Equal(new[] { "b.jpg", "a.mp4" }, page.Select(l => l.Url));
+
+            var statistics = new StatisticDAO();
+            Assert.Equal(2, statistics.Statistic_Day(day, day.AddDays(1).AddSeconds(-1), c));
+            var video = statistics.FindDay(did, day, day, "video", c).Single();
+            Assert.Equal(new long[] { 60, 2 }, new[] { video.Len, video.Times });
+            Assert.Equal(1, statistics.GetFindDayCount(did, day, day, "image", c));
+            Assert.Equal(2, statistics.Statistic_Hour(day, day.AddDays(1).AddSeconds(-1), c));
+            Assert.EndsWith(" 10时", statistics.FindHour(did, day, day, "video", c).Single().LogDate);
+
+            var faces = new FaceLogDAO();
+            string faceTable = faces.TableName(day);
+            Assert.True(faces.CreateTable(faceTable, c));
+            DataTable faceRows = faces.NewMemoryTable(faceTable);
+            foreach (var r in new[] { "1 25 b1", "0 50 b2", "0 50 b2" }.Select(s => s.Split(' ')))
+                faceRows.Rows.Add(NewId(), did[0], day.AddHours(9), "face", "video", "a.mp4", "", int.Parse(r[0]), r[1], r[2]);
+            Assert.True(faces.Insert(faceRows, c));
+            var seen = faces.FindStatistic(did, "", day, day.AddDays(1), 0, 100, c).Single();
+            Assert.Equal(new[] { 2, 1, 1 }, new[] { seen.Total, seen.ManCount, seen.WomanCount });
+            Assert.Equal(new[] { "18-30", "46-60" }, faces.FaceStatAge(did, day, day.AddDays(1), c).Select(s => s.Type).OrderBy(t => t));
+
+            DbHelper.ExecuteNonQuery(c, CommandType.Text, "drop table " + table);
+            DbHelper.ExecuteNonQuery(c, CommandType.Text, "delete from " + faceTable + " where deviceId=?d", DbHelper.MakeInParameter("@d", DbType.String, 64, did[0]));
+        }
+    }
+}
