@@ -31,13 +31,13 @@ namespace Queue.Helper
             {
                 string path = FilePath;
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
-                File.AppendAllText(path, string.Format("{0:yyyy-MM-dd HH:mm:ss.ffff} {1}", DateTime.Now, message), Encoding.UTF8);
+                File.AppendAllText(path, string.Format("{0:yyyy-MM-dd HH:mm:ss.ffff} {1}{2}", DateTime.Now, message, Environment.NewLine), Encoding.UTF8);
             }
         }
 
         public override void WriteLine(string message)
         {
-            Write(message + "\r\n");
+            Write(message);
         }
     }
 }
