@@ -103,7 +103,7 @@ namespace Queue.Engine
                 }
                 SvcManager.Start();
                 Application.DoEvents();
-                base.Close();
+                base.BeginInvoke(new MethodInvoker(base.Close));
             }
             catch (Exception exception)
             {

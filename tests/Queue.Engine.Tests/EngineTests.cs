@@ -9,13 +9,20 @@ using Xunit;
 // Starts the real engine host (SvcManager, settings from App.config) once and calls it through the contract.
 public class EngineHost : IDisposable
 {
-    public readonly AppEngineContract Channel;
+    public AppEngineContract Channel;
 
     public EngineHost()
     {
-        SvcManager.Start();
-        var binding = new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
-        Channel = new ChannelFactory<AppEngineContract>(binding, "net.tcp://localhost:10610/AppEngine").CreateChannel();
+        // On a thread of its own: on Mono, opening the net.tcp channel leaves an ambient
+        // System.Transactions transaction on the opening thread, which MySql.Data would then join.
+        var start = new System.Threading.Thread(() =>
+        {
+            SvcManager.Start();
+            var binding = new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
+            Channel = new ChannelFactory<AppEngineContract>(binding, "net.tcp://localhost:10610/AppEngine").CreateChannel();
+        });
+        start.Start();
+        start.Join();
     }
 
     public void Dispose() { SvcManager.Stop(); }
