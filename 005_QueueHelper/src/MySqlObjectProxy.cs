@@ -452,19 +452,19 @@ namespace Queue.Helper
                     if (isDbNull) return string.Empty;
                     return dr[fieldName].ToString();
                 case "byte":
-                    if (isDbNull) return 0;
+                    if (isDbNull) return (byte)0;
                     return Convert.ToByte(dr[fieldName]);
                 case "int":
                     if (isDbNull) return 0;
                     return Convert.ToInt32(dr[fieldName]);
                 case "long":
-                    if (isDbNull) return 0;
+                    if (isDbNull) return 0L;
                     return (long)dr[fieldName];
                 case "decimal":
-                    if (isDbNull) return 0;
+                    if (isDbNull) return 0m;
                     return Convert.ToDecimal(dr[fieldName]);
                 case "double":
-                    if (isDbNull) return 0;
+                    if (isDbNull) return 0d;
                     return Convert.ToDouble(dr[fieldName]);
                 case "datetime":
                     // A NULL value becomes a fixed DateTime rather than null, because DateTime
