@@ -250,7 +250,7 @@ namespace RendaDex.Media.DBDAO
             model.questionaireId = NewID();
             // A new questionnaire starts with belong 0, ward_code 'all', state 1, check_state 1,
             // version 0 and count 0.
-            strSql.AppendFormat("INSERT into  wm_questionaire (id,name,belong,ward_code,start_word,end_word,state,check_state,version,create_id,create_time,modify_id,modify_time,count) VALUES('{0}',@name,{1},'{2}',@startWord,@endWord,{3},1,'{4}',@Account,'{5}',@Account,'{6}','{7}')", model.questionaireId, 0, "all", 1, 0, DateTime.Now, DateTime.Now, 0);
+            strSql.AppendFormat("INSERT into  wm_questionaire (id,name,belong,ward_code,start_word,end_word,state,check_state,version,create_id,create_time,modify_id,modify_time,count) VALUES('{0}',@name,{1},'{2}',@startWord,@endWord,{3},1,'{4}',@Account,'{5}',@Account,'{6}','{7}')", model.questionaireId, 0, "all", 1, 0, DateTime.Now.ToString("s"), DateTime.Now.ToString("s"), 0);
             DbParameter[] parms = new DbParameter[] {
                           DbHelper.MakeInParameter("@name",DbType.String,0,model.name),
                           DbHelper.MakeInParameter("@startWord",DbType.String,0,model.startWord),
@@ -265,7 +265,7 @@ namespace RendaDex.Media.DBDAO
                     model.questionaireQuestions[i].questionId = NewID();
                     // A question's order_no is its index in the model list, starting at 0.
                     strSql.AppendFormat(@"insert into wm_questionaire_question (id,questionaire_id,question,option_type,`have_to`,`enable`,order_no,create_id,create_time) VALUES ('{0}','{1}',@question,{3},0,1," + i.ToString() + ",@Code,'{2}')", model.questionaireQuestions[i].questionId,
-                        model.questionaireId, DateTime.Now, model.questionaireQuestions[i].optionType);
+                        model.questionaireId, DateTime.Now.ToString("s"), model.questionaireQuestions[i].optionType);
                     DbParameter[] questionParms = new DbParameter[] {
                           DbHelper.MakeInParameter("@question",DbType.String,0,model.questionaireQuestions[i].question),
                           DbHelper.MakeInParameter("@Code",DbType.String,50,userModel.Code)
@@ -281,7 +281,7 @@ namespace RendaDex.Media.DBDAO
                         {
                             model.questionaireQuestions[i].questionOptions[j].Id = NewID();
                             strSql.AppendFormat("insert into wm_question_option(id,question_id,question_option,`enable`,order_no,create_id,create_time) VALUES ('{0}','{1}',@questionOption,1,{2},@Code,'{3}') ", model.questionaireQuestions[i].questionOptions[j].Id,
-                                   model.questionaireQuestions[i].questionId, j, DateTime.Now
+                                   model.questionaireQuestions[i].questionId, j, DateTime.Now.ToString("s")
                                    );
                             DbParameter[] optionParms = new DbParameter[] {
                                   DbHelper.MakeInParameter("@questionOption",DbType.String,0,model.questionaireQuestions[i].questionOptions[j].questionOption),
@@ -370,7 +370,7 @@ namespace RendaDex.Media.DBDAO
                     if (model.questionaireQuestions[i].questionId == null || model.questionaireQuestions[i].questionId == "")
                     {
                         model.questionaireQuestions[i].questionId = NewID();
-                        strSql.AppendFormat(@"insert into wm_questionaire_question (id,questionaire_id,question,option_type,`have_to`,`enable`,order_no,create_id,create_time) VALUES (@questionId,@questionaireId,@question,{1},0,1," + (i.ToString()) + (1).ToString() + ",@Code,'{0}')", DateTime.Now, model.questionaireQuestions[i].optionType);
+                        strSql.AppendFormat(@"insert into wm_questionaire_question (id,questionaire_id,question,option_type,`have_to`,`enable`,order_no,create_id,create_time) VALUES (@questionId,@questionaireId,@question,{1},0,1," + (i.ToString()) + (1).ToString() + ",@Code,'{0}')", DateTime.Now.ToString("s"), model.questionaireQuestions[i].optionType);
                     }
                     else
                     {
@@ -397,7 +397,7 @@ namespace RendaDex.Media.DBDAO
                             if (model.questionaireQuestions[i].questionOptions[j].Id == "" || model.questionaireQuestions[i].questionOptions[j].Id == null)
                             {
                                 model.questionaireQuestions[i].questionOptions[j].Id = NewID();
-                                strSql.AppendFormat("insert into wm_question_option(id,question_id,question_option,`enable`,order_no,create_id,create_time) VALUES (@optionId,@questionId,@questionOption,1,{0},@Code,'{1}') ", j, DateTime.Now
+                                strSql.AppendFormat("insert into wm_question_option(id,question_id,question_option,`enable`,order_no,create_id,create_time) VALUES (@optionId,@questionId,@questionOption,1,{0},@Code,'{1}') ", j, DateTime.Now.ToString("s")
                                    );
                                 DbHelper.ExecuteNonQuery(conn, CommandType.Text, strSql.ToString(), MakeOptionParameters(model.questionaireQuestions[i], model.questionaireQuestions[i].questionOptions[j], userModel));
                                 strSql.Clear();

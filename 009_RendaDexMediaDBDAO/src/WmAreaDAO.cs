@@ -859,7 +859,7 @@ namespace RendaDex.Media.DBDAO
             // A blank or non-numeric OrderNo and a non-numeric Type are stored as NULL, since both
             // are placed unquoted through SqlNumber.
             sql.AppendFormat("update wm_dept set dept_code='{0}',dept_name='{1}',order_no={2},modify_id='{3}',modify_time='{4}',type={5} where id='{6}'",
-                SqlText(model.DeptCode), SqlText(model.DeptName), string.IsNullOrWhiteSpace(model.OrderNo) ? "null" : SqlNumber(model.OrderNo), SqlText(userId), DateTime.Now, SqlNumber(model.Type), SqlText(model.Id));
+                SqlText(model.DeptCode), SqlText(model.DeptName), string.IsNullOrWhiteSpace(model.OrderNo) ? "null" : SqlNumber(model.OrderNo), SqlText(userId), DateTime.Now.ToString("s"), SqlNumber(model.Type), SqlText(model.Id));
             return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql.ToString()) > 0;
         }
 

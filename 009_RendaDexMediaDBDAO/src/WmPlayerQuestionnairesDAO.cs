@@ -16,7 +16,7 @@ namespace RendaDex.Media.DBDAO
     /// Loading a full questionnaire takes three calls in this order: getInterfaceQuestionnaire,
     /// getQuesion, getQuestionOption. Each call returns the same object with one more level filled.
     /// </summary>
-    class WmPlayerQuestionnairesDAO : BaseDAO, IWmPlayerQuestionnairesDAO
+    public class WmPlayerQuestionnairesDAO : BaseDAO, IWmPlayerQuestionnairesDAO
     {
         /// <summary>
         /// 查询有效问卷
