@@ -67,7 +67,7 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.True(area.DeleteWmWardRoomInfo(new List<string> { room }, c));
             Assert.True(area.DeleteWmDeptInfo(new List<string> { d.Id }, c));
             Assert.True(area.DeleteWmWardInfo(new List<string> { w.Id }, c));
-            Assert.Empty(area.GetAllWmWardInfo(0, 10, out count, "", new List<string> { ward }, c));
+            Assert.Empty(area.GetAllWmWardInfo(0, 10, out count, name, null, c));
         }
     }
 }
