@@ -517,7 +517,7 @@ namespace Queue.Helper
                     else if (prop.PropertyType == typeof(DateTime))
                     {
 
-                        sql.Append(" '" + val + "',");
+                        sql.Append(" '" + ((DateTime)prop.GetValue(item, null)).ToString("yyyy-MM-dd HH:mm:ss") + "',");
                     }
                     else
                     {

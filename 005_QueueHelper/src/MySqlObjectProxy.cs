@@ -693,7 +693,7 @@ namespace Queue.Helper
                     MySqlParameter endtime = new MySqlParameter("endtime", DateTime.Parse(DateTime.Now.AddDays(1).ToString("yyyy-MM-dd")));
                     endtime.MySqlDbType = MySqlDbType.DateTime;
                     cmd.Parameters.Add(endtime);
-                    return Convert.ToInt32(cmd.ExecuteScalar());
+                    return cmd.ExecuteNonQuery();
                 }
             }
             catch (Exception ex)

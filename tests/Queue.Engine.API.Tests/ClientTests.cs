@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 // Starts the real engine host (SvcManager, settings from App.config) once; every call goes through AppEngineWCF.
@@ -18,6 +19,33 @@ public class ClientTests : IClassFixture<EngineHost>
 {
     static AppEngineWCF AE() { return new AppEngineWCF(ConfigurationManager.AppSettings["AppEngine"]); }
     static string Id() { return Guid.NewGuid().ToString("N"); }
+
+    static queueservertype NewType(AppEngineWCF ae, int limit)
+    {
+        string prefix = "Q" + new string(Id().Where(char.IsLetter).Take(4).ToArray()).ToUpper();
+        var t = new queueservertype { TypeID = Id(), TypeName = "api", CallPrev = prefix, CallNumS = "001", CallNumE = "999" };
+        foreach (var p in typeof(queueservertype).GetProperties().Where(p => p.Name.EndsWith("MorningCount") || p.Name.EndsWith("AfternoonCount")))
+            p.SetValue(t, limit);
+        ae.Insertqueueservertype(t);
+        return t;
+    }
+
+    static queuewin NewWin(AppEngineWCF ae, params queueservertype[] types)
+    {
+        var w = new queuewin { WinID = Id(), WinNumber = "W" + Id().Substring(0, 8), WinName = "api" };
+        ae.Insertqueuewin(w);
+        foreach (var t in types) ae.Insertqueuewin2servertype(new queuewin2servertype { WinID = w.WinID, TypeID = t.TypeID });
+        return w;
+    }
+
+    // A called ticket leaves queuerecord for queuerecordhis, as TelreBex's DB_Move2His does.
+    static queuerecordhis Move2His(AppEngineWCF ae, queuerecord r, queuewin win)
+    {
+        var h = new queuerecordhis { ID = r.ID, Queue = r.Queue, TypeID = r.TypeID, TypeName = r.TypeName, CreateTime = r.CreateTime, WinID = win.WinID, WinName = win.WinName, IsCall = 1, CallTime = DateTime.Now };
+        ae.DeletequeuerecordByID(r.ID);
+        ae.Insertqueuerecordhis(h);
+        return h;
+    }
 
     static object Call(AppEngineWCF ae, string name, params object[] args)
     {
@@ -72,6 +100,151 @@ public class ClientTests : IClassFixture<EngineHost>
             Maintain<queue_wx_templatenewssend>(ae, "id", "templateId");
             var e = Assert.Throws<ExSys>(() => ae.GetqueuewinByWinID("none"));
             Assert.Contains("The queuewin does not exist!", e.Message);
+        }
+    }
+
+    [Fact]
+    public void TakesTickets()
+    {
+        using (var ae = AE())
+        {
+            var type = NewType(ae, 2);
+            string card = Id();
+            ae.Insertqueueyyinfo(new queueyyinfo { YYID = Id(), TypeID = type.TypeID, IdCardNo = card, Phone = "139", OpenID = "wx", YYStartTime = DateTime.Today, YYEndTime = DateTime.Today.AddHours(23) });
+            var first = ae.QueueRecordService_TakeTicket(type.TypeID, null, "Li", null, "138");
+            var booked = ae.QueueRecordService_TakeTicket(type.TypeID, card, "Wang", null, "137");
+            Assert.Equal(new[] { type.CallPrev + "001", type.CallPrev + "002" }, new[] { first.Queue, booked.Queue });
+            Assert.Equal(new[] { "138", "139", "wx" }, new[] { first.CustomPhone, booked.CustomPhone, booked.OpenId });
+            Assert.Contains("超出取号数量限制", Assert.Throws<ExSys>(() => ae.QueueRecordService_TakeTicket(type.TypeID, null, null, null, null)).Message);
+            ae.Insertqueuebwuser(new queuebwuser { ID = Id(), IdCardNo = card, Type = 0, Record = 1 });
+            Assert.Contains("黑名单", Assert.Throws<ExSys>(() => ae.QueueRecordService_TakeTicket(type.TypeID, card, null, null, null)).Message);
+        }
+    }
+
+    [Fact]
+    public void ServesAWindow()
+    {
+        using (var ae = AE())
+        {
+            var type = NewType(ae, 100);
+            var win = NewWin(ae, type);
+            var a = ae.QueueRecordService_TakeTicket(type.TypeID, null, null, null, null);
+            var b = ae.QueueRecordService_TakeTicket(type.TypeID, null, null, null, null);
+            Assert.Equal(2, ae.QueueRecordService_GetWaitPersionByWinNumber(win.WinNumber));
+            var top = ae.QueueRecordService_GetTop(win.WinNumber, 1).Single();
+            Assert.Equal(a.ID, top.ID);
+            top.IsCall = 1;
+            ae.UpdatequeuerecordByID(top);
+            var his = Move2His(ae, top, win);
+            Assert.Equal(1, ae.QueueRecordService_GetWaitPersionByWinNumber(win.WinNumber));
+            Assert.Equal(1, ae.QueueRecordHisService_GetProcessPersionByWinNumber(win.WinNumber));
+            Assert.Equal(b.ID, ae.QueueRecordService_GetTop(win.WinNumber, 1).Single().ID);
+            his.N1 = 1; his.IsProcessed = 1; his.IsFinish = 1; his.Sorce = 2; his.Evaluation = "满意";
+            ae.SavequeuerecordhisByID(his);
+            var done = ae.QueueRecordHisService_TryGetQueueRecordHisByQueue(his.Queue);
+            Assert.Equal(new object[] { his.ID, 1m, (byte)1, 2, "满意" }, new object[] { done.ID, done.N1, done.IsFinish, done.Sorce, done.Evaluation });
+            Assert.Equal(-1, ae.QueueRecordHisService_GetProcessPersionByWinNumber("none"));
+        }
+    }
+
+    [Fact]
+    public void TransfersATicket()
+    {
+        using (var ae = AE())
+        {
+            var type = NewType(ae, 100);
+            var other = NewType(ae, 100);
+            var target = NewWin(ae, other);
+            var t = ae.QueueRecordService_TakeTicket(type.TypeID, null, null, null, null);
+            Move2His(ae, t, NewWin(ae, type));
+            var toWin = JObject.Parse(ae.QueueRecordService_Transfer(t.ID, 1, target.WinNumber));
+            Assert.Equal("True", (string)toWin["Success"]);
+            var moved = ae.GetqueuerecordByID((string)toWin["Msg"]);
+            Assert.Equal(new[] { t.Queue, target.WinNumber, type.TypeID }, new[] { moved.Queue, moved.WinNumber, moved.TypeID });
+            var toType = JObject.Parse(ae.QueueRecordService_Transfer(t.ID, 2, other.TypeID));
+            Assert.Equal((string)toType["Msg"], ae.QueueRecordService_GetTop(target.WinNumber, 1).Single().ID);
+            var refused = JObject.Parse(ae.QueueRecordService_Transfer("none", 1, target.WinNumber));
+            Assert.Equal(new[] { "False", "原办理记录不存在" }, new[] { (string)refused["Success"], (string)refused["Msg"] });
+        }
+    }
+
+    [Fact]
+    public void LogsInAndKeepsAttendance()
+    {
+        using (var ae = AE())
+        {
+            var group = new queueservergroup { ID = Id(), GroupName = Id() };
+            ae.Insertqueueservergroup(group);
+            var user = new queueuser { UserID = Id(), Account = Id(), Password = "pw", UserName = Id(), GroupID = group.ID };
+            ae.Insertqueueuser(user);
+            var win = NewWin(ae);
+            ae.Insertqueuewin2user(new queuewin2user { WinID = win.WinID, UserID = user.UserID });
+            Assert.True(ae.QueueUserService_CheckUserLogin(win.WinID, user.Account, "pw"));
+            Assert.False(ae.QueueUserService_CheckUserLogin(win.WinID, user.Account, "wrong"));
+            Assert.Equal(user.UserID, ae.QueueUserService_GetByWinID(win.WinID).Single().UserID);
+            Assert.Equal(1, ae.queueattendanceService_QueueKQInfo(user.Account, user.UserName, win.WinNumber));
+            Assert.Equal(0, ae.queueattendanceService_QueueKQInfo(user.Account, user.UserName, win.WinNumber));
+            Assert.Equal(1, ae.queueattendanceService_QueueAfterWork(user.Account, user.UserName, win.WinNumber));
+            ae.Insertqueuerecordhis(new queuerecordhis { ID = Id(), UserID = user.UserID, WinID = win.WinID, CreateTime = DateTime.Now, CallTime = DateTime.Now, IsCall = 1 });
+            string day = DateTime.Today.ToString("yyyy-MM-dd");
+            var report = JObject.Parse(ae.QueueAttendanceService_GetAttendance(new List<string> { group.ID }, new List<string> { user.UserID }, day, day, "0", "10"));
+            var row = report["Data"].Single();
+            Assert.Equal(new[] { 1, 1 }, new[] { (int)row["AttendanceDays"], (int)row["HandleCount"] });
+        }
+    }
+
+    [Fact]
+    public void BooksReservations()
+    {
+        using (var ae = AE())
+        {
+            var type = NewType(ae, 100);
+            var day = DateTime.Today.AddDays(3);
+            Assert.Equal(1, ae.Savequeueyytimesbydate(type.TypeID, "09:00-10:00,10:00-11:00", day, 0, "2"));
+            var slots = ae.QueueYYTimeService_GetByDate(type.TypeID, day).Select(s => ae.GetqueueyytimeById(s.Id)).OrderBy(s => s.StartTime).ToList();
+            Assert.Equal(new[] { day.AddHours(9), day.AddHours(10) }, slots.Select(s => s.StartTime));
+            var booked = ae.SaveQueueYYInfo(new queueyyinfo { TimeID = slots[0].Id, TypeID = type.TypeID, IdCardNo = Id(), Phone = "139" });
+            Assert.Equal(day.AddHours(10), ae.GetqueueyyinfoByYYID(booked.YYID).YYEndTime);
+            Assert.Equal(1, ae.GetqueueyytimeById(slots[0].Id).HasCount);
+            Assert.Equal(2, ae.CheckYYTime(type.TypeID, day.AddHours(9.5), day.AddHours(10.5)).Count);
+            Assert.Empty(ae.CheckYYTime(type.TypeID, day.AddHours(11), day.AddHours(12)));
+        }
+    }
+
+    [Fact]
+    public void CountsStatistics()
+    {
+        using (var ae = AE())
+        {
+            var type = NewType(ae, 100);
+            var win = NewWin(ae, type);
+            var now = DateTime.Now;
+            ae.Insertqueuerecordhis(new queuerecordhis { ID = Id(), Queue = "S1", WinID = win.WinID, WinName = win.WinName, TypeID = type.TypeID, CreateTime = now, CallTime = now, StartTime = now, FinishTime = now.AddSeconds(60), IsCall = 1, IsProcessed = 1, IsFinish = 1 });
+            ae.Insertqueuerecordhis(new queuerecordhis { ID = Id(), Queue = "S2", WinID = win.WinID, WinName = win.WinName, TypeID = type.TypeID, CreateTime = now });
+            var count = ae.StatisticsService_WindowCount(now.AddMinutes(-1), now.AddMinutes(1), new List<string> { win.WinID }).Single();
+            Assert.Equal(new[] { 2, 1, 1 }, new[] { count.Total, count.Processed, count.Abandoned });
+            Assert.Equal(60, ae.MonitoringService_GetWindowMonitoring(0, 10, null, null, "WinNumber='" + win.WinNumber + "'").Single().MaxProcessTime);
+            var states = ae.StatisticsService_QueueRecordHis(0, 10, "Queue", "ASC", "ProcessWindowNumber='" + win.WinNumber + "'").Select(h => h.State);
+            Assert.Equal(new[] { "finished", "abandon" }, states);
+            Assert.Empty(ae.StatisticsService_WindowCount(now.AddMinutes(-1), now.AddMinutes(1), new List<string>()));
+        }
+    }
+
+    [Fact]
+    public void KeepsScrollingMessages()
+    {
+        using (var ae = AE())
+        {
+            string device = Id();
+            Func<string, queueinterstitial> msg = text => new queueinterstitial { ID = Id(), DeviceId = device, Content = text, StartTime = DateTime.Now.AddHours(-1), EndTime = DateTime.Now.AddHours(1), CreateTime = DateTime.Now, Record = 1 };
+            Assert.Equal(1, ae.QueueInterstitial_Insert(msg("a")));
+            Assert.Equal(1, ae.QueueInterstitial_BatchInsert(new List<queueinterstitial> { msg("b") }));
+            var shown = ae.Queueinterstitial_GetAllRecordsWithList(new List<string> { device }, null, "0", "10");
+            Assert.Equal(new[] { "a", "b" }, shown.Select(m => m.Content).OrderBy(c => c));
+            Assert.Equal(1, ae.QueueIntersititial_CancelWithID(new List<string> { shown[0].ID }));
+            Assert.Single(ae.Queueinterstitial_GetAllRecordsWithList(new List<string> { device }, null, "0", "10"));
+            Assert.Equal(2, ae.Queueinterstitial_DeleteRowsInArray(shown.Select(m => m.ID).ToList()));
+            Assert.Equal(-2, ae.QueueIntersititial_CancelWithID(new List<string>()));
         }
     }
 }
