@@ -33,9 +33,9 @@ namespace LEDEngineAPI{
             binding.ListenBacklog = 10;
             binding.MaxConnections = 10;
             // config reliable session
-            binding.ReliableSession.Ordered = true;
-            binding.ReliableSession.InactivityTimeout = TimeSpan.FromMinutes(10);
-            binding.ReliableSession.Enabled = false;
+            binding.ReliableSession?.Ordered = true;
+            binding.ReliableSession?.InactivityTimeout = TimeSpan.FromMinutes(10);
+            binding.ReliableSession?.Enabled = false;
             SvcClient = new LEDEngineAPI.ServiceReference1.LEDEngineContractClient(binding, new System.ServiceModel.EndpointAddress(svcAddress));
             SvcClient.Open();
         }

@@ -1,0 +1,33 @@
+// Example host written for this build: opens a ServiceHost for LEDEngineContract on net.tcp, as
+// 011's SvcManager hosts AppEngine. Start: mono LEDEngineHost.exe [net.tcp://localhost:10510/LEDEngine]
+using System;
+using System.ServiceModel;
+
+namespace LEDEngine
+{
+    public static class LEDEngineHost
+    {
+        public static ServiceHost Start(string address)
+        {
+            ServiceHost host = new ServiceHost(typeof(LEDEngineContract), new Uri[0]);
+            NetTcpBinding binding = new NetTcpBinding();
+            binding.Security.Mode = SecurityMode.None;
+            binding.MaxBufferSize = 0x7fffffff;
+            binding.MaxReceivedMessageSize = 0x7fffffffL;
+            binding.ReaderQuotas.MaxArrayLength = 0x7fffffff;
+            binding.ReaderQuotas.MaxStringContentLength = 0x7fffffff;
+            host.AddServiceEndpoint(typeof(ILEDEngineContract), binding, address);
+            host.Open();
+            return host;
+        }
+
+        public static void Main(string[] args)
+        {
+            string address = args.Length > 0 ? args[0] : "net.tcp://localhost:10510/LEDEngine";
+            ServiceHost host = Start(address);
+            Console.WriteLine("LEDEngineContract at {0}; Enter stops.", address);
+            Console.ReadLine();
+            host.Close();
+        }
+    }
+}
