@@ -52,10 +52,8 @@ namespace TelreBex.API
             ResponseModel response;
             QueueAPIModel queueModel = JsonConvert.DeserializeObject<QueueAPIModel>(data);
 
-            // The command string is built but discarded, and this endpoint always answers with the
-            // JSON literal null.
-            queueModel.ToCmdString();
-            response = null;
+            SvcManager.ShowWindow(queueModel, queueModel.ToCmdString(), out response);
+            SvcManager.ShowEvaluation(queueModel, null, out _);
 
             return JsonConvert.SerializeObject(response);
         }
@@ -65,9 +63,7 @@ namespace TelreBex.API
             ResponseModel response;
             QueueAPIModel queueModel = JsonConvert.DeserializeObject<QueueAPIModel>(data);
 
-            queueModel.ToCmdString();
-
-            response = null;
+            SvcManager.ShowSynthesize(queueModel, queueModel.ToCmdString(), out response);
 
             return JsonConvert.SerializeObject(response);
            

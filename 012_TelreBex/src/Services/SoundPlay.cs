@@ -83,9 +83,8 @@ namespace TelreBex.Services
                     string url = string.Format("http://{0}:{1}/API/SoundPlay", App.SoundServer, App.CaldeZoPort);
                     NTrace.LogAppMessage(App.AppName, url);
 
-                    // The body is encoded as UTF-8 while the header declares gb2312, so the
-                    // receiving server must decode it as UTF-8 despite the header.
-                    HttpClient hc = new HttpClient(3, System.Text.Encoding.UTF8, "text/plain;charset=gb2312");
+                    // The receiving TelreBex reads the body as gb2312, as the header declares.
+                    HttpClient hc = new HttpClient(3, System.Text.Encoding.GetEncoding("gb2312"), "text/plain;charset=gb2312");
                     hc.Post(url, json);
                 }
 
@@ -194,7 +193,7 @@ namespace TelreBex.Services
                     NTrace.LogAppMessage(App.AppName, "tts:" + url);
 
 
-                    HttpClient hc = new HttpClient(3, System.Text.Encoding.UTF8, "text/plain;charset=gb2312");
+                    HttpClient hc = new HttpClient(3, System.Text.Encoding.GetEncoding("gb2312"), "text/plain;charset=gb2312");
                     hc.Post(url, json);
 
                 }

@@ -33,7 +33,7 @@ namespace RendaDex.Media.Localization
         }
         static LocalizationManager()
         {
-            LocalizationManager.xmlFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\Media.Localization.xml";
+            LocalizationManager.xmlFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"/Media.Localization.xml";
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             using (FileStream stream = File.OpenRead(LocalizationManager.xmlFile))
