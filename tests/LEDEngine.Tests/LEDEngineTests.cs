@@ -79,6 +79,17 @@ public class LEDEngineTests : IClassFixture<LEDHost>
     }
 
     [Fact]
+    public void ScreenStatusGoesToTheStatusFile()
+    {
+        string message, ini = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ScreenStatus.ini");
+        Assert.True(led.PowerOff(out message, Led(15005)), message);
+        Assert.True(led.GetScreenStatus(out message, Led(15005)), message);
+        Assert.Contains("Address=127.0.0.1:15005\r\nScreen=model 342, 64x32, screen type 0, pixel mode 1, DA 0, OE 0, row order 0\r\nPower=off", System.IO.File.ReadAllText(ini));
+        Assert.False(led.GetScreenStatus(out message, Led(15005).Replace("BX_5Q1", "bx_5q1")));
+        Assert.Contains("bx_5q1", message);
+    }
+
+    [Fact]
     public void TimerPowerOnOff()
     {
         string message;
