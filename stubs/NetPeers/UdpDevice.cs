@@ -18,6 +18,12 @@ namespace NetPeers
         public readonly string Name;
         public readonly List<string> Received = new List<string>();
 
+        /// <summary>The port it listens on (a free one when created with port 0).</summary>
+        public int Port
+        {
+            get { return ((IPEndPoint)udp.Client.LocalEndPoint).Port; }
+        }
+
         public UdpDevice(string name, int port, string encoding)
         {
             Name = name;
