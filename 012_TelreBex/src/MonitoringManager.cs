@@ -2,6 +2,7 @@ using TelreBex.Properties;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NLog;
+using Queue.Helper;
 using RendaDex.Media.Constant;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 using System;
 using Newtonsoft.Json;
 using RendaDex.Media.Constant;
+using Queue.Helper;
 
 namespace TelreBex
 {

@@ -2,6 +2,7 @@ using RendaDex.Media.Constant;
 using RendaDex.Media.Model.DB;
 using RendaDex.Media.NetWork;
 using RendaDex.Media.Serialization;
+using Queue.Helper;
 using System.Collections.Generic;
 using System;
 using System.Linq;

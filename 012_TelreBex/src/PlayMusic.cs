@@ -33,7 +33,7 @@ namespace TelreBex
         /// Each entry is a List&lt;VoiceModel&gt; of clip paths for one announcement; the
         /// voice-type 4 case adds two entries, the Mandarin one first, then the Cantonese one.
         /// </summary>
-        private static Queue playerList = new Queue();
+        private static System.Collections.Queue playerList = new System.Collections.Queue();
 
         /// <summary>
         /// 是否可以播放

@@ -1114,6 +1114,47 @@ namespace TelreBex
             }
         }
         /// <summary>
+        /// 延候(物理呼叫器)：把正在呼叫的号码放回本业务的队列，稍后再叫
+        /// </summary>
+        /// <param name="cmdList"></param>
+        /// <param name="address"></param>
+        /// <param name="waitP"></param>
+        /// <param name="processP"></param>
+        private static void Cmd_YanHou(string[] cmdList, int address, int waitP, int processP)
+        {
+            try
+            {
+                if (!ValidLogin(address, cmdList[0], "YanHou", waitP, processP))
+                {
+                    return;
+                }
+                ProcessObj process = PhysicalProcHelper.Find(address);
+                queuewin win = DBManager.GetPhysicalCallerWin(ServerConfig.Channel, address);
+                if (!ValidWindow(address.ToString(), cmdList[0], win, "YanHou") || !ValidProcessObj(address.ToString(), cmdList[0], win.WinNumber, process, "YanHou"))
+                {
+                    return;
+                }
+                if (process.RecordHis == null || (process.State != CallState.Call && process.State != CallState.ReCall && process.State != CallState.Wait))
+                {
+                    MonitoringManager.Update(address.ToString(), cmdList[0], win.WinNumber, "", LocalizationManager.Get("norecordsprocessed"));
+                    return;
+                }
+                ResponseModel rm = MoveCore(process.RecordHis, 2, process.RecordHis.TypeID);
+                MonitoringManager.Update(address.ToString(), cmdList[0], win.WinNumber, process.RecordHis.Queue, rm.Success ? "" : rm.Msg);
+                if (rm.Success)
+                {
+                    process.State = CallState.Finish;
+                    PhysicalProcHelper.AddProcess(process);
+                    //号码未办理：只清屏，不写完成
+                    Handle_Show_Finish(process, win, CallState.Call);
+                }
+            }
+            catch (Exception e)
+            {
+                NTrace.LogMessage("错误信息为" + e.Message.ToString());
+            }
+        }
+        /// <summary>
         /// 免登退出(物理呼叫器)
         /// </summary>
         /// <param name="cmdList"></param>
@@ -1266,7 +1307,7 @@ namespace TelreBex
                         {
                             //转移到下一个业务
                             queueservertype st2 = DBManager.GetAllServerTypes().Find(q => q.TypeID == st.NextTypeID);
-                            ResponseModel rm = MoveCore(process.RecordHis, 2, st2.TypeCode);
+                            ResponseModel rm = MoveCore(process.RecordHis, 2, st2.TypeID);
                             if (rm.Success)
                             {
                                 SendToEvaluating(process, NYCommon.GetEvaluationMsg_Evaluation(process.RecordHis.Queue, win.WinID));
@@ -1593,7 +1634,7 @@ namespace TelreBex
             if (qrh.N1 > st.AllowCallCount)
             {
                 MonitoringManager.Update(winNumber, cmdList[0], win.WinNumber, queue, string.Format(LocalizationManager.Get("exceedsthelimit") + "[{0}]" + LocalizationManager.Get("timeupto") + "[{1}]" + LocalizationManager.Get("times"), (int)qrh.N1, st.AllowCallCount));
-                Log(winNumber, "[ReCall]: address {0}" + LocalizationManager.Get("exceedsthelimit") + "[{1}]" + LocalizationManager.Get("timeupto") + "[{2}]" + LocalizationManager.Get("times"), winNumber, qrh.N1++, st.AllowCallCount);
+                Log(winNumber, "[ReCall]: address {0}" + LocalizationManager.Get("exceedsthelimit") + "[{1}]" + LocalizationManager.Get("timeupto") + "[{2}]" + LocalizationManager.Get("times"), winNumber, (int)qrh.N1, st.AllowCallCount);
                 response.Msg = string.Format(LocalizationManager.Get("exceedsthelimit") + "[{0}]" + LocalizationManager.Get("timeupto") + "[{1}]" + LocalizationManager.Get("times"), (int)qrh.N1, st.AllowCallCount);
                 return;
             }
@@ -1846,7 +1887,7 @@ namespace TelreBex
                     {
                         //转移到下一个业务
                         queueservertype st2 = DBManager.GetAllServerTypes().Find(q => q.TypeID == st.NextTypeID);
-                        ResponseModel rm = MoveCore(process.RecordHis, 2, st2.TypeCode);
+                        ResponseModel rm = MoveCore(process.RecordHis, 2, st2.TypeID);
                         if (rm.Success)
                         {
                             SendToEvaluating(process, NYCommon.GetEvaluationMsg_Evaluation(process.RecordHis.Queue, win.WinID));

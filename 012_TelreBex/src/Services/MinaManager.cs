@@ -3,6 +3,7 @@ using Mina.Filter.Codec;
 using Mina.Filter.Codec.TextLine;
 using Mina.Transport.Socket;
 using Newtonsoft.Json;
+using Queue.Helper;
 using NLog;
 using RendaDex.Media.Constant;
 using System;
