@@ -1,6 +1,5 @@
 using Queue.Helper;
 using System;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -30,8 +29,6 @@ public class PadTests
     {
         Directory.CreateDirectory(dir);
         Environment.SetEnvironmentVariable("PADSTUB_DIR", dir);
-        AppEngineExec.DBProvider = "mysql";
-        AppEngineExec.DBConnStr = ConfigurationManager.AppSettings["DBConnStr"];
         string prefix = new string(Unique().Take(3).Select(c => (char)('A' + c % 26)).ToArray());
         type = new queueservertype { TypeID = Unique(), TypeName = "pad " + prefix, CallPrev = prefix, CallNumS = "001", CallNumE = "999", AllowCallCount = 3, NextTypeID = "" };
         foreach (var p in typeof(queueservertype).GetProperties())
