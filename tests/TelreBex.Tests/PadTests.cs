@@ -24,7 +24,8 @@ public class PadTests
     private static string Number() { return new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999).ToString(); }
 
     // A type with two waiting tickets, a window on this pad (channel 1) serving it with its user,
-    // and another window (numbers only: pads move tickets by window number).
+    // and another window (numbers only: pads move tickets by window number). Earlier pad windows
+    // leave the pads, so that each pass of the loop polls this test's pad only.
     public PadTests()
     {
         Directory.CreateDirectory(dir);
@@ -36,7 +37,7 @@ public class PadTests
         AppEngineExec.Insertqueueservertype(type);
         TelreBex.DBManager.ClearAllObjs();
         queuewin[] stale = null;
-        OwnThread(() => stale = TelreBex.DBManager.GetAllWins().Where(w => w.CallID == "1|" + address).ToArray());
+        OwnThread(() => stale = TelreBex.DBManager.GetAllWins().Where(w => w.CallID == "1|" + address || w.WinName == "pad window" && w.CallID != "").ToArray());
         foreach (var w in stale)
         {
             w.CallID = "";
@@ -132,5 +133,18 @@ public class PadTests
         Assert.Equal(1, AppEngineExec.GetqueuerecordhisByID(tickets[0].ID).IsProcessed);
         Press("27");
         Assert.Equal(1, Eventually(() => AppEngineExec.GetqueuerecordhisByID(tickets[0].ID), h => h.IsFinish == 1).IsFinish);
+    }
+
+    [Fact]
+    public void AFinishAfterWaitWritesTheTicketOffAndTheRatingIsKept()
+    {
+        Login("pw");
+        Press("23");
+        Press("25,0");
+        Press("27");
+        Assert.Equal(1, Eventually(() => AppEngineExec.GetqueuerecordhisByID(tickets[0].ID), h => h.IsFinish == 1).IsFinish);
+        Press("29,0,0,0,0,0,4");
+        var rated = AppEngineExec.GetqueuerecordhisByID(tickets[0].ID);
+        Assert.Equal("1 非常满意", rated.Sorce + " " + rated.Evaluation);
     }
 }
