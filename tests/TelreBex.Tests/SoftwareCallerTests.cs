@@ -7,7 +7,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using System.Web;
 using Xunit;
 using Engine = Queue.Engine.SvcManager;
 using TelreBexSvc = TelreBex.SvcManager;
@@ -23,6 +22,10 @@ public class TelreBexHost : IDisposable
 
     public TelreBexHost()
     {
+        // Once System.Web (HttpUtility) has run in this application domain, Mono answers no
+        // appSettings here; TelreBex's App keeps these once read, so they are read first.
+        foreach (string s in "WebUrl IsSound UdpPort ThroughScreenPort ThroughScreenCode UdpInterval SoundServer".Split(' '))
+            typeof(TelreBexSvc).Assembly.GetType("TelreBex.App").GetProperty(s).GetValue(null);
         var domain = AppDomain.CreateDomain("Queue.Engine", null, AppDomain.CurrentDomain.SetupInformation);
         engine = (EngineDomain)domain.CreateInstanceAndUnwrap(typeof(EngineDomain).Assembly.FullName, typeof(EngineDomain).FullName);
         engine.Start();
@@ -106,7 +109,8 @@ public class SoftwareCallerTests
         return JsonConvert.DeserializeObject<ResponseModel>(Udp(Request(winNumber, cmd, session, account)));
     }
 
-    // WCF answers the string the service returns as a JSON string.
+    // WCF answers the string the service returns as a JSON string. (Not HttpUtility: on Mono its
+    // first use swaps in System.Web's configuration, and appSettings read empty from then on.)
     private ResponseModel ByHttp(string winNumber, string cmd, string session, bool post)
     {
         using (var web = new WebClient { Encoding = Encoding.UTF8 })
@@ -114,7 +118,7 @@ public class SoftwareCallerTests
             string url = "http://127.0.0.1:" + host.Port + "/API/";
             string json = Request(winNumber, cmd, session);
             web.Headers[HttpRequestHeader.ContentType] = "text/plain";
-            string raw = post ? web.UploadString(url + "CallerPost", json) : web.DownloadString(url + "Caller?data=" + HttpUtility.UrlEncode(json));
+            string raw = post ? web.UploadString(url + "CallerPost", json) : web.DownloadString(url + "Caller?data=" + Uri.EscapeDataString(json));
             return JsonConvert.DeserializeObject<ResponseModel>(JsonConvert.DeserializeObject<string>(raw));
         }
     }
