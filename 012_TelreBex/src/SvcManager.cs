@@ -397,7 +397,6 @@ namespace TelreBex
         public static void ShowSynthesize(QueueAPIModel queueApi, string cmd, out ResponseModel model)
         {
             model = new ResponseModel();
-            semaphore.WaitOne();
             List<string> playerIDs = new List<string>();
             if (string.IsNullOrEmpty(queueApi.DeviceId))
             {
@@ -410,6 +409,7 @@ namespace TelreBex
                 {
                     playerIDs.Add(id);
                 }
+                semaphore.WaitOne();
                 Task.Factory.StartNew(() =>
                {
                    try

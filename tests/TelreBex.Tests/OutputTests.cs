@@ -134,18 +134,25 @@ public class OutputTests
         }
     }
 
-    // POST /API/ShowWindow takes its QueueAPIModel as a JSON string (Bare string parameter).
+    // The Show routes take their QueueAPIModel as a JSON string (a Bare string parameter) and answer
+    // the ResponseModel as one.
+    private ResponseModel Show(string route, QueueAPIModel model)
+    {
+        using (var client = new WebClient { Encoding = Encoding.UTF8 })
+        {
+            client.Headers[HttpRequestHeader.ContentType] = "application/json";
+            string raw = client.UploadString("http://127.0.0.1:" + host.Port + "/API/" + route, JsonConvert.SerializeObject(JsonConvert.SerializeObject(model)));
+            return JsonConvert.DeserializeObject<ResponseModel>(JsonConvert.DeserializeObject<string>(raw));
+        }
+    }
+
+    // ShowWindow shows its frame on the device's screen, also after many ShowSynthesize without a device.
     [Fact]
     public void TheShowWindowRouteShowsItsFrameOnTheDevicesScreen()
     {
+        for (int i = 0; i < 21; i++) Show("ShowSynthesize", new QueueAPIModel { Type = "T" });
         string ticket = "S" + Unique().Substring(0, 4);
-        string model = JsonConvert.SerializeObject(new QueueAPIModel { DeviceId = "screen01", Type = "S", Ticket = ticket, Window = "09", Alias = "窗口九", Name = "Sun" });
-        using (var web = new WebClient { Encoding = Encoding.UTF8 })
-        {
-            web.Headers[HttpRequestHeader.ContentType] = "application/json";
-            string raw = web.UploadString("http://127.0.0.1:" + host.Port + "/API/ShowWindow", JsonConvert.SerializeObject(model));
-            Assert.True(JsonConvert.DeserializeObject<ResponseModel>(JsonConvert.DeserializeObject<string>(raw)).Success);
-        }
+        Assert.True(Show("ShowWindow", new QueueAPIModel { DeviceId = "screen01", Type = "S", Ticket = ticket, Window = "09", Alias = "窗口九", Name = "Sun" }).Success);
         Assert.NotNull(Screen.WaitFor("D,Sun,09," + ticket + ",,S,窗口九,E"));
     }
 
