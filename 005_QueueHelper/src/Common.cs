@@ -15,10 +15,10 @@ namespace Queue.Helper
             get { return DateTime.Now; }
         }
 
-        /// <summary>The version of this assembly, as the programs show it.</summary>
+        /// <summary>The version of the running program, as it shows it.</summary>
         public static string Version
         {
-            get { return Assembly.GetExecutingAssembly().GetName().Version.ToString(); }
+            get { return (Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly()).GetName().Version.ToString(); }
         }
 
         /// <summary>
