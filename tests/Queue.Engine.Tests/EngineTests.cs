@@ -41,8 +41,6 @@ public class EngineTests : IClassFixture<EngineHost>
     internal static queueservertype NewType(string prefix)
     {
         var t = new queueservertype { TypeID = Guid.NewGuid().ToString("N"), TypeName = "type " + prefix, CallPrev = prefix, CallNumS = "001", CallNumE = "999", IsAutoYY = 1, AutoYYCount = 5 };
-        foreach (var p in typeof(queueservertype).GetFields())
-            if (p.Name.EndsWith("MorningCount") || p.Name.EndsWith("AfternoonCount")) p.SetValue(t, 100);
         foreach (var p in typeof(queueservertype).GetProperties())
             if (p.Name.EndsWith("MorningCount") || p.Name.EndsWith("AfternoonCount")) p.SetValue(t, 100);
         AppEngineExec.Insertqueueservertype(t);
