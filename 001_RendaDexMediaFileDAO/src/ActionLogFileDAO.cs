@@ -48,10 +48,10 @@ namespace RendaDex.Media.FileDAO
         {
             try
             {
-                // Add writes into day subfolders, so every folder under the table folder is
-                // scanned; GetTableDirectory creates that folder if needed.
+                // Add writes into day subfolders (y-M-d), so those are scanned, not the LoginLog
+                // folder beside them; GetTableDirectory creates the table folder if needed.
                 string dir = GetTableDirectory();
-                string[] arr = Directory.GetFiles(dir, "*", SearchOption.AllDirectories);
+                string[] arr = Directory.GetDirectories(dir, "*-*-*").SelectMany(d => Directory.GetFiles(d)).ToArray();
                 List<ActionLogModel> list = new List<ActionLogModel>();
                 foreach (string f in arr)
                 {

@@ -103,11 +103,11 @@ namespace Queue.Helper
             sql.Append(selectSql);
             if (args.DateFrom != null)
             {
-                sql.Append(string.Format(" AND Date >= '{0}'", args.DateFrom));
+                sql.Append(string.Format(" AND Date >= '{0:yyyy-MM-dd HH:mm:ss}'", args.DateFrom));
             }
             if (args.DateTo != null)
             {
-                sql.Append(string.Format(" AND Date < '{0}'", args.DateTo));
+                sql.Append(string.Format(" AND Date < '{0:yyyy-MM-dd HH:mm:ss}'", args.DateTo));
             }
             MySqlCommand cmd = new MySqlCommand();
             string sqlcount = string.Format("SELECT COUNT(*) FROM ({0}) as T", sql.ToString());
@@ -501,7 +501,7 @@ namespace Queue.Helper
             {
                 if (string.IsNullOrEmpty(item.ID))
                 {
-                    item.ID = IDHelper.NewID().ToString();
+                    item.ID = IDHelper.NewID(DateTime.Now).ToString();
                 }
                 sql.Append("(");
                 foreach (PropertyInfo prop in ps)

@@ -169,7 +169,7 @@ namespace Queue.Helper
             if (!string.IsNullOrEmpty(end))
             {
                 sql.Append(" AND EndTime <= @end ");
-                var endStr = DateTime.Parse(end).AddDays(1).ToString();
+                var endStr = DateTime.Parse(end).AddDays(1).ToString("yyyy-MM-dd HH:mm:ss");
                 p.Add(new KeyValuePair<string, string>("end", endStr));
             }
 
@@ -258,7 +258,7 @@ namespace Queue.Helper
             {
 
                 sql.Append(" AND EndTime<= @end");
-                var endStr = DateTime.Parse(end).AddDays(1).ToString();
+                var endStr = DateTime.Parse(end).AddDays(1).ToString("yyyy-MM-dd HH:mm:ss");
                 p.Add(new MySqlParameter("end", endStr));
             }
 

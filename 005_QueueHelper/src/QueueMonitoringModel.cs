@@ -6,7 +6,7 @@ namespace Queue.Helper
     /// <summary>
     /// 等候队列
     /// </summary>
-    public partial class QueueMonitoringModel
+    public class QueueMonitoringModel
     {
         /// <summary>
         /// 记录状态 放弃

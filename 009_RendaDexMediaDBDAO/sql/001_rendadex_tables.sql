@@ -34,7 +34,7 @@ CREATE TABLE group_player_ref (id varchar(64) NOT NULL PRIMARY KEY, groupId varc
 CREATE TABLE group_user_ref (id varchar(64) NOT NULL PRIMARY KEY, groupId varchar(64), userId varchar(64), KEY (userId));
 CREATE TABLE sysconfig (
   tagkey varchar(200) NOT NULL, value varchar(200), name varchar(200), state varchar(2), remark varchar(4000),
-  createTime datetime, modifyTime datetime, createUserId varchar(64), modifyUserId varchar(64), KEY (tagkey));
+  createUserId varchar(64), modifyUserId varchar(64), createTime datetime, modifyTime datetime, KEY (tagkey));
 CREATE TABLE debugs (deviceID varchar(64), debugdate datetime, item varchar(64), content text, KEY (deviceID, debugdate));
 
 -- programs, templates and timelines

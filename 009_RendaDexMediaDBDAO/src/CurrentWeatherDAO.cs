@@ -119,10 +119,6 @@ namespace RendaDex.Media.DBDAO
             return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql) > 0;
         }
 
-        /// <summary>
-        /// The unboxing cast needs the scalar to be exactly an Int32. A boxed Int64 throws
-        /// InvalidCastException.
-        /// </summary>
         public int Count(DbConnection connection)
         {
             string sql = "select count(*) from currentWeather";

@@ -311,7 +311,7 @@ namespace RendaDex.Media.DBDAO
         public List<SycGroupModel> FindSyncMedicalPlayersByGroupId(string groupId, DbConnection connection)
         {
             StringBuilder sbSql = new StringBuilder();
-            sbSql.Append(string.Format("select s.*,(select `value` from player_attribute where playerId=p.id and name='{0}' limit 1 union select `value` from player_attribute where playerId=p.id and name='{1}' limit 1) as player_IP from sysconfig as s left join player as p on s.value=p.deviceId where `tagkey` like '{2}%' and s.`name`=@name",
+            sbSql.Append(string.Format("select s.*,((select `value` from player_attribute where playerId=p.id and name='{0}' limit 1) union (select `value` from player_attribute where playerId=p.id and name='{1}' limit 1) limit 1) as player_IP from sysconfig as s left join player as p on s.value=p.deviceId where `tagkey` like '{2}%' and s.`name`=@name",
                 "player_local_ip", "ip", _SYCGROUPPLAYERPREFIX));
             DbParameter[] parameters = new DbParameter[]{
                      DbHelper.MakeInParameter("@name",DbType.String,200,groupId)

@@ -147,14 +147,14 @@ namespace RendaDex.Media.DBDAO
                 }
 
                 sql.Clear();
-                sql.AppendFormat("SELECT s.* from (select a.*,b.name,d.duration,d.state,d.path film_path, e.path icon from wm_film a left join wm_vod_cate_group b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id  left join wm_resource e on a.icon_resource_id=e.resource_id where a.vod_cate_id in ('{0}') and a.check_state=2 and a.`enable`=1 and d.state=1 order by a.create_time desc limit 100) as s  limit {1},{2} ", String.Join("','", vodCateidList.ToArray()),_Limit,_Pagesize);
+                sql.AppendFormat("SELECT s.* from (select a.*,b.name,d.duration,d.state res_state,d.path film_path, e.path icon from wm_film a left join wm_vod_cate_group b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id  left join wm_resource e on a.icon_resource_id=e.resource_id where a.vod_cate_id in ('{0}') and a.check_state=2 and a.`enable`=1 and d.state=1 order by a.create_time desc limit 100) as s  limit {1},{2} ", String.Join("','", vodCateidList.ToArray()),_Limit,_Pagesize);
                 
             }
             else
             {
                 vodCateidList.Add(Escape(VodCateId));
                 sql.Clear();
-                sql.AppendFormat("SELECT s.* from (select a.*,b.name,d.duration,d.state,d.path film_path, e.path icon from wm_film a left join wm_vod_cate_group b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id  left join wm_resource e on a.icon_resource_id=e.resource_id where a.vod_cate_id in ('{0}')) as s WHERE s.enable= 1 and s.state=1 and s.check_state= 2 order by s.order_no is null,s.order_no,s.create_time desc limit {1},{2}", String.Join("','", vodCateidList.ToArray()), _Limit, _Pagesize);
+                sql.AppendFormat("SELECT s.* from (select a.*,b.name,d.duration,d.state res_state,d.path film_path, e.path icon from wm_film a left join wm_vod_cate_group b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id  left join wm_resource e on a.icon_resource_id=e.resource_id where a.vod_cate_id in ('{0}')) as s WHERE s.enable= 1 and s.res_state=1 and s.check_state= 2 order by s.order_no is null,s.order_no,s.create_time desc limit {1},{2}", String.Join("','", vodCateidList.ToArray()), _Limit, _Pagesize);
             }
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, sql.ToString()))
             {
@@ -188,11 +188,11 @@ namespace RendaDex.Media.DBDAO
 
             if(VodCateId=="vod_latest")
             {
-                sql.AppendFormat("SELECT count(s.id) as total from (select a.*,b.name,d.duration,d.state,d.path film_path, e.path icon from wm_film a left join wm_vod_cate_group b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id  left join wm_resource e on a.icon_resource_id=e.resource_id where a.vod_cate_id in ('{0}') and a.check_state=2 and a.`enable`=1 and d.state=1 order by a.create_time desc limit 100) as s  ", String.Join("','", vodCateidList.ToArray()));
+                sql.AppendFormat("SELECT count(s.id) as total from (select a.*,b.name,d.duration,d.state res_state,d.path film_path, e.path icon from wm_film a left join wm_vod_cate_group b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id  left join wm_resource e on a.icon_resource_id=e.resource_id where a.vod_cate_id in ('{0}') and a.check_state=2 and a.`enable`=1 and d.state=1 order by a.create_time desc limit 100) as s  ", String.Join("','", vodCateidList.ToArray()));
             }
             else
             {
-                sql.AppendFormat("SELECT count(s.id) as total from (select a.*,b.name,d.duration,d.state,e.path icon from wm_film a left join wm_vod_cate_group b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id  left join wm_resource e on a.icon_resource_id=e.resource_id where a.vod_cate_id in ('{0}')) as s WHERE s.enable= 1 and s.state=1 and s.check_state= 2 ", String.Join("','", vodCateidList.ToArray()));
+                sql.AppendFormat("SELECT count(s.id) as total from (select a.*,b.name,d.duration,d.state res_state,e.path icon from wm_film a left join wm_vod_cate_group b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id  left join wm_resource e on a.icon_resource_id=e.resource_id where a.vod_cate_id in ('{0}')) as s WHERE s.enable= 1 and s.res_state=1 and s.check_state= 2 ", String.Join("','", vodCateidList.ToArray()));
             }
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, sql.ToString()))
             {

@@ -98,6 +98,12 @@ public class ClientTests : IClassFixture<EngineHost>
             Maintain<queuecustomer>(ae, "ID", "Name");
             Maintain<queuebwuser>(ae, "ID", "Name");
             Maintain<queue_wx_templatenewssend>(ae, "id", "templateId");
+            var day = new DateTime(2031, 1, 1).AddDays(new Random().Next(0, 30000));
+            var days = new[] { 0, 1, 2 }.Select(n => new queueholiday { ID = Id(), Date = day.AddDays(n), Record = 1, CreateTime = DateTime.Now }).ToList();
+            days.ForEach(h => ae.Insertqueueholiday(h));
+            var holidays = ae.QueueHolidayService_SearchSimple(new Search_queueholiday { DateFrom = day, DateTo = day.AddDays(2) });
+            days.ForEach(h => ae.DeletequeueholidayByID(h.ID));
+            Assert.Equal(new object[] { 2m, days[0].ID, days[1].ID }, new object[] { holidays.Total }.Concat(holidays.Objs.OrderBy(h => h.Date).Select(h => h.ID)));
             var e = Assert.Throws<ExSys>(() => ae.GetqueuewinByWinID("none"));
             Assert.Contains("The queuewin does not exist!", e.Message);
         }
@@ -245,6 +251,11 @@ public class ClientTests : IClassFixture<EngineHost>
             Assert.Single(ae.Queueinterstitial_GetAllRecordsWithList(new List<string> { device }, null, "0", "10"));
             Assert.Equal(2, ae.Queueinterstitial_DeleteRowsInArray(shown.Select(m => m.ID).ToList()));
             Assert.Equal(-2, ae.QueueIntersititial_CancelWithID(new List<string>()));
+            var end = DateTime.Today.AddDays(2);
+            ae.QueueInterstitial_BatchInsert(new[] { 0, 1 }.Select(n => new queueinterstitial { ID = Id(), DeviceId = device, Content = "d" + n, StartTime = end.AddDays(-1), EndTime = end.AddDays(n).AddHours(12), CreateTime = DateTime.Now, Record = 1 }).ToList());
+            Assert.Equal("d0", ae.QueueInterstitial_GetRecords(device, null, end.ToString("yyyy-MM-dd"), "0", null).Single().Content);
+            var upTo = JObject.Parse(ae.QueueInterstitial_GetRecordsWithList(new List<string> { device }, null, end.ToString("yyyy-MM-dd"), "0", "10"));
+            Assert.Equal(new object[] { 1, "d0" }, new object[] { (int)upTo["Total"], (string)upTo["Data"].Single()["Content"] });
         }
     }
 }

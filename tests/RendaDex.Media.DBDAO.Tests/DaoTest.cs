@@ -3,6 +3,9 @@ using System.Data.Common;
 using RendaDex.DBUtility;
 using RendaDex.Media.Constant;
 
+// The classes run one after another: side by side they crashed Mono now and then.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RendaDex.Media.DBDAO.Tests
 {
     /// <summary>An open connection to the media database (DBUtility.xml) and fresh ids for each test's rows.</summary>

@@ -50,6 +50,11 @@ namespace RendaDex.Media.DBDAO.Tests
             var vodGroup = new OnDemandGroupModel { Name = name, Belong = "1", WardCode = ward, IsDefault = "0" };
             Assert.True(vod.AddCategoryInfo(vodCate, user, c) && vod.AddGroupInfo(vodGroup, user, c) && vod.AddGroupOnDemandRel(1, vodCate.Id, vodGroup.Id, user, c));
             Assert.Equal(new[] { "vod_latest", vodCate.Id }, new WmPlayerVodDAO().GetVodCateList(did, c).VodCateList.Select(v => v.VodCateId));
+            string video = vod.AddImageInfo(new WmResourceModel { Name = name, Path = "v/a.mp4", Size = "1", Category = "1", Duration = "60", State = 1 }, c, admin);
+            var film = vod.AddWmFilmInfo(new OnDemandVideoModel { CategoryId = vodCate.Id, Name = name, Enable = "1", CheckState = "2", PlayCount = "0" }, c);
+            Assert.True(vod.AddWmFilmVideoRefInfo(new WmFilmVideoRefModel { FilmId = film.Id, FilmResourceId = video, OrderNo = "1" }, c));
+            foreach (var films in new[] { vodCate.Id, "vod_latest" }.Select(cate => new WmPlayerVodDAO().GetFilmList(cate, did, "0", "10", "127.0.0.1", 80, c)))
+                Assert.Equal(new object[] { film.Id, 1 }, new object[] { films.FilmList.Single().FilmId, films.Total });
 
             // A questionnaire reaches the televisions once it is approved and published.
             var survey = new QuestionnaireServiceDAO();

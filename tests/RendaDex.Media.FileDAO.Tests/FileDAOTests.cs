@@ -26,6 +26,7 @@ public class FileDAOTests
         var day = new DateTime(2024, 3, 5);
         dao.Add(new ActionLogModel { Time = day.AddHours(9), UserName = "ann", Actions = "login ok" });
         dao.Add(new ActionLogModel { Time = day.AddDays(2).AddHours(9), UserName = "bob", Actions = "deleted program 7" });
+        new LoginLogFileDAO().Add(new LoginLogModel { UserName = "ann" });
         Assert.Equal("login ok", dao.FindByUserName("ann").Single().Actions);
         Assert.Equal("bob", dao.Find("program", day, day.AddDays(3)).Single().UserName);
         Assert.Empty(dao.Find("program", day, day.AddDays(2)));

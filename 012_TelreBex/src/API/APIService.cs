@@ -53,7 +53,6 @@ namespace TelreBex.API
             QueueAPIModel queueModel = JsonConvert.DeserializeObject<QueueAPIModel>(data);
 
             SvcManager.ShowWindow(queueModel, queueModel.ToCmdString(), out response);
-            SvcManager.ShowEvaluation(queueModel, null, out _);
 
             return JsonConvert.SerializeObject(response);
         }

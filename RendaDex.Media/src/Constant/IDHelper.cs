@@ -13,7 +13,12 @@ namespace RendaDex.Media.Constant
 
         public static long NewID()
         {
-            long candidate = (long)(DateTime.UtcNow - Epoch).TotalMilliseconds << 12;
+            return NewID(DateTime.Now);
+        }
+
+        public static long NewID(DateTime time)
+        {
+            long candidate = (long)(time.ToUniversalTime() - Epoch).TotalMilliseconds << 12;
             while (true)
             {
                 long last = Interlocked.Read(ref _last);
