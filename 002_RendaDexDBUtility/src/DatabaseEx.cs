@@ -49,7 +49,7 @@ namespace RendaDex.DBUtility
                     type = DbType.Single;
                     break;
                 case "TimeSpan":
-                    type = DbType.DateTimeOffset;
+                    type = DbType.Time;
                     break;
                 case "UInt16":
                     type = DbType.UInt16;
