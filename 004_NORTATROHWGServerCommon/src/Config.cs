@@ -1380,8 +1380,8 @@ namespace NORTATRO.HWG.Server.Common
         {
             try
             {
-                // Both bounds are exclusive in GetShiftNo, so 08:00 to 12:00 matches from 08:01
-                // through 11:59.
+                // The start is inclusive and the end exclusive in GetShiftNo, so 08:00 to 12:00
+                // matches from 08:00 through 11:59.
                 return GetStrConfig("1700004", DepId);
             }
             catch (Exception ex)
@@ -1609,9 +1609,9 @@ namespace NORTATRO.HWG.Server.Common
                 // so no shift within the count matches and "-1" is returned.
                 for (int i = 0; i < 6; i++)
                 {
-                    // Both comparisons are strict, so at the exact start or end minute the shift
-                    // does not match. GetShiftCount is read again on every pass.
-                    if (shiftStartTime < now && now < shiftEndTime && Config.GetShiftCount(DepartmentID) > i)
+                    // The start minute is inclusive and the end minute exclusive, so the shift
+                    // matches at its start but not at its end. GetShiftCount is read again on every pass.
+                    if (shiftStartTime <= now && now < shiftEndTime && Config.GetShiftCount(DepartmentID) > i)
                     {
                         switch (i)
                         {

@@ -1676,11 +1676,11 @@ namespace NORTATRO.HWG.Server.Common
                 for (int i = 0; i < 6; i++)
                 {
                     //属于第几时间段
-                    if ((StartTime < now) && (now < EndTime) && GetShiftCount("") >= i + 1)
+                    if ((StartTime <= now) && (now < EndTime) && GetShiftCount("") >= i + 1)
                     {
-                        // Both bounds are exclusive, so a slot running 08:00–12:00 matches neither
-                        // at exactly 08:00 nor at 12:00. A slot is eligible only when its
-                        // zero-based index is below GetShiftCount, so with a count of 2 slots
+                        // The start is inclusive and the end exclusive, so a slot running
+                        // 08:00–12:00 matches at 08:00 but not at 12:00. A slot is eligible only
+                        // when its zero-based index is below GetShiftCount, so with a count of 2 slots
                         // three to six are never chosen even if they contain the current time.
                         switch (i)
                         {
