@@ -385,9 +385,11 @@ namespace Queue.Helper
                     }
                     else
                     {
-                        // A row from an earlier day is reused for today. N1 restarts at 1, while
-                        // N2 and N3 are both written as 0 rather than 1.
+                        // A row from an earlier day is reused for today. N1 restarts at 1, and
+                        // the current half-day's count restarts at 1 while the other is 0.
                         currentCount = 1;
+                        m = ismorning ? 1 : 0;
+                        a = ismorning ? 0 : 1;
                         item.T1 = DateTime.Now.Date;
                     }
                     item.N1 = currentCount;
@@ -577,6 +579,7 @@ namespace Queue.Helper
                 queueprintconfig printConfig = details.Objs[0];
                 printConfig.N1 = 1;
                 op.UpdatequeueprintconfigByID(printConfig);
+                op.CommitTransaction();
                 return true;
             }
         }

@@ -670,8 +670,10 @@ namespace Queue.Helper
                     else
                     {
                         // A row left from an earlier day is reused: it is moved to today and its
-                        // day count restarts at 1.
+                        // day count and the current half's count restart at 1.
                         taskCount = 1;
+                        bodun = morming ? 1 : 0;
+                        xiawu = morming ? 0 : 1;
                         item.T1 = DateTime.Now.Date;
                     }
                     item.N1 = taskCount;
