@@ -125,6 +125,7 @@ namespace Queue.Helper
                 queueprintconfig qpcConfig = qpcList.Objs[0];
                 qpcConfig.N1 = decimal.One;                     // 启用
                 proxy.UpdatequeueprintconfigByID(qpcConfig);
+                proxy.CommitTransaction();
                 return true;
             }
         }
@@ -950,15 +951,15 @@ namespace Queue.Helper
                     // this reset, text from earlier values would stay in the buffer, and the parse
                     // below would see several JSON documents run together.
                     sw.GetStringBuilder().Length = 0;
-                    var jtw = new JsonTextWriter(sw);
+                    var jtw = new JsonTextWriter(sw) { CloseOutput = false };
                     js.Serialize(jtw, value);
                     var obj = sw.GetStringBuilder().ToString();
                     jtw.Close();
-                    // Enumerables are stored as real JSON arrays. Any other object is stored as a
+                    // Enumerables other than strings are stored as real JSON arrays. Any other object is stored as a
                     // JSON string holding its serialized text. An object with A = 1 comes out as
                     // the string "{\"A\":1}", not as a nested object, so readers must parse that
                     // value a second time.
-                    if (value is System.Collections.IEnumerable)
+                    if (value is System.Collections.IEnumerable && !(value is string))
                     {
                         myOut.Add(key, JArray.Parse(obj));
                     }
