@@ -147,7 +147,7 @@ namespace Queue.Helper
 	/// </summary>
 	public class SearchDataSet
 	{
-		public SearchDataSet() : this(null, false)
+		public SearchDataSet() : this(new DataSet { Tables = { new DataTable() } }, false)
 		{
 		}
 		/// <summary>

@@ -82,7 +82,7 @@ namespace Queue.Helper {
 	/// </summary>
 	public class SearchDataSet {
 		public SearchDataSet()
-			: this(null, false) {
+			: this(new DataSet { Tables = { new DataTable() } }, false) {
 		}
 		/// <summary>
 		/// When includeTotalRecords is false, the passed DataSet is modified: a second table with
