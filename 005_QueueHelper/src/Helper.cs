@@ -1349,9 +1349,9 @@ namespace Queue.Helper
             SB.AppendFormat("[Begin][queueuser]\r\n");
             SB.AppendFormat("[UserID]{0}\r\n", UserID.ToString());
             SB.AppendFormat("[Account]{0}\r\n", Account.ToString());
-            // The listing includes the login password exactly as stored, so any text built here
-            // carries that value wherever it is written or logged.
-            SB.AppendFormat("[Password]{0}\r\n", Password.ToString());
+            // The listing masks the login password, showing only whether one is set, so text
+            // built here never carries the stored value.
+            SB.AppendFormat("[Password]{0}\r\n", Password.Length > 0 ? "******" : "");
             SB.AppendFormat("[UserName]{0}\r\n", UserName.ToString());
             SB.AppendFormat("[Sex]{0}\r\n", Sex.ToString());
             SB.AppendFormat("[Job]{0}\r\n", Job.ToString());
