@@ -64,8 +64,8 @@ namespace Queue.Helper
 			cmd.Parameters.Add(para_C1);
 			List<queuerecord> list=new List<queuerecord>();
 			// The reader is opened before the try block, so an error from ExecuteReader itself is
-			// not caught or logged here and propagates to the caller; only errors raised while
-			// reading rows are swallowed below.
+			// not caught or logged here and propagates to the caller; errors raised while
+			// reading rows are logged below and then rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try
 			{
@@ -121,10 +121,10 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				// Any exception while mapping a row, such as an invalid cast in one of the field
-				// reads, ends the loop here. The caller still gets every row added before the
-				// failing one and has no way to tell a partial result from a complete one, except
-				// through the log.
+				// reads, ends the loop here. It is logged and rethrown, so the caller never
+				// receives a partial result as if it were complete.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -134,7 +134,7 @@ namespace Queue.Helper
 				reader.Close();
             }
 
-            // An empty list means no matching rows, or a failure on the first row. The method
+            // An empty list means no matching rows. The method
             // never returns null once the reader has opened.
             return list;
 		}
@@ -224,6 +224,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -316,6 +317,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -412,6 +414,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -504,6 +507,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -557,7 +561,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(para_N3);
 			List<queuerecord> list=new List<queuerecord>();
 			// As in the other lookups, a failure to open the reader is thrown to the caller, while
-			// a failure during the read loop is logged and the rows read so far are returned.
+			// a failure during the read loop is logged and then rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try
 			{
@@ -598,6 +602,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{

@@ -290,7 +290,7 @@ namespace Queue.Helper
             MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
-                // A mapping failure on any row ends the loop and keeps the earlier rows.
+                // A mapping failure on any row is logged and rethrown.
                 while (reader.Read())
                 {
                     queuerecord model = new queuerecord();
@@ -330,6 +330,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -390,7 +391,7 @@ namespace Queue.Helper
             MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
-                // A mapping failure on any row ends the loop and keeps the earlier rows.
+                // A mapping failure on any row is logged and rethrown.
                 while (reader.Read())
                 {
                     queuerecord model = new queuerecord();
@@ -430,6 +431,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -490,7 +492,7 @@ namespace Queue.Helper
             MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
-                // A mapping failure on any row ends the loop and keeps the earlier rows.
+                // A mapping failure on any row is logged and rethrown.
                 while (reader.Read())
                 {
                     queuerecord model = new queuerecord();
@@ -530,6 +532,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -593,7 +596,7 @@ namespace Queue.Helper
             MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
-                // A mapping failure on any row ends the loop and keeps the earlier rows.
+                // A mapping failure on any row is logged and rethrown.
                 while (reader.Read())
                 {
                     queuerecord model = new queuerecord();
@@ -633,6 +636,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -640,7 +644,7 @@ namespace Queue.Helper
                 reader.Close();
             }
 
-            // The result may be partial or empty, but it is never null.
+            // The result may be empty, but it is never null.
             return queuerecordList;
 
         }

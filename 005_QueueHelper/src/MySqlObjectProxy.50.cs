@@ -9,7 +9,7 @@ namespace Queue.Helper
 	{
 		/// <summary>
 		/// Returns every queuerecord whose N2 equals the given value. The list is empty when
-		/// nothing matches. A row that fails to read ends the list early instead of throwing.
+		/// nothing matches. A row that fails to read is logged and rethrown.
 		/// </summary>
 		public override List<queuerecord> LoadqueuerecordsByN2(decimal input_N2)
 		{
@@ -62,8 +62,7 @@ namespace Queue.Helper
 			param0.MySqlDbType = MySqlDbType.Decimal;
 			cmd.Parameters.Add(param0);
 
-			// Created before the read, so no rows, or a failure on the first row, still returns an
-			// empty list and never null.
+			// Created before the read, so no rows returns an empty list, never null.
 			var itemCollection = new List<queuerecord>();
 			using (MySqlDataReader rdr = cmd.ExecuteReader())
 			{
@@ -75,8 +74,8 @@ namespace Queue.Helper
 
 						
 						// Each cast is an unboxing, so the helper must return exactly the type
-						// named in its third argument. A mismatch throws InvalidCastException, and
-						// the catch below turns that into the end of the list.
+						// named in its third argument. A mismatch throws InvalidCastException, which
+						// the catch below logs and rethrows.
 						item.ID = (string)GetValueByReaderFieldName(rdr, "ID", "string");
 						
 						item.Queue = (string)GetValueByReaderFieldName(rdr, "Queue", "string");
@@ -88,8 +87,7 @@ namespace Queue.Helper
 						item.TypeName = (string)GetValueByReaderFieldName(rdr, "TypeName", "string");
 						
 						// CreateTime, CheckTime and T1 to T3 are cast to non-nullable DateTime. If
-						// the helper returns null for a missing value, these casts throw and end
-						// the list at this row.
+						// the helper returns null for a missing value, these casts throw.
 						item.CreateTime = (DateTime)GetValueByReaderFieldName(rdr, "CreateTime", "DateTime");
 						
 						item.CustomID = (string)GetValueByReaderFieldName(rdr, "CustomID", "string");
@@ -147,10 +145,9 @@ namespace Queue.Helper
 				}
 				catch (Exception ex)
 				{
-					// Any failure while reading is logged and swallowed. Rows added before it are
-					// returned, later rows are skipped, and the caller gets the shorter list with
-					// no exception.
+					// Any failure while reading is logged and rethrown.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -164,8 +161,8 @@ namespace Queue.Helper
 		}
 
 		/// <summary>
-		/// Same as LoadqueuerecordsByN2, but matches on N3. The same rules on casts, partial
-		/// results and reader closing apply.
+		/// Same as LoadqueuerecordsByN2, but matches on N3. The same rules on casts, read errors
+		/// and reader closing apply.
 		/// </summary>
 		public override List<queuerecord> LoadqueuerecordsByN3(decimal input_N3)
 		{
@@ -284,6 +281,7 @@ namespace Queue.Helper
 				catch (Exception ex)
 				{
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -296,8 +294,8 @@ namespace Queue.Helper
 
 		/// <summary>
 		/// Returns the records whose T1 equals the given value exactly. This is a point match on
-		/// date and time, not a range over a day. Partial results and cast rules are as in
-		/// LoadqueuerecordsByN2.
+		/// date and time, not a range over a day. Cast rules are as in LoadqueuerecordsByN2, but a
+		/// read error is only logged and the rows read before it are returned.
 		/// </summary>
 		public override List<queuerecord> LoadqueuerecordsByT1(DateTime input_T1)
 		{
@@ -426,7 +424,7 @@ namespace Queue.Helper
 		}
 
 		/// <summary>
-		/// Same as LoadqueuerecordsByT1, but matches on T2.
+		/// Same as LoadqueuerecordsByT1, but matches on T2 and rethrows a read error.
 		/// </summary>
 		public override List<queuerecord> LoadqueuerecordsByT2(DateTime input_T2)
 		{
@@ -543,6 +541,7 @@ namespace Queue.Helper
 				catch (Exception ex)
 				{
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
