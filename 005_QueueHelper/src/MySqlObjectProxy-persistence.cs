@@ -175,10 +175,11 @@ namespace Queue.Helper{
 				}
 				catch(Exception ex)
 				{
-					// Read errors are logged and swallowed, so a failure part way through returns
-					// only the rows read so far. A failure inside ExecuteReader is not caught and
-					// reaches the caller.
+					// Read errors are logged and rethrown, so a failure part way through reaches
+					// the caller instead of a partial list. A failure inside ExecuteReader is not
+					// caught and reaches the caller.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -227,8 +228,9 @@ namespace Queue.Helper{
 				}
 				catch(Exception ex)
 				{
-					// As in Loadqueueservergroups, a read error yields a logged, partial list.
+					// As in Loadqueueservergroups, a read error is logged and rethrown.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -277,8 +279,9 @@ namespace Queue.Helper{
 				}
 				catch(Exception ex)
 				{
-					// As in Loadqueueservergroups, a read error yields a logged, partial list.
+					// As in Loadqueueservergroups, a read error is logged and rethrown.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -327,8 +330,9 @@ namespace Queue.Helper{
 				}
 				catch(Exception ex)
 				{
-					// As in Loadqueueservergroups, a read error yields a logged, partial list.
+					// As in Loadqueueservergroups, a read error is logged and rethrown.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -377,8 +381,9 @@ namespace Queue.Helper{
 				}
 				catch(Exception ex)
 				{
-					// As in Loadqueueservergroups, a read error yields a logged, partial list.
+					// As in Loadqueueservergroups, a read error is logged and rethrown.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -465,10 +470,11 @@ namespace Queue.Helper{
 				}
 				catch(Exception ex)
 				{
-					// Errors while reading are logged and swallowed, so the caller gets whatever
-					// Total and rows were read before the failure. An error thrown by
-					// ExecuteReader itself is not caught here and reaches the caller.
+					// Errors while reading are logged and rethrown, so the caller never gets a
+					// partial Total or page. An error thrown by ExecuteReader itself is not
+					// caught here and reaches the caller.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
