@@ -251,6 +251,7 @@ namespace Queue.Helper
             catch (Exception exc)
             {
                 LogHelper.Log.Error(exc);
+                throw;
             }
             finally
             {
@@ -355,9 +356,7 @@ namespace Queue.Helper
             MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
-                // A read failure is logged and swallowed. The result is then null if it failed
-                // before any row was built, or a partly filled object if it failed while setting
-                // fields.
+                // A read failure is logged and rethrown.
                 while (reader.Read())
                 {
                     obj = new queuetimesplit();
@@ -369,6 +368,7 @@ namespace Queue.Helper
             catch (Exception exc)
             {
                 LogHelper.Log.Error(exc);
+                throw;
             }
             finally
             {
@@ -378,8 +378,7 @@ namespace Queue.Helper
         }
 
         /// <summary>
-        /// Same as TryLoadqueuetimesplitByID, but throws ExSys instead of returning null. That
-        /// includes the case where reading failed before any row was built.
+        /// Same as TryLoadqueuetimesplitByID, but throws ExSys instead of returning null.
         /// </summary>
         public override queuetimesplit LoadqueuetimesplitByID(string input_ID)
         {
