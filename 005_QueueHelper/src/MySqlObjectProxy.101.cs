@@ -29,9 +29,8 @@ namespace Queue.Helper
 				, `EndTime`
 				FROM `queuetimesplit`".Replace("@", "?"), conn, trans);
             List<queuetimesplit> objs = new List<queuetimesplit>();
-            // ExecuteReader sits outside the try, so a failed query throws to the caller. Only
-            // errors while reading rows are logged and swallowed, and the rows read so far are
-            // still returned.
+            // ExecuteReader sits outside the try, so a failed query throws to the caller. Errors
+            // while reading rows are logged and rethrown.
             MySqlDataReader reader = command.ExecuteReader();
             try
             {
@@ -47,6 +46,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -85,6 +85,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -121,6 +122,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -182,6 +184,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -296,7 +299,7 @@ namespace Queue.Helper
 
         /// <summary>
         /// Returns null when no row has the ID. If several rows shared the ID, the loop would keep
-        /// the last one. Errors while reading are logged, not thrown.
+        /// the last one. Errors while reading are logged and rethrown.
         /// </summary>
         public override queuetransferrecord TryLoadqueuetransferrecordByID(string input_ID)
         {
@@ -342,6 +345,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
