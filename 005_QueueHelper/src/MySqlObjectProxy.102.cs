@@ -304,8 +304,8 @@ namespace Queue.Helper
 		
 		
         /// <summary>
-        /// Loads every row of the table with all thirteen columns. On a read error the result holds
-        /// only the rows read before it.
+        /// Loads every row of the table with all thirteen columns. A read error is logged and then
+        /// passed on to the caller.
         /// </summary>
         public override List<queuetransferrecord> Loadqueuetransferrecords()
         {
@@ -358,10 +358,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Any exception while reading is logged and swallowed, and the caller gets the
-                // rows built before the failure. An empty or short list does not show that the
-                // table holds fewer rows.
+                // Any exception while reading is logged and rethrown, so the caller never takes
+                // a partial list for a complete one.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -373,8 +373,7 @@ namespace Queue.Helper
         }
           	  public override List<queuetransferrecord> LoadqueuetransferrecordsByRecordType(int input_RecordType)
         {
-            // The list is created before the query runs, so a read error still returns a list,
-            // never null.
+            // The list is created before the query runs, so the result is never null.
             List<queuetransferrecord> returnList = new List<queuetransferrecord>();
             MySqlCommand cmd = new MySqlCommand(@"
     SELECT 
@@ -398,7 +397,7 @@ namespace Queue.Helper
                   p_RecordType.MySqlDbType = MySqlDbType.Int32;
                   cmd.Parameters.Add(p_RecordType);
             // Same pattern as the unfiltered load: a failure to execute reaches the caller, and a
-            // failure while reading is logged.
+            // failure while reading is logged and rethrown.
             MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
@@ -424,6 +423,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -479,12 +479,12 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
                 reader.Close();
             }
-			// Returns the rows gathered so far, even if reading stopped early on an error.
 			return returnList;
         }
           	  public override List<queuetransferrecord> LoadqueuetransferrecordsByQueueID(string input_QueueID)
@@ -536,6 +536,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
