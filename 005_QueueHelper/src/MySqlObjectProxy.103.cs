@@ -78,10 +78,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Any failure while mapping a row is logged and swallowed. The loop stops at that
-                // row and the caller gets the rows mapped before it, with no sign that the list is
-                // incomplete. If the first row fails, the list is empty.
+                // Any failure while mapping a row is logged and rethrown, so the caller never gets
+                // the rows mapped before it as if the list were complete.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -138,6 +138,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -191,6 +192,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -248,6 +250,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -301,6 +304,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -354,6 +358,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -411,6 +416,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -464,6 +470,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -517,6 +524,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {

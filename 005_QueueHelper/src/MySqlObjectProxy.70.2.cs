@@ -39,7 +39,7 @@ namespace Queue.Helper
 			queuetransferrecordCommand.Parameters.Add(C1_p);
             List<queuetransferrecord> objs = new List<queuetransferrecord>();
             // ExecuteReader is outside the try, so a failure to run the query reaches the caller.
-            // Only errors during reading are logged and swallowed.
+            // Errors during reading are logged and rethrown.
             MySqlDataReader reader = queuetransferrecordCommand.ExecuteReader();
 			try
 			{
@@ -67,9 +67,8 @@ namespace Queue.Helper
 			}
 			catch (Exception e)
 			{
-				// A read error is logged and swallowed, and the caller gets the rows read before
-				// it, possibly none. The caller cannot tell this from a genuine short result.
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -127,6 +126,7 @@ namespace Queue.Helper
 			catch (Exception e)
 			{
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -182,6 +182,7 @@ namespace Queue.Helper
 			catch (Exception e)
 			{
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -243,6 +244,7 @@ namespace Queue.Helper
 			catch (Exception e)
 			{
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -298,6 +300,7 @@ namespace Queue.Helper
 			catch (Exception e)
 			{
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -353,6 +356,7 @@ namespace Queue.Helper
 			catch (Exception e)
 			{
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -414,6 +418,7 @@ namespace Queue.Helper
 			catch (Exception e)
 			{
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -469,6 +474,7 @@ namespace Queue.Helper
 			catch (Exception e)
 			{
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -524,6 +530,7 @@ namespace Queue.Helper
 			catch (Exception e)
 			{
 				Log.Error(e);
+				throw;
 			}
 			finally
 			{
