@@ -82,9 +82,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// The exception is logged and not rethrown. The caller then gets null or the
-				// object as far as it was filled before the failure.
+				// The exception is logged and rethrown to the caller.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -93,8 +93,7 @@ namespace Queue.Helper
 				reader.Close();
 			}
 			
-			// Null means no matching row, or a failure that happened before the first field was
-			// set.
+			// Null means no matching row.
 			return obj;
 		}
 		
@@ -179,6 +178,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
