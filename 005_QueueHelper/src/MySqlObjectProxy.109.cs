@@ -341,10 +341,10 @@ namespace Queue.Helper
 				}
 			}
 			catch (Exception ex) {
-				// A read or cast error ends the loop and is only logged. The caller still gets the
-				// rows added before it: a failure on the fifth row returns four records and no
-				// sign of the error.
+				// A read or cast error ends the loop. It is logged and then passed on to the
+				// caller, so no partial list is returned.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -353,8 +353,7 @@ namespace Queue.Helper
 				// stayed open.
 				reader.Close();
 			}
-			// This can be a partial list if the catch fired. The caller has no signal to
-			// distinguish it from a full one.
+			// This is reached only when every row was read, so the list is complete.
 			return querytable;
 		}
 
@@ -422,9 +421,10 @@ namespace Queue.Helper
 				}
 			}
 			catch (Exception ex) {
-				// Errors while reading are swallowed. An empty list can mean either no matching
-				// user or a failure on the first row.
+				// Errors while reading are logged and passed on. An empty list means no matching
+				// user.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
