@@ -117,11 +117,11 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Any failure while reading or mapping a row is logged and swallowed. Rows already
-                // added stay in the list. The caller gets a partial list that looks the same as a
-                // complete one, and an empty list can mean either no match or a failure on the
-                // first row.
+                // Any failure while reading or mapping a row is logged and then passed on to the
+                // caller, so a partial list is never returned as if it were complete, and an
+                // empty list always means no match.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -144,8 +144,7 @@ namespace Queue.Helper
         public override List<queueuser> LoadqueueusersByRemark(String input_Remark)
         {
             // This follows the same flow as the photo lookup. No match gives an empty list, each
-            // matching row gives one entry, and a read error is logged with the rows read so far
-            // returned.
+            // matching row gives one entry, and a read error is logged and rethrown.
             List<queueuser> queueusers = new List<queueuser>();
 
             MySql.Data.MySqlClient.MySqlCommand command = new MySql.Data.MySqlClient.MySqlCommand
@@ -220,8 +219,8 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A row that fails mapping ends the loop. Rows read before it are still returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -315,6 +314,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -410,6 +410,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -503,6 +504,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -597,8 +599,8 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A failing row ends the loop, and rows read before it are still returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -694,6 +696,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
