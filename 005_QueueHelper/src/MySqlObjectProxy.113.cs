@@ -186,8 +186,7 @@ namespace Queue.Helper
 				, `T3`
 				FROM `queuewin`".Replace("@", "?");
             MySqlCommand cmd = new MySqlCommand(cmdText, this.conn, this.trans);
-            // Created before reading, so an empty table or a failure on the first row yields an
-            // empty list, never null.
+            // Created before reading, so an empty table yields an empty list, never null.
             List<queuewin> lstItems = new List<queuewin>();
 
             // ExecuteReader sits outside the try, so a bad query or a lost connection throws to
@@ -234,10 +233,10 @@ namespace Queue.Helper
                 }
                 catch (Exception ex)
                 {
-                    // The error is logged and swallowed. The caller gets the rows finished before
-                    // the failure, with nothing to say the list is partial. The row being built
-                    // when the error hit is never added.
+                    // The error is logged and rethrown, so the caller never receives a partial
+                    // list.
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -246,8 +245,7 @@ namespace Queue.Helper
                 }
             }
 
-            // Returned even after a logged read error. An empty list here does not prove the table
-            // holds no rows.
+            // Reached only when every row was read.
             return lstItems;
         }
 
@@ -291,8 +289,7 @@ namespace Queue.Helper
 
             List<queuewin> lstItems = new List<queuewin>();
 
-            // Errors while reading behave as in Loadqueuewins: logged, then a partial list is
-            // returned.
+            // Errors while reading behave as in Loadqueuewins: logged, then rethrown.
             using (MySqlDataReader sqldr = cmd.ExecuteReader())
             {
                 try
@@ -327,6 +324,7 @@ namespace Queue.Helper
                 catch (Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -409,6 +407,7 @@ namespace Queue.Helper
                 catch (Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -491,6 +490,7 @@ namespace Queue.Helper
                 catch (Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -573,6 +573,7 @@ namespace Queue.Helper
                 catch (Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -655,6 +656,7 @@ namespace Queue.Helper
                 catch (Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
