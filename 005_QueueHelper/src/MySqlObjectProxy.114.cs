@@ -87,9 +87,9 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				// Any failure while reading, including a failed cast, is logged and ends the loop.
-				// The entries added before it are still returned, so the caller gets a shorter
-				// list and no exception.
+				// The exception is then rethrown, so the caller gets no partial list.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -98,8 +98,8 @@ namespace Queue.Helper
 				r.Close();
 			}
 
-			// The list is built whether or not an error was logged, so an empty result can mean
-			// either no match or a failure on the first row.
+			// The list is returned only when every row was read, so an empty result means no
+			// match.
 			return ret;
 		}
 
@@ -138,7 +138,7 @@ namespace Queue.Helper
 
 			List<queuewin> ret = new List<queuewin>();
 			// As above, a query failure here is thrown to the caller, while a failure inside the
-			// loop is only logged.
+			// loop is logged and rethrown.
 			var r = cmd.ExecuteReader();
 			try
 			{
@@ -172,6 +172,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -247,8 +248,8 @@ namespace Queue.Helper
 			}
 			catch(Exception ex)
 			{
-				// A failed row ends the loop; rows after it are not read even if they are valid.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -325,6 +326,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -401,6 +403,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -476,6 +479,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -551,6 +555,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -629,6 +634,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
