@@ -452,7 +452,7 @@ namespace Queue.Helper
 		public override int Updatequeuewin2userByWinID_UserID(queuewin2user obj)
 		{
 			MySqlCommand command = new MySqlCommand(
-				"UPDATE `queuewin2user` SET \r\n\t\t\t\t   \t\t\t\tWHERE `WinID`=@WinID AND `UserID`=@UserID".Replace("@", "?"), conn, trans
+				"UPDATE `queuewin2user` SET \r\n\t\t\t\t  `WinID`=@WinID\r\n\t\t\t\t, `UserID`=@UserID\r\n\t\t\t\tWHERE `WinID`=@WinID AND `UserID`=@UserID".Replace("@", "?"), conn, trans
 			);
 			{ MySqlParameter __p__ = new MySqlParameter("WinID", obj.WinID); __p__.MySqlDbType = MySqlDbType.VarChar; command.Parameters.Add(__p__); }
 			{ MySqlParameter __p__ = new MySqlParameter("UserID", obj.UserID); __p__.MySqlDbType = MySqlDbType.VarChar; command.Parameters.Add(__p__); }

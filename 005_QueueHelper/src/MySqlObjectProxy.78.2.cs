@@ -233,7 +233,9 @@ namespace Queue.Helper
 		public override int Updatequeuewin2userByWinID_UserID(Queue.Helper.queuewin2user obj)
 		{
 			string sql = @"UPDATE `queuewin2user` SET 
-				   				WHERE `WinID`=@WinID AND `UserID`=@UserID";
+				  `WinID`=@WinID
+				, `UserID`=@UserID
+				WHERE `WinID`=@WinID AND `UserID`=@UserID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
 			MySqlParameter p1 = new MySqlParameter("WinID", obj.WinID);
