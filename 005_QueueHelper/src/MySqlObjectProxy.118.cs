@@ -78,6 +78,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -331,6 +332,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
