@@ -420,7 +420,7 @@ namespace Queue.Helper
 
             List<queueyy> modellist = new List<queueyy>();
             // ExecuteReader sits outside the try, so a failure here is thrown to the caller rather
-            // than logged and swallowed.
+            // than logged.
             var reader = c.ExecuteReader();
             try
             {
@@ -451,10 +451,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Any exception while reading rows is logged and not rethrown. The caller gets the
-                // rows built before the failure, possibly none, and cannot tell that apart from a
-                // short table.
+                // Any exception while reading rows is logged and rethrown, so the caller never
+                // receives a partial list.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -523,6 +523,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
