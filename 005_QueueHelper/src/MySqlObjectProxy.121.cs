@@ -58,7 +58,7 @@ namespace Queue.Helper
             var objs = new List<queueyy>();
 
             // ExecuteReader sits outside the try, so connection or SQL errors reach the caller.
-            // Only failures while reading rows are logged and swallowed.
+            // Failures while reading rows are logged and then rethrown.
             MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
@@ -89,9 +89,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A failure partway through leaves the rows read so far in objs. The caller gets a
-                // partial list and no exception.
+                // A failure partway through is logged and rethrown, so the caller never gets a
+                // partial list.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -163,6 +164,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -234,6 +236,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -303,6 +306,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -372,6 +376,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -462,8 +467,8 @@ namespace Queue.Helper
                 // Reads the single count row before moving to the page rows. Swapping the two
                 // statements in CommandText would break this sequence.
                 reader.Read();
-                // If anything here or in the row loop throws, the catch below logs it. Total and
-                // Objs then keep whatever was set before the failure.
+                // If anything here or in the row loop throws, the catch below logs it and rethrows,
+                // so the caller never gets a partially filled model.
                 model.Total = reader.GetDecimal(0);
                 reader.NextResult();
 
@@ -494,6 +499,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
