@@ -220,10 +220,10 @@ namespace Queue.Helper
             }
             catch (Exception exception)
             {
-				// Any read or cast failure ends the loop. It is logged, the rows finished before
-				// it are returned, and the failing row is dropped. The caller receives no
-				// exception in this case.
+				// Any read or cast failure ends the loop. It is logged and then passed on to the
+				// caller, so no partial list is returned in this case.
 				LogHelper.Log.Error(exception);
+				throw;
             }
             finally
             {
@@ -286,6 +286,7 @@ namespace Queue.Helper
             catch (Exception exception)
             {
 				LogHelper.Log.Error(exception);
+				throw;
             }
             finally
             {
@@ -343,6 +344,7 @@ namespace Queue.Helper
             catch (Exception exception)
             {
 				LogHelper.Log.Error(exception);
+				throw;
             }
             finally
             {
@@ -402,6 +404,7 @@ namespace Queue.Helper
             catch (Exception exception)
             {
 				LogHelper.Log.Error(exception);
+				throw;
             }
             finally
             {
@@ -459,6 +462,7 @@ namespace Queue.Helper
             catch (Exception exception)
             {
 				LogHelper.Log.Error(exception);
+				throw;
             }
             finally
             {
