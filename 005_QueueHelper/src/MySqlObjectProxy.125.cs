@@ -72,8 +72,8 @@ namespace Queue.Helper {
 			try {
 				// Each column is unboxed to its field's exact type. If the helper hands back
 				// another type, or null for a DateTime, byte or decimal column, the cast throws.
-				// The catch then ends the loop, and the rows already added are still returned, so
-				// a short list can come back with no error seen by the caller.
+				// The catch then logs it and passes it on to the caller, so no short list is
+				// returned.
 				while(reader.Read()) {
 					var record = new queueyyinfo();
 					record.YYID = (string)GetValueByReaderFieldName(reader, "YYID", "string");
@@ -103,8 +103,9 @@ namespace Queue.Helper {
 					found.Add(record);
 				}
 			} catch(Exception e) {
-				// Logs and swallows the exception, so the method still returns found.
+				// Logs the exception and rethrows it, so the caller sees the error.
 				LogHelper.Log.Error(e);
+				throw;
 			} finally {
 				// The reader is closed on both the success and the error path, because this
 				// connection cannot run another command while a reader is open on it.
@@ -163,7 +164,7 @@ namespace Queue.Helper {
 			var found = new List<queueyyinfo>();
 			#region "命令、适配器"
 			// Execution errors reach the caller unlogged. Read and cast errors below are logged
-			// and leave the rows read so far.
+			// and rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try {
 				while(reader.Read()) {
@@ -196,6 +197,7 @@ namespace Queue.Helper {
 				}
 			} catch(Exception e) {
 				LogHelper.Log.Error(e);
+				throw;
 			} finally {
 				// Closed on every path so the shared connection is free for the next command.
 				reader.Close();
@@ -254,7 +256,7 @@ namespace Queue.Helper {
 			var found = new List<queueyyinfo>();
 			#region "命令、适配器"
 			// Execution errors reach the caller unlogged. Read and cast errors below are logged
-			// and leave the rows read so far.
+			// and rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try {
 				while(reader.Read()) {
@@ -287,6 +289,7 @@ namespace Queue.Helper {
 				}
 			} catch(Exception e) {
 				LogHelper.Log.Error(e);
+				throw;
 			} finally {
 				// Closed on every path so the shared connection is free for the next command.
 				reader.Close();
@@ -345,7 +348,7 @@ namespace Queue.Helper {
 			var found = new List<queueyyinfo>();
 			#region "命令、适配器"
 			// Execution errors reach the caller unlogged. Read and cast errors below are logged
-			// and leave the rows read so far.
+			// and rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try {
 				while(reader.Read()) {
@@ -378,6 +381,7 @@ namespace Queue.Helper {
 				}
 			} catch(Exception e) {
 				LogHelper.Log.Error(e);
+				throw;
 			} finally {
 				// Closed on every path so the shared connection is free for the next command.
 				reader.Close();
@@ -435,7 +439,7 @@ namespace Queue.Helper {
 			var found = new List<queueyyinfo>();
 			#region "命令、适配器"
 			// Execution errors reach the caller unlogged. Read and cast errors below are logged
-			// and leave the rows read so far.
+			// and rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try {
 				while(reader.Read()) {
@@ -468,6 +472,7 @@ namespace Queue.Helper {
 				}
 			} catch(Exception e) {
 				LogHelper.Log.Error(e);
+				throw;
 			} finally {
 				// Closed on every path so the shared connection is free for the next command.
 				reader.Close();
@@ -525,7 +530,7 @@ namespace Queue.Helper {
 			var found = new List<queueyyinfo>();
 			#region "命令、适配器"
 			// Execution errors reach the caller unlogged. Read and cast errors below are logged
-			// and leave the rows read so far.
+			// and rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try {
 				while(reader.Read()) {
@@ -558,6 +563,7 @@ namespace Queue.Helper {
 				}
 			} catch(Exception e) {
 				LogHelper.Log.Error(e);
+				throw;
 			} finally {
 				// Closed on every path so the shared connection is free for the next command.
 				reader.Close();
