@@ -40,8 +40,8 @@ namespace Queue.Helper
 			// on value, so 1.5 finds a stored 1.50 but not 1.49.
 			parameter.MySqlDbType=MySqlDbType.Decimal;
 			comm.Parameters.Add(parameter);
-			// The list is created before any row is read, so no matching row, or a failure on the
-			// first row, gives an empty list rather than null.
+			// The list is created before any row is read, so no matching row gives an empty list
+			// rather than null.
 			List<queueyyinfo> alllist = new List<queueyyinfo>();
 			// The reader is opened before the try block, so a failure while running the query,
 			// such as a closed connection or an unknown column, is not logged here and goes
@@ -91,10 +91,10 @@ namespace Queue.Helper
 			
 			}catch (Exception ee)
 			{
-				// Any exception while reading or mapping a row is logged and swallowed, and the
-				// loop stops at that row. The caller receives the rows mapped before it, so a
-				// partial list comes back the same way as a full one.
+				// Any exception while reading or mapping a row is logged and rethrown, so the
+				// caller never receives a partial list as if it were a full one.
 				LogHelper.Log.Error(ee);
+				throw;
 			}
 			finally
 			{
@@ -164,6 +164,7 @@ namespace Queue.Helper
 			}catch (Exception ee)
 			{
 				LogHelper.Log.Error(ee);
+				throw;
 			}
 			finally
 			{
@@ -183,7 +184,7 @@ namespace Queue.Helper
 		public override List<queueyyinfo> LoadqueueyyinfosByN3(decimal input_N3)
 		{
 			// This is the same shape as the N1 lookup, filtering on N3 with the same exact DECIMAL
-			// match, the same error handling and the same partial-list behaviour.
+			// match and the same error handling.
 			MySqlCommand comm = new MySqlCommand(("SELECT " + 
       "`YYID`, `YYNumber`, `CreateTime`, `TypeID`, `TimeID`, `YYStartTime`, `YYEndTime`, `IdCardNo`, `Phone`, `Name`, `OpenID`, `UserId`, `PushState`, `Record`, `C1`, `C2`, `C3`, `N1`, `N2`, `N3`, `T1`, `T2`, `T3`, `TypeName`" + " FROM `queueyyinfo` WHERE `N3`=@N3").Replace("@", "?"), conn,trans);
 			MySqlParameter parameter = new MySqlParameter("N3",input_N3);
@@ -227,6 +228,7 @@ namespace Queue.Helper
 			}catch (Exception ee)
 			{
 				LogHelper.Log.Error(ee);
+				throw;
 			}
 			finally
 			{
@@ -292,6 +294,7 @@ namespace Queue.Helper
 			}catch (Exception ee)
 			{
 				LogHelper.Log.Error(ee);
+				throw;
 			}
 			finally
 			{
@@ -355,6 +358,7 @@ namespace Queue.Helper
 			}catch (Exception ee)
 			{
 				LogHelper.Log.Error(ee);
+				throw;
 			}
 			finally
 			{
@@ -418,6 +422,7 @@ namespace Queue.Helper
 			}catch (Exception ee)
 			{
 				LogHelper.Log.Error(ee);
+				throw;
 			}
 			finally
 			{
