@@ -55,7 +55,7 @@ namespace Queue.Helper
 
             List<queueyyinfo> objs = new List<queueyyinfo>();
             // ExecuteReader is outside the try, so a failure to run the query propagates to the
-            // caller. Only failures while reading rows are logged and swallowed.
+            // caller. Failures while reading rows are logged and then rethrown.
             MySqlDataReader sqldr = sqlcmd.ExecuteReader();
             try
             {
@@ -92,9 +92,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The rows read before the error are still returned. A caller cannot tell a failed
-                // read from a short result.
+                // The error is logged and rethrown, so no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -105,7 +105,7 @@ namespace Queue.Helper
 		/// <summary>
 		/// Builds a filtered, sorted, paged search over queueyyinfo and returns both the total
 		/// match count and one page of rows. args.Info is dereferenced, so it must not be null.
-		/// Read errors are logged and not rethrown.
+		/// Read errors are logged and rethrown.
 		/// </summary>
 		public override SearchModel<queueyyinfo> Searchqueueyyinfo(Search_queueyyinfo args)
         {
@@ -198,8 +198,7 @@ namespace Queue.Helper
             try
             {
                 // The count row is read first, then NextResult moves on to the page rows. If this
-                // throws, the error is only logged, so the caller receives a model whose Total and
-                // Objs stay as they were at the failure point.
+                // throws, the error is logged and rethrown.
                 sqldr.Read();
                 model.Total = sqldr.GetDecimal(0);
                 sqldr.NextResult();
@@ -238,6 +237,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -434,9 +434,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // After a read error this returns null or a partly filled object, not an
-                // exception.
+                // A read error is logged and rethrown.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
