@@ -192,7 +192,7 @@ namespace Queue.Helper
 
         /// <summary>
         /// Loads every row with no filter and no ORDER BY. The list is empty when the table is
-        /// empty or when the first row fails to read.
+        /// empty; a failure while reading a row is logged and rethrown.
         /// </summary>
         public override List<queueyytime> Loadqueueyytimes()
         {
@@ -221,9 +221,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception is logged and not rethrown, so the caller gets the rows read
-                // before the failure and cannot tell a partial list from a complete one.
+                // The exception is logged and rethrown, so the caller never gets a partial list
+                // that looks complete.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -265,6 +266,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -300,6 +302,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -335,6 +338,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -370,6 +374,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -405,6 +410,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -440,6 +446,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -479,6 +486,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -536,8 +544,7 @@ namespace Queue.Helper
             try
             {
                 // Read and NextResult follow the statement order set in CommandText. If reading
-                // fails here, the error is logged, any rows already added stay in Objs, and the
-                // result is still returned.
+                // fails here, the error is logged and rethrown, so no partial result is returned.
                 dr.Read();
                 result.Total = dr.GetDecimal(0);
                 dr.NextResult();
@@ -558,6 +565,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
