@@ -399,7 +399,7 @@ namespace Queue.Helper
         }
 
         /// <summary>
-        /// Returns null when no row has this ID, and also when reading fails. Use
+        /// Returns null when no row has this ID. Use
         /// LoadqueuecustomerByID when a missing record must stop the caller.
         /// </summary>
         public override queuecustomer TryLoadqueuecustomerByID(			          string input_ID)
@@ -471,6 +471,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -483,8 +484,7 @@ namespace Queue.Helper
         }
 
         /// <summary>
-        /// Turns a null from the Try method into an ExSys error that carries the ID. A read error
-        /// that was already logged also ends here as "does not exist".
+        /// Turns a null from the Try method into an ExSys error that carries the ID.
         /// </summary>
         public override queuecustomer LoadqueuecustomerByID(			          string input_ID)
         {
@@ -568,6 +568,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
