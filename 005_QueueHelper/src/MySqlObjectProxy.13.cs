@@ -352,8 +352,7 @@ namespace Queue.Helper
 					item.id = (string)GetValueByReaderFieldName(reader, "id", "string");
 					item.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
 					// Unboxing to DateTime throws if the helper yields null or any other type for
-					// this column. The catch then ends the whole load at this row, so one bad
-					// timestamp hides every later row.
+					// this column. The catch then logs the error and passes it on to the caller.
 					item.create_time = (DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
 					item.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
 					item.send_time = (DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
@@ -381,10 +380,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// The error is logged and swallowed. The caller gets the rows read before the
-				// failure, for example 40 of 100, and nothing marks the list as partial. A failure
-				// is therefore indistinguishable from a smaller table.
+				// The error is logged and rethrown, so the caller never receives a partial list.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -393,7 +391,7 @@ namespace Queue.Helper
 				// when reading failed.
 				reader.Close();
 			}
-			// Returns an empty list, never null, when no row matches or when the first row fails.
+			// Returns an empty list, never null, when no row matches.
 			return stoneArray;
 		}
 
@@ -470,6 +468,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -552,6 +551,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -593,8 +593,7 @@ namespace Queue.Helper
 				FROM `queue_wx_templatenewssend` WHERE `send_id`=@send_id");
 			var sqlSquence = strBuild.ToString();
 			MySqlCommand mySqlCommand = new MySqlCommand(sqlSquence.Replace("@", "?"), conn, trans);
-			// send_id is bound as a string. The same error handling as the other loads applies, so
-			// a read failure yields only the rows read so far.
+			// send_id is bound as a string. The same error handling as the other loads applies.
 			var para = new MySqlParameter("send_id", input_send_id);
 			para.MySqlDbType = MySqlDbType.String;
 			mySqlCommand.Parameters.Add(para);
@@ -633,6 +632,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
