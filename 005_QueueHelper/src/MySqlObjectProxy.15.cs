@@ -106,9 +106,9 @@ namespace Queue.Helper
 					result.Add(APObj);
 
 				}
-		}catch(Exception ex) { LogHelper.Log.Error(ex);} finally{reader.Close();};
-			// When a read error has been logged, this holds only the rows added before the failing
-			// one. The finally clause closes the reader in every case; the connection needs that
+		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
+			// A read error is logged and passed on to the caller, so this holds every matching
+			// row. The finally clause closes the reader in every case; the connection needs that
 			// before it can run another command.
 			return result;
 		}
@@ -190,9 +190,8 @@ namespace Queue.Helper
 					result.Add(APObj);
 
 				}
-		}catch(Exception ex) { LogHelper.Log.Error(ex);} finally{reader.Close();};
-			// This may be a partial list when a read error was logged, or an empty list when
-			// nothing matched.
+		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
+			// The list is empty when nothing matched.
 			return result;
 		}
 
@@ -271,8 +270,8 @@ namespace Queue.Helper
 					result.Add(APObj);
 
 				}
-		}catch(Exception ex) { LogHelper.Log.Error(ex);} finally{reader.Close();};
-			// The list may be partial after a logged read error and is empty when nothing matched.
+		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
+			// The list is empty when nothing matched.
 			return result;
 		}
 
@@ -351,8 +350,8 @@ namespace Queue.Helper
 					result.Add(APObj);
 
 				}
-		}catch(Exception ex) { LogHelper.Log.Error(ex);} finally{reader.Close();};
-			// The list may be partial after a logged read error and is empty when nothing matched.
+		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
+			// The list is empty when nothing matched.
 			return result;
 		}
 
@@ -431,8 +430,8 @@ namespace Queue.Helper
 					result.Add(APObj);
 
 				}
-		}catch(Exception ex) { LogHelper.Log.Error(ex);} finally{reader.Close();};
-			// The list may be partial after a logged read error and is empty when nothing matched.
+		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
+			// The list is empty when nothing matched.
 			return result;
 		}
 
@@ -511,8 +510,8 @@ namespace Queue.Helper
 					result.Add(APObj);
 
 				}
-		}catch(Exception ex) { LogHelper.Log.Error(ex);} finally{reader.Close();};
-			// The list may be partial after a logged read error and is empty when nothing matched.
+		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
+			// The list is empty when nothing matched.
 			return result;
 		}
 
@@ -591,8 +590,8 @@ namespace Queue.Helper
 					result.Add(APObj);
 
 				}
-		}catch(Exception ex) { LogHelper.Log.Error(ex);} finally{reader.Close();};
-			// The list may be partial after a logged read error and is empty when nothing matched.
+		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
+			// The list is empty when nothing matched.
 			return result;
 		}
 
