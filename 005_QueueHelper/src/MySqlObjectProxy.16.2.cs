@@ -93,10 +93,10 @@ namespace Queue.Helper
 					listResult.Add(obj);
                 }
 			}catch(Exception ex){
-			  // Errors while reading rows are logged and not rethrown, so the caller gets whatever
-			  // rows were read before the failure, possibly an empty list, and cannot tell this
-			  // apart from a short result.
+			  // Errors while reading rows are logged and rethrown, so the caller never receives
+			  // a partial or empty list in place of a failure.
 			  LogHelper.Log.Error(ex);
+			  throw;
 			}
             finally
             {
@@ -175,9 +175,9 @@ namespace Queue.Helper
 					listResult.Add(obj);
                 }
 			}catch(Exception ex){
-			  // Read errors are swallowed as in LoadqueuecustomersByGrade, and a partial list is
-			  // returned.
+			  // Read errors are logged and rethrown as in LoadqueuecustomersByGrade.
 			  LogHelper.Log.Error(ex);
+			  throw;
 			}
             finally
             {
@@ -249,8 +249,9 @@ namespace Queue.Helper
 					listResult.Add(obj);
                 }
 			}catch(Exception ex){
-			  // Logged, not rethrown, so the caller may receive a partial list.
+			  // Logged and rethrown, so the caller never receives a partial list.
 			  LogHelper.Log.Error(ex);
+			  throw;
 			}
             finally
             {
@@ -322,8 +323,9 @@ namespace Queue.Helper
 					listResult.Add(obj);
                 }
 			}catch(Exception ex){
-			  // Logged, not rethrown, so the caller may receive a partial list.
+			  // Logged and rethrown, so the caller never receives a partial list.
 			  LogHelper.Log.Error(ex);
+			  throw;
 			}
             finally
             {
@@ -397,8 +399,9 @@ namespace Queue.Helper
 					listResult.Add(obj);
                 }
 			}catch(Exception ex){
-			  // Logged, not rethrown, so the caller may receive a partial list.
+			  // Logged and rethrown, so the caller never receives a partial list.
 			  LogHelper.Log.Error(ex);
+			  throw;
 			}
             finally
             {
@@ -471,8 +474,9 @@ namespace Queue.Helper
 					listResult.Add(obj);
                 }
 			}catch(Exception ex){
-			  // Logged, not rethrown, so the caller may receive a partial list.
+			  // Logged and rethrown, so the caller never receives a partial list.
 			  LogHelper.Log.Error(ex);
+			  throw;
 			}
             finally
             {
@@ -545,8 +549,9 @@ namespace Queue.Helper
 					listResult.Add(obj);
                 }
 			}catch(Exception ex){
-			  // Logged, not rethrown, so the caller may receive a partial list.
+			  // Logged and rethrown, so the caller never receives a partial list.
 			  LogHelper.Log.Error(ex);
+			  throw;
 			}
             finally
             {
@@ -620,8 +625,9 @@ namespace Queue.Helper
 					listResult.Add(obj);
                 }
 			}catch(Exception ex){
-			  // Logged, not rethrown, so the caller may receive a partial list.
+			  // Logged and rethrown, so the caller never receives a partial list.
 			  LogHelper.Log.Error(ex);
+			  throw;
 			}
             finally
             {

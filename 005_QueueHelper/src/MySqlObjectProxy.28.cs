@@ -84,9 +84,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception is logged, not rethrown. The caller gets the rows read before the
-                // failure, or an empty list, with no sign that anything went wrong.
+                // The exception is logged and rethrown.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -161,6 +161,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -234,6 +235,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -306,6 +308,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -378,6 +381,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -503,9 +507,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception is logged and not rethrown. A failure after the count leaves Total
-                // set and Objs holding only the rows read so far.
+                // The exception is logged and rethrown.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
