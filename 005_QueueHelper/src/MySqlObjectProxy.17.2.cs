@@ -56,12 +56,10 @@ namespace Queue.Helper
 		#endregion
 
             List<queuecustomer> queuecustomers = new List<queuecustomer>();
-            // ExecuteReader sits outside the try, so a failing query throws to the caller instead
-            // of being logged and swallowed.
+            // ExecuteReader sits outside the try, so a failing query throws to the caller unlogged.
             MySqlDataReader _Reader             = cmd.ExecuteReader();
 			
-            // A failure while reading rows is logged and the rows read so far are still returned,
-            // so callers can get a partial list without an exception.
+            // A failure while reading rows is logged and rethrown.
             try
             {
                 // No match yields an empty list, never null.
@@ -94,6 +92,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -144,7 +143,7 @@ namespace Queue.Helper
             // Executed outside the try, so query errors reach the caller.
             MySqlDataReader _Reader             = cmd.ExecuteReader();
 			
-            // Read errors are logged and a partial list is returned.
+            // Read errors are logged and rethrown.
             try
             {
                 while (_Reader.Read())
@@ -174,6 +173,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -296,8 +296,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // On a read error Total and any rows read so far are still returned.
+                // A read error is logged and rethrown.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -497,8 +498,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A read error is logged and null or a partly filled object is returned.
+                // A read error is logged and rethrown.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -515,7 +517,7 @@ namespace Queue.Helper
 		{
 			// Same lookup as TryLoad, but a missing group becomes an exception.
 			queuecustomergroup queuecustomergroup     = TryLoadqueuecustomergroupByID(input_ID);
-			// Null here means no row matched or reading failed and was logged.
+			// Null here means no row matched.
 			if (queuecustomergroup == null)
 				throw new ExSys("The queuecustomergroup does not exist!\r\nID: " + input_ID.ToString());
 			return queuecustomergroup;
