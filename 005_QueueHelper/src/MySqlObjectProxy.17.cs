@@ -42,7 +42,7 @@ namespace Queue.Helper
 			queueattendance ls_obj=null;
 			
 			// ExecuteReader sits outside the try, so a failure to run the query reaches the
-			// caller. Only errors raised while reading rows are caught and logged.
+			// caller. Errors raised while reading rows are logged and then passed on.
 			MySqlDataReader reader=cmd.ExecuteReader();
 			
 			try{
@@ -62,6 +62,7 @@ namespace Queue.Helper
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error (ex);
+				throw;
 			}finally{
 				// MySql.Data allows one open reader per connection, so the reader is closed in
 				// finally to keep conn usable for the next command.
@@ -572,8 +573,7 @@ namespace Queue.Helper
 			
 			MySqlDataReader reader=cmd.ExecuteReader();
 			
-			// A failing row ends the loop. Rows added before it are kept, the error is logged, and
-			// the shorter list is returned without an exception.
+			// A failing row ends the loop; the error is logged and rethrown.
 			try{
 				while(reader.Read())
 				{
@@ -592,6 +592,7 @@ namespace Queue.Helper
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error (ex);
+				throw;
 			}finally{
 				// The reader is closed here for the same reason as in
 				// TryLoadqueueattendanceByKQID: the connection can carry only one open reader at a
@@ -644,6 +645,7 @@ namespace Queue.Helper
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error (ex);
+				throw;
 			}finally{
 				reader.Close();
 			}
@@ -689,6 +691,7 @@ namespace Queue.Helper
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error (ex);
+				throw;
 			}finally{
 				reader.Close();
 			}
@@ -738,6 +741,7 @@ namespace Queue.Helper
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error (ex);
+				throw;
 			}finally{
 				reader.Close();
 			}
