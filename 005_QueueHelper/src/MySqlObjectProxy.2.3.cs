@@ -39,6 +39,7 @@ namespace Queue.Helper
 				, a.`ProcessTimeout`
 				, a.`NextTypeID`
 				, a.`TypeLevel`
+				, a.`TakeTicketTime`
 				, a.`MonMorningCount`
 				, a.`MonAfternoonCount`
 				, a.`TueMorningCount`
@@ -83,7 +84,7 @@ namespace Queue.Helper
             // condition be appended the same way.
             SetParameters_Equals(sql, cmd, "TypeID", "as_TypeID", args.TypeID);
             SetParameters_Equals(sql, cmd, "GroupID", "as_GroupID", args.GroupID);
-            SetParameters_Equals(sql, cmd, "GroupName", "as_GroupName", args.GroupName);
+            SetParameters_Equals(sql, cmd, "b`.`GroupName", "as_GroupName", args.GroupName);
             SetParameters_Equals(sql, cmd, "TypeName", "as_TypeName", args.TypeName);
             SetParameters_Equals(sql, cmd, "CallPrev", "as_CallPrev", args.CallPrev);
             SetParameters_Equals(sql, cmd, "CallNumS", "as_CallNumS", args.CallNumS);
@@ -119,7 +120,7 @@ namespace Queue.Helper
             SetParameters_Between(sql, cmd, "IsCard", "as_IsCard", (int?)args.IsCardFrom, (int?)args.IsCardTo);
             SetParameters_Between(sql, cmd, "AllowCallCount", "as_AllowCallCount", args.AllowCallCountFrom, args.AllowCallCountTo);
             SetParameters_Between(sql, cmd, "RecallCount", "as_RecallCount", args.RecallCountFrom, args.RecallCountTo);
-            SetParameters_Equals(sql, cmd, "Remark", "as_Remark", args.Remark);
+            SetParameters_Equals(sql, cmd, "a`.`Remark", "as_Remark", args.Remark);
             SetParameters_Equals(sql, cmd, "C1", "as_C1", args.C1);
             SetParameters_Equals(sql, cmd, "C2", "as_C2", args.C2);
             SetParameters_Equals(sql, cmd, "C3", "as_C3", args.C3);

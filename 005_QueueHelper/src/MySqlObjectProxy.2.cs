@@ -116,7 +116,7 @@ namespace Queue.Helper
 		{
 			SearchModel<queueservertype> result = new SearchModel<queueservertype>();
 			StringBuilder sbSql = new StringBuilder();
-			// This column list omits TakeTicketTime, TypeCode, YYDay, IsbwUser and AutoYYCount.
+			// This column list omits TypeCode, YYDay, IsbwUser and AutoYYCount.
 			// GroupName here is the group table's name, joined on a.GroupID = b.ID. WHERE 1=1 lets
 			// each filter below be appended as another condition without checking whether it is
 			// the first.
@@ -136,6 +136,7 @@ namespace Queue.Helper
 				, a.`ProcessTimeout`
 				, a.`NextTypeID`
 				, a.`TypeLevel`
+				, a.`TakeTicketTime`
 				, a.`MonMorningCount`
 				, a.`MonAfternoonCount`
 				, a.`TueMorningCount`
@@ -179,7 +180,7 @@ namespace Queue.Helper
 			}
 			SetParameters_Equals(sbSql, cmd, "TypeID", "as_TypeID", args.@TypeID);
 			SetParameters_Equals(sbSql, cmd, "GroupID", "as_GroupID", args.@GroupID);
-			SetParameters_Equals(sbSql, cmd, "GroupName", "as_GroupName", args.@GroupName);
+			SetParameters_Equals(sbSql, cmd, "b`.`GroupName", "as_GroupName", args.@GroupName);
 			SetParameters_Equals(sbSql, cmd, "TypeName", "as_TypeName", args.@TypeName);
 			SetParameters_Equals(sbSql, cmd, "CallPrev", "as_CallPrev", args.@CallPrev);
 			SetParameters_Equals(sbSql, cmd, "CallNumS", "as_CallNumS", args.@CallNumS);
@@ -215,7 +216,7 @@ namespace Queue.Helper
 			SetParameters_Between(sbSql, cmd, "IsCard", "as_IsCard", args.@IsCardFrom == null ? null : (int?)args.@IsCardFrom, args.@IsCardTo == null ? null : (int?)args.@IsCardTo);
 			SetParameters_Between(sbSql, cmd, "AllowCallCount", "as_AllowCallCount", args.@AllowCallCountFrom, args.@AllowCallCountTo);
 			SetParameters_Between(sbSql, cmd, "RecallCount", "as_RecallCount", args.@RecallCountFrom, args.@RecallCountTo);
-			SetParameters_Equals(sbSql, cmd, "Remark", "as_Remark", args.@Remark);
+			SetParameters_Equals(sbSql, cmd, "a`.`Remark", "as_Remark", args.@Remark);
 			SetParameters_Equals(sbSql, cmd, "C1", "as_C1", args.@C1);
 			SetParameters_Equals(sbSql, cmd, "C2", "as_C2", args.@C2);
 			SetParameters_Equals(sbSql, cmd, "C3", "as_C3", args.@C3);
@@ -267,8 +268,6 @@ namespace Queue.Helper
 					obj.ProcessTimeout = (int)GetValueByReaderFieldName(dr, "ProcessTimeout", "int");
 					obj.NextTypeID = (string)GetValueByReaderFieldName(dr, "NextTypeID", "string");
 					obj.TypeLevel = (int)GetValueByReaderFieldName(dr, "TypeLevel", "int");
-					// TakeTicketTime is not in this query's column list, so the guard skips it and
-					// the property keeps its default.
 					if (ColumnExist(dr, "TakeTicketTime"))
                     {
 						obj.TakeTicketTime = (string)GetValueByReaderFieldName<string>(dr, "TakeTicketTime");
