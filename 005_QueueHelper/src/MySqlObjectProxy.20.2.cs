@@ -383,9 +383,8 @@ namespace Queue.Helper
 
         /// <summary>
         /// Loads every stored evaluation, with all twelve columns, inside the caller's connection
-        /// and transaction. An exception thrown while reading rows is logged and not rethrown, so
-        /// the caller gets the rows built up to that point. Callers cannot tell a partial list from
-        /// a complete one. An empty table gives an empty list, never null.
+        /// and transaction. An exception thrown while reading rows is logged and rethrown, so
+        /// the caller never receives a partial list. An empty table gives an empty list, never null.
         /// </summary>
         public override List<queueevaluation> Loadqueueevaluations()
         {
@@ -441,6 +440,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -453,7 +453,7 @@ namespace Queue.Helper
         }
 
         /// <summary>
-        /// Same mapping and error handling as Loadqueueevaluations, limited to rows whose Score
+        /// Same mapping as Loadqueueevaluations, limited to rows whose Score
         /// equals the given value. No match gives an empty list.
         /// </summary>
         public override List<queueevaluation> LoadqueueevaluationsByScore(int input_Score)
@@ -504,6 +504,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -513,7 +514,7 @@ namespace Queue.Helper
         }
 
         /// <summary>
-        /// Same mapping and error handling as Loadqueueevaluations, limited to rows whose C1 equals
+        /// Same mapping as Loadqueueevaluations, limited to rows whose C1 equals
         /// the given text. The match follows the column's collation in MySQL, so case and trailing
         /// spaces may be ignored.
         /// </summary>
@@ -563,6 +564,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -620,6 +622,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -677,6 +680,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
