@@ -254,8 +254,8 @@ namespace Queue.Helper
 		
 		/// <summary>
 		/// Returns null when no row matches. If several rows shared the ClientID, only the last one
-		/// read would be kept. Any exception thrown while mapping is logged and not rethrown. The
-		/// caller then gets null or an object filled only up to the failing field.
+		/// read would be kept. Any exception thrown while mapping is logged and rethrown, so the
+		/// caller never gets an object filled only up to the failing field.
 		/// </summary>
 		public override queueclient TryLoadqueueclientByClientID(string input_ClientID)
 		{
@@ -314,6 +314,7 @@ namespace Queue.Helper
 				}
 			} catch (Exception ex) {
 				LogHelper.Log.Error(ex);
+				throw;
 			} finally {
 				// Closing in finally frees the connection even after an error. MySql.Data allows
 				// only one open reader per connection, so any later command on conn needs this.
@@ -324,8 +325,8 @@ namespace Queue.Helper
 		
 		public override queueclient LoadqueueclientByClientID(string input_ClientID)
 		{
-			// Not-found is decided only by a null result, so a row whose mapping failed before the
-			// first field was set also counts as missing.
+			// Not-found is decided only by a null result. A row whose mapping fails makes TryLoad
+			// throw instead.
 			queueclient result = TryLoadqueueclientByClientID(input_ClientID);
 			if (result == null)
 			{
