@@ -44,12 +44,11 @@ namespace Queue.Helper
 			command.Parameters.Add(input_IC_parameter);
 			
 			
-			// Created before the query runs so that an early failure in the loop still leaves a
-			// list to return.
+			// Created before the query runs and filled row by row in the loop.
 			List<queueclient> queueclients_result = new List<queueclient>();
 			// ExecuteReader sits outside the try. A failure to run the query (no open connection,
 			// bad SQL, a server error) reaches the caller as an exception. Failures while reading
-			// rows are only logged below.
+			// rows are logged below and then reach the caller the same way.
 			MySqlDataReader reader = command.ExecuteReader();
 			try
 			{
@@ -87,10 +86,10 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				// Any error in the read loop ends the loop, including a failed cast on a single
-				// column. Rows already added stay in the list, and the failing row and every row
-				// after it are lost. The caller gets a shorter list with no sign that it is
-				// incomplete.
+				// column. It is logged and passed on, so the caller never receives a partial
+				// list as if it were complete.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -99,13 +98,13 @@ namespace Queue.Helper
 				// would fail.
 				reader.Close();
 			}					
-			// The result is never null: no match, or an error on the first row, gives an empty
+			// The result is never null: no match gives an empty
 			// list. When several rows match, all of them are returned in whatever order the server
 			// yields them, since the SQL has no ORDER BY.
 			return queueclients_result;
 		}
 		/// <summary>
-		/// Same query, mapping and error handling as LoadqueueclientsByIC, matching on ID instead.
+		/// Same query and mapping as LoadqueueclientsByIC, matching on ID instead.
 		/// </summary>
 		public override  List<queueclient> LoadqueueclientsByID(string input_ID)
 		{
@@ -152,6 +151,7 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -207,6 +207,7 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -263,6 +264,7 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -322,6 +324,7 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -377,6 +380,7 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -433,6 +437,7 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -488,6 +493,7 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -543,6 +549,7 @@ namespace Queue.Helper
 			catch(Exception ex)    
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
