@@ -80,9 +80,10 @@ namespace Queue.Helper
 				}
 				catch (Exception exc)
 				{
-					// Read errors are logged and not rethrown, so the caller gets whatever obj
-					// held when the error hit.
+					// Read errors are logged and then rethrown, so no partly read obj reaches
+					// the caller.
 					LogHelper.Log.Error(exc);
+					throw;
 				}
 			}
 			return obj;
@@ -759,9 +760,10 @@ namespace Queue.Helper
 				}
 				catch (Exception exc)
 				{
-					// After a read error the rows gathered so far are still returned, with no sign
-					// to the caller that the list is short.
+					// After a read error the exception is logged and rethrown, so a short list is
+					// never returned.
 					LogHelper.Log.Error(exc);
+					throw;
 				}
 			}
 			return objs;
