@@ -407,9 +407,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Errors are logged and not rethrown. A failure on the Nth row returns the N-1
-                // items already added, and the caller cannot tell that from a complete result.
+                // Errors are logged and rethrown, so a failure on any row reaches the caller
+                // instead of a partial list.
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -417,7 +418,7 @@ namespace Queue.Helper
                 // connection, so an open reader would make the next command on conn throw.
                 reader.Close();
             }
-            // result may be partial, as noted at the catch.
+            // result holds every row, since a read failure is rethrown at the catch.
             return result;
         }
     
@@ -477,8 +478,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A read failure is logged, and the rows read so far are still returned.
+                // A read failure is logged and rethrown to the caller.
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -539,6 +541,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -598,6 +601,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
             finally
             {
