@@ -55,8 +55,7 @@ namespace Queue.Helper
                     while (myread.Read())
                     {
                         // The object is created before its fields are read. If a read below
-                        // throws, the catch returns this object with only the fields assigned so
-                        // far.
+                        // throws, the catch logs the error and passes it on to the caller.
                         item = new queuecustomer();
                         // Each cast unboxes the returned object, so the boxed type must match the
                         // cast exactly; a boxed long under an (int) cast throws
@@ -86,9 +85,9 @@ namespace Queue.Helper
                 }
                 catch (Exception ex)
                 {
-                    // Read errors are logged and swallowed; the caller only sees null or a partly
-                    // filled item.
+                    // Read errors are logged and then rethrown to the caller.
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -117,7 +116,7 @@ namespace Queue.Helper
 
         /// <summary>
         /// Same as TryLoadqueuecustomerByID with CardId as the key. With several rows sharing a
-        /// CardId, the last one read wins and read errors are logged, not thrown.
+        /// CardId, the last one read wins and read errors are logged, then rethrown.
         /// </summary>
         public override queuecustomer TryLoadqueuecustomerByCardId(string input_CardId)
         {
@@ -156,6 +155,7 @@ namespace Queue.Helper
                 catch (Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
