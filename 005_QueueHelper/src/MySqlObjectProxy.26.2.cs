@@ -109,10 +109,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A failure on any row ends the loop. The caller gets the rows read before it,
-                // with no sign the list is short. A failed cast on one column therefore cuts off
-                // every later row too.
+                // A failure on any row ends the loop. The error is logged and then passed on to
+                // the caller, so a short list is never returned as if it were complete.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -121,8 +121,8 @@ namespace Queue.Helper
                 dr.Close();
             }
 
-			// The list is never null. No match gives an empty list, and a read error gives the
-			// rows read so far.
+			// The list is never null. No match gives an empty list, and a read error reaches the
+			// caller as an exception.
 			return ret;
 		}
 
@@ -179,8 +179,7 @@ namespace Queue.Helper
 			par.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(par);
 			
-			// Same reading rules as Loadqueuerecords. Query errors reach the caller, read errors
-			// are logged, and a partial or empty list is returned.
+			// Same reading rules as Loadqueuerecords.
 			MySqlDataReader dr = cmd.ExecuteReader();
             try
             {
@@ -220,6 +219,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -314,6 +314,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -408,6 +409,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -502,6 +504,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -558,8 +561,7 @@ namespace Queue.Helper
 			par.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(par);
 			
-			// Same reading rules as the other loaders. The reader is always closed, and a read
-			// error yields the rows read before it.
+			// Same reading rules as the other loaders. The reader is always closed.
 			MySqlDataReader dr = cmd.ExecuteReader();
             try
             {
@@ -599,14 +601,14 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
                 dr.Close();
             }
 
-			// An empty list means either no record has exactly this CreateTime or the first row
-			// failed to read. The log tells the two apart.
+			// An empty list means no record has exactly this CreateTime.
 			return ret;
 		}
 

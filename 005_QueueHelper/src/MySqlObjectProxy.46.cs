@@ -230,10 +230,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Any exception while reading or converting a row is logged and swallowed. The
-				// method then returns the rows read before it, so a bad row shortens the list
-				// without telling the caller.
+				// Any exception while reading or converting a row is logged and rethrown.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -241,7 +240,6 @@ namespace Queue.Helper
 				// reader. Leaving it open would make the next command on conn fail.
 				Reader.Close();
 			}
-			// This may be a partial list when an error was logged above.
 			return toreturn;
 		}
 		/// <summary>
@@ -325,6 +323,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -412,6 +411,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -420,8 +420,7 @@ namespace Queue.Helper
 			return toreturn;
 		}
 		/// <summary>
-		/// Same as Loadqueuerecords, limited to rows whose TypeID equals the argument. Read errors
-		/// are logged and yield a partial list.
+		/// Same as Loadqueuerecords, limited to rows whose TypeID equals the argument.
 		/// </summary>
 		public override List<queuerecord> LoadqueuerecordsByTypeID(string input_TypeID)
 		{
@@ -459,8 +458,8 @@ namespace Queue.Helper
 			param.MySqlDbType = MySqlDbType.String;
 			Command.Parameters.Add(param);
 			var toreturn= new List<queuerecord>();
-            // A query failure here reaches the caller, but a row conversion failure below is
-            // logged and swallowed.
+            // A query failure here reaches the caller, and a row conversion failure below is
+            // logged and rethrown.
             MySqlDataReader Reader = Command.ExecuteReader();
 			try
 			{
@@ -501,6 +500,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{

@@ -11,7 +11,7 @@ namespace Queue.Helper
         /// every column onto a new queuerecord. The six loaders differ only in the WHERE column and
         /// the parameter type. A column added to the table therefore has to be added to all six
         /// SELECT lists and all six mapping blocks. The result is never null: no match gives an
-        /// empty list, and a failure while reading rows gives the rows mapped before it.
+        /// empty list.
         /// </summary>
         public override List<queuerecord> LoadqueuerecordsByTypeName(string input_TypeName)
         {
@@ -105,10 +105,8 @@ namespace Queue.Helper
                     result.Add(instance);
                 }
             }
-            catch (Exception ex) { LogHelper.Log.Error(ex); }
+            catch (Exception ex) { LogHelper.Log.Error(ex); throw; }
             finally { _tmp_reader.Close(); }
-            // The catch above logs and swallows the error, so the caller cannot tell a partial
-            // list from a complete one.
             return result;
         }
         /// <summary>
@@ -198,7 +196,7 @@ namespace Queue.Helper
                     result.Add(instance);
                 }
             }
-            catch (Exception ex) { LogHelper.Log.Error(ex); }
+            catch (Exception ex) { LogHelper.Log.Error(ex); throw; }
             finally { _tmp_reader.Close(); }
             return result;
         }
