@@ -11,7 +11,7 @@ namespace Queue.Helper
 		#region LoadqueuecustomersByIsBlack
         /// <summary>
         /// Returns every customer whose IsBlack column equals the given flag. The result is never
-        /// null: an empty list means either no match or an error before the first row was mapped.
+        /// null: an empty list means no match; an error while reading rows is logged and rethrown.
         /// </summary>
         public override List<queuecustomer> LoadqueuecustomersByIsBlack(byte input_IsBlack)
         {
@@ -47,8 +47,7 @@ namespace Queue.Helper
 			// value.
 			param.MySqlDbType=MySqlDbType.Bit;
 			cmd.Parameters.Add(param);
-            // Created before the query runs so that every return path hands back this same list,
-            // including the rows mapped before any error.
+            // Created before the query runs so that every return path hands back this same list.
             List<queuecustomer> returnValue = new List<queuecustomer>();
            
             // Opened outside the try. A failure to execute the query therefore goes straight to
@@ -96,9 +95,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The error is logged and swallowed. The caller receives the rows read before the
-                // failure and cannot tell a partial list from a complete one.
+                // The error is logged and rethrown, so the caller never receives a partial list.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -107,14 +106,14 @@ namespace Queue.Helper
                 // return, on the error path, and on an exception thrown by the logger.
                 reader.Close();
             }
-            // Reached only after the catch has logged an error.
+            // Not reached: the catch rethrows after logging.
             return returnValue;
         }
 		#endregion //LoadqueuecustomersByIsBlack
 		#region LoadqueuecustomersByWXID
         /// <summary>
         /// Returns customers whose WXID equals the given text. Query building, error logging,
-        /// reader closing and partial-result behaviour are the same as in
+        /// reader closing and rethrow on error are the same as in
         /// LoadqueuecustomersByIsBlack.
         /// </summary>
         public override List<queuecustomer> LoadqueuecustomersByWXID(String input_WXID)
@@ -178,8 +177,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallowed; the caller gets whatever rows were mapped before the failure.
+                // Logged and rethrown; the caller never gets a partial list.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -252,8 +252,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallowed; the returned list may be partial.
+                // Logged and rethrown; no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -326,8 +327,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallowed; the returned list may be partial.
+                // Logged and rethrown; no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -400,8 +402,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallowed; the returned list may be partial.
+                // Logged and rethrown; no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -474,8 +477,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallowed; the returned list may be partial.
+                // Logged and rethrown; no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -548,8 +552,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallowed; the returned list may be partial.
+                // Logged and rethrown; no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -626,8 +631,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallowed; the returned list may be partial.
+                // Logged and rethrown; no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
