@@ -59,8 +59,7 @@ namespace Queue.Helper
             // The reader is opened outside the try, so a failure to run the query itself goes to
             // the caller instead of being logged.
             MySqlDataReader reader = cmd.ExecuteReader();
-            // Any error while reading rows is logged and not rethrown. The caller then gets null,
-            // or the object as filled up to the field that failed.
+            // Any error while reading rows is logged and rethrown.
             try
             {
                 // If several rows share the ID, each pass replaces the object, so the last row
@@ -86,6 +85,7 @@ namespace Queue.Helper
             {
                 // 记录错误日志
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -95,15 +95,14 @@ namespace Queue.Helper
             }
 
 
-            // Null means no matching row or a read error.
+            // Null means no matching row.
             return result;
         }
 
 
         /// <summary>
         /// This is the same lookup as TryLoadqueuecustomergroupByID, but a missing row becomes an
-        /// ExSys exception. A read error swallowed inside the try method also ends up here as "does
-        /// not exist".
+        /// ExSys exception.
         /// </summary>
         public override queuecustomergroup LoadqueuecustomergroupByID(string input_ID)
         {
@@ -748,7 +747,7 @@ namespace Queue.Helper
 
         /// <summary>
         /// This returns every row with no filter or ordering. On a read error the error is logged
-        /// and the rows read so far are returned. A row is added only after all its fields are
+        /// and rethrown to the caller. A row is added only after all its fields are
         /// read, so a half-read row never appears.
         /// </summary>
         public override List<queuecustomergroup> Loadqueuecustomergroups()
@@ -812,6 +811,7 @@ namespace Queue.Helper
             {
                 // 记录错误日志
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -825,7 +825,7 @@ namespace Queue.Helper
         }
         /// <summary>
         /// Several groups may share a name, so a list is returned. It is empty when none match or
-        /// the input is null. A read error is logged, and the rows read so far are returned.
+        /// the input is null. A read error is logged and rethrown.
         /// </summary>
         public override List<queuecustomergroup> LoadqueuecustomergroupsByName(string input_Name)
         {
@@ -893,6 +893,7 @@ namespace Queue.Helper
             {
                 // 记录错误日志
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -972,6 +973,7 @@ namespace Queue.Helper
             {
                 // 记录错误日志
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -1051,6 +1053,7 @@ namespace Queue.Helper
             {
                 // 记录错误日志
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
