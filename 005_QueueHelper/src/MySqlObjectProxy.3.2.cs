@@ -103,9 +103,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A failure while reading a row is logged and swallowed, so the caller receives
-                // only the rows read before it, with no sign the list is partial.
+                // A failure while reading a row is logged and passed on to the caller, so a
+                // partial list is never returned as if it were complete.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
