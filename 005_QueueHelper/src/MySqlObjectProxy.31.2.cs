@@ -16,8 +16,8 @@ namespace Queue.Helper
         private MySqlTransaction trans;
 
         /// <summary>
-        /// Returns the record whose ID equals input_ID, or null when none is found or a row fails
-        /// to map.
+        /// Returns the record whose ID equals input_ID, or null when none is found. A row that
+        /// fails to map throws after the error is logged.
         /// </summary>
         public override queuerecordhis TryLoadqueuerecordhisByID(string input_ID)
         {
@@ -102,11 +102,11 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 // A failure while mapping a row, such as a cast that doesn't match the column's
-                // value, is logged and not rethrown. The method then returns null, or a partly
-                // filled object if the failure happened partway through the assignments. Errors
-                // from ExecuteReader itself happen before this try block, so they reach the
-                // caller.
+                // value, is logged and rethrown, so the caller never receives a partly filled
+                // object. Errors from ExecuteReader itself happen before this try block, so they
+                // reach the caller.
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -123,8 +123,8 @@ namespace Queue.Helper
         /// </summary>
         public override queuerecordhis LoadqueuerecordhisByID(string input_ID)
         {
-            // A row that fails to map makes this method throw the same "does not exist" error as a
-            // missing row, because both cases return null from TryLoad.
+            // A row that fails to map throws from TryLoad, so only a missing row gives the
+            // "does not exist" error here.
             var tdv = TryLoadqueuerecordhisByID(input_ID);
             if (tdv == null)
                 throw new ExSys("The queuerecordhis does not exist!" + "\r\n" + "ID: " + input_ID);
