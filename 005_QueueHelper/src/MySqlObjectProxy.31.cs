@@ -67,9 +67,10 @@ namespace Queue.Helper
 			}
 			catch(Exception ex)
 			{
-				// A failure while reading is logged and not rethrown, so the caller gets whatever
-				// obj held at that point.
+				// A failure while reading is logged and rethrown, so the caller never gets a
+				// partly filled or earlier record.
 				LogHelper.Log.Error(ex);
+				throw;
             }
 			finally  
 			{   
@@ -502,8 +503,7 @@ namespace Queue.Helper
 				, `T3`
 				FROM `queueevaluation`".Replace('@', '?'), conn, trans);
 
-			// Created before the query runs, so the method returns this list even when the read
-			// loop stops early.
+			// Created before the query runs, so an empty table still gives this empty list.
 			List<queueevaluation> list = new List<queueevaluation>();
 			var reader = command.ExecuteReader();
 			try
@@ -530,9 +530,10 @@ namespace Queue.Helper
 			}
 			catch(Exception ex)
 			{
-				// A failure part way through is logged and not rethrown, so the list returned
-				// holds only the rows read before it.
+				// A failure part way through is logged and rethrown, so no truncated list is
+				// returned.
 				LogHelper.Log.Error(ex);
+				throw;
             }
 			finally  
 			{   
