@@ -217,9 +217,10 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Errors raised while reading or casting are logged here instead of being thrown,
-                // so the caller gets back whatever ret held at that point.
+                // Errors raised while reading or casting are logged here and then thrown again,
+                // so the caller never gets back a partly filled record.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
