@@ -292,9 +292,8 @@ namespace Queue.Helper {
 			// ExecuteReader sits outside the try, so a failure in the query itself reaches the
 			// caller instead of being logged. The finally only runs once a reader exists.
 			MySqlDataReader SqlDataReader=command.ExecuteReader();
-			// An exception while reading any row is logged and swallowed. The caller then gets the
-			// tickets built before that row, so an empty or short list does not prove the table
-			// holds fewer rows.
+			// An exception while reading any row is logged and then passed on to the caller, so a
+			// list that is returned holds every row of the table.
 			try
 			{
 				while(SqlDataReader.Read())
@@ -353,6 +352,7 @@ namespace Queue.Helper {
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -475,8 +475,9 @@ namespace Queue.Helper {
 			catch (Exception ex)
 			{
 				// Errors are handled as in the full load: the error is logged, reading stops, and
-				// the tickets read so far are returned.
+				// the exception is passed on to the caller.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{

@@ -128,9 +128,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// A failure on any row is logged and swallowed. The rows already added are still
-				// returned, so the caller gets a partial list with no sign of the error.
+				// A failure on any row is logged and rethrown.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -198,8 +198,8 @@ namespace Queue.Helper
 			cmd.Parameters.Add(paramater);
 
 			List<queuerecordhis> list = new List<queuerecordhis>();
-			// As in Loadqueuerecordhiss, errors from running the query propagate, while errors
-			// while mapping rows are only logged.
+			// As in Loadqueuerecordhiss, errors from running the query propagate, and errors
+			// while mapping rows are logged and rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try
 			{
@@ -254,6 +254,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
