@@ -210,9 +210,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// An error while reading or converting a field is logged and not rethrown. The
-				// method still returns result as it stands at that point.
+				// An error while reading or converting a field is logged and then rethrown to the
+				// caller.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -225,8 +226,7 @@ namespace Queue.Helper
 
 		public override queueprintconfig LoadqueueprintconfigByID(string input_ID)
 		{
-			// A null here means no row matched, or a read error happened before the first row was
-			// mapped.
+			// A null here means no row matched. A read error propagates as an exception.
 			queueprintconfig result = TryLoadqueueprintconfigByID(input_ID);
 			// A missing record here raises ExSys with the requested ID, instead of returning null
 			// as the try variant does.
