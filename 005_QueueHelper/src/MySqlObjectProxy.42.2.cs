@@ -137,10 +137,10 @@ namespace Queue.Helper
 				}
 				catch (Exception ex)
 				{
-					// Any failure while reading is logged and not rethrown. The caller then gets
-					// the rows read before the failure, and cannot tell this apart from a smaller
-					// result set.
+					// Any failure while reading is logged and rethrown, so the caller never gets
+					// the rows read before the failure as if they were the whole result set.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -149,8 +149,7 @@ namespace Queue.Helper
 					// reader is still open on it.
 					reader.Close();
 				}
-				// On success this holds every matching row. After a logged read failure it holds
-				// only the rows before the failing one.
+				// On success this holds every matching row.
 				return retList;
 			}
 			/// <summary>
@@ -214,15 +213,15 @@ namespace Queue.Helper
 				cmd.Parameters.Add(pC1);
 
 				System.Collections.Generic.List<Queue.Model.queuerecordhis> retList = new System.Collections.Generic.List<Queue.Model.queuerecordhis>();
-				// An exception here propagates to the caller. Only failures after the reader opens
-				// are logged and swallowed.
+				// An exception here propagates to the caller. Failures after the reader opens
+				// are logged and then rethrown.
 				MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
 				try
 				{
 					while (reader.Read()) {
 						Queue.Model.queuerecordhis model = new Queue.Model.queuerecordhis();
 						// Each cast must match the boxed type the helper returns. A mismatch stops
-						// reading and leaves the rows gathered so far.
+						// reading and the error reaches the caller.
 						model.ID = (string)GetValueByReaderFieldName(reader, "ID", "string");
 						model.Queue = (string)GetValueByReaderFieldName(reader, "Queue", "string");
 						model.WinID = (string)GetValueByReaderFieldName(reader, "WinID", "string");
@@ -268,9 +267,10 @@ namespace Queue.Helper
 				}
 				catch (Exception ex)
 				{
-					// The error is logged and swallowed, so a partial list goes back as if the
-					// query had succeeded.
+					// The error is logged and rethrown, so a partial list never goes back as if
+					// the query had succeeded.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -389,9 +389,10 @@ namespace Queue.Helper
 				}
 				catch (Exception ex)
 				{
-					// The error is logged and swallowed, so the caller receives the rows read
-					// before the failure.
+					// The error is logged and rethrown, so the caller does not receive the rows
+					// read before the failure as a result.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{
@@ -457,7 +458,7 @@ namespace Queue.Helper
 
 				System.Collections.Generic.List<Queue.Model.queuerecordhis> retList = new System.Collections.Generic.List<Queue.Model.queuerecordhis>();
 				// A failure to execute propagates to the caller. Read errors after this point are
-				// logged instead.
+				// logged and then rethrown.
 				MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
 				try
 				{
@@ -510,9 +511,10 @@ namespace Queue.Helper
 				}
 				catch (Exception ex)
 				{
-					// The error is logged and swallowed, so the caller gets a possibly partial
+					// The error is logged and rethrown, so the caller never gets a partial
 					// list.
 					LogHelper.Log.Error(ex);
+					throw;
 				}
 				finally
 				{

@@ -22,8 +22,7 @@ System.Collections.Generic.List<queuerecordhis> result = new System.Collections.
 // ExecuteReader sits outside the try. A connection or SQL error here reaches the caller and is not
 // logged; only failures after this point are logged.
 MySqlDataReader dr = comm.ExecuteReader();
-// From here on an exception is logged and swallowed. The caller gets the records read before the
-// failing row, with no sign that reading stopped early.
+// From here on an exception is logged and rethrown.
 try
 {
 while(dr.Read())
@@ -80,6 +79,7 @@ result.Add(m);
 }
 }catch (Exception ex){
 LogHelper.Log.Error(ex);
+throw;
 } finally {
  // Closing in finally frees the connection even after an error. MySql.Data allows one open reader
  // per connection, so any later command on conn would fail while this reader stays open.
@@ -153,6 +153,7 @@ result.Add(m);
 }
 }catch (Exception ex){
 LogHelper.Log.Error(ex);
+throw;
 } finally {
  dr.Close();
 }

@@ -395,8 +395,9 @@ namespace Queue.Helper
 	    	}
 	    	catch(Exception err)
 	    	{
-	    		// Read errors are logged, and the rows read before the failure are returned.
+	    		// Read errors are logged and rethrown.
 	    		LogHelper.Log.Error(err);
+	    		throw;
 	    	}
 	    	finally
 	    	{
@@ -522,15 +523,16 @@ namespace Queue.Helper
 	    	}
 	    	catch(Exception err)
 	    	{
-	    		// Logged and swallowed, so the caller may receive a partial list.
+	    		// Logged and rethrown.
 	    		LogHelper.Log.Error(err);
+	    		throw;
 	    	}
 	    	finally
 	    	{
 				// Runs on every path, so an open reader is never left on the connection.
 				inreader.Close();
 	    	}
-	    	// Never null. An empty list means either no match or a failure on the first row.
+	    	// Never null. An empty list means no match.
 	    	return list_queuerecordhis;
 		}
 	}
