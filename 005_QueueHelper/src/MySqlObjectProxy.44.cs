@@ -64,8 +64,8 @@ namespace Queue.Helper
 				while (reader.Read())
 				{
 					// vvOut is assigned before its fields are filled. If a later field read or
-					// cast throws, the catch below lets this record be returned with the remaining
-					// fields unset.
+					// cast throws, the catch below logs the error and rethrows it, so no partly
+					// filled record is returned.
 					vvOut = new queuerecord ();
 					vvOut.ID = (string)(GetValueByReaderFieldName(reader, "ID", "string"));
 					vvOut.Queue = (string)(GetValueByReaderFieldName(reader, "Queue", "string"));
@@ -99,9 +99,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-				// Errors while reading are logged and not rethrown. The caller gets null or a
-				// partly filled record, never the exception.
+				// Errors while reading are logged and rethrown. The caller gets the exception,
+				// not null or a partly filled record.
 				LogHelper.Log.Error(ex);
+				throw;
             }
             finally
             {
@@ -112,8 +113,8 @@ namespace Queue.Helper
 			return vvOut;
 		}
 		/// <summary>
-		/// Same lookup, but a null result becomes ExSys. Because read errors above turn into null,
-		/// a read failure also surfaces here as "does not exist".
+		/// Same lookup, but a null result becomes ExSys. Read errors above reach the caller as
+		/// their own exception, not as "does not exist".
 		/// </summary>
 		public override queuerecord LoadqueuerecordByID ( string input_ID ) 
 		{
