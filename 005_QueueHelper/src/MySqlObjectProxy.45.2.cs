@@ -187,8 +187,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                //Log the exception and continue 
+                //Log the exception and rethrow
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -265,8 +266,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                //Log the exception and continue 
+                //Log the exception and rethrow
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -591,8 +593,7 @@ namespace Queue.Helper
 
             List<queueservergroup> rlt = new List<queueservergroup>();
 
-            // If reading fails part way, the error is logged and the rows already added are still
-            // returned.
+            // If reading fails part way, the error is logged and rethrown.
             MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
@@ -615,8 +616,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                //Log the exception and continue 
+                //Log the exception and rethrow
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -672,8 +674,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                //Log the exception and continue 
+                //Log the exception and rethrow
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -725,8 +728,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                //Log the exception and continue 
+                //Log the exception and rethrow
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -738,7 +742,7 @@ namespace Queue.Helper
 
         /// <summary>
         /// Returns every group whose ModifiedBy matches, or an empty list. Read errors are logged
-        /// and not rethrown.
+        /// and rethrown.
         /// </summary>
         public override List<queueservergroup> LoadqueueservergroupsByModifiedBy(string input_ModifiedBy)
         {
@@ -779,8 +783,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                //Log the exception and continue 
+                //Log the exception and rethrow
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {

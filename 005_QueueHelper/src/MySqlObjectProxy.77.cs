@@ -416,9 +416,9 @@ namespace Queue.Helper
 			}
 			catch(Exception ex)
 			{
-				// Read errors are logged and swallowed. A failure after the object has been
-				// created returns it partly filled, and one before returns null.
+				// Read errors are logged and rethrown.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -435,8 +435,6 @@ namespace Queue.Helper
 		/// </summary>
 		public override queueservergroup LoadqueueservergroupByID(String input_ID)
 		{
-			// TryLoad swallows read errors, so a failed read surfaces here as the does-not-exist
-			// ExSys rather than as its own exception.
 			queueservergroup queueservergroup = this.TryLoadqueueservergroupByID(input_ID);
 
 			if(queueservergroup==null)
@@ -456,7 +454,7 @@ namespace Queue.Helper
 		public override queueservergroup TryLoadqueueservergroupByGroupName(String input_GroupName)
 		{
 			// The same rules apply as in the ID lookup: null on no match, the last row wins on
-			// duplicates, and read errors are logged.
+			// duplicates, and read errors are logged and rethrown.
 			MySqlCommand mySqlCommand = new MySqlCommand(@"SELECT 
 				  `ID`
 				, `ParentID`
@@ -489,6 +487,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -505,8 +504,6 @@ namespace Queue.Helper
 		/// </summary>
 		public override queueservergroup LoadqueueservergroupByGroupName(String input_GroupName)
 		{
-			// As with the ID version, a swallowed read error in TryLoad shows up here as the
-			// does-not-exist ExSys.
 			queueservergroup queueservergroup = this.TryLoadqueueservergroupByGroupName(input_GroupName);
 
 			if(queueservergroup==null)
