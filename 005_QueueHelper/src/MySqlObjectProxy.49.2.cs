@@ -462,10 +462,9 @@ namespace Queue.Helper
             }
             catch (Exception er)
             {
-                // Errors while mapping a row are logged and swallowed. The method then returns
-                // whatever obj holds: null if the failure hit the first row, or an instance whose
-                // later fields were never assigned.
+                // Errors while mapping a row are logged and then rethrown to the caller.
                 LogHelper.Log.Error(er);
+                throw;
             }
             finally
             {

@@ -560,9 +560,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Errors while reading are logged and not rethrown, so the caller receives
-                // whatever obj held when the error occurred.
+                // Errors while reading are logged and rethrown.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
