@@ -61,11 +61,11 @@ namespace Queue.Helper
             if (!string.IsNullOrEmpty(sort) && Regex.IsMatch(sort, @"^`?[A-Za-z0-9_]+`?$"))
             {
                 direction = string.Equals(direction, "DESC", StringComparison.OrdinalIgnoreCase) ? "DESC" : "ASC";
-                sb.Append(string.Format("ORDER BY {0} {1} ", sort, direction));
+                sb.Append(string.Format(" ORDER BY {0} {1} ", sort, direction));
             }
 
             // build the limit string.
-            sb.Append(string.Format("LIMIT {0},{1}", start, limit));
+            sb.Append(string.Format(" LIMIT {0},{1}", start, limit));
 
             MySqlCommand mySqlCmd = new MySqlCommand(sb.ToString().Replace("@", "?"), conn, trans);
 

@@ -213,7 +213,7 @@ AND IsCall=1 AND IsProcessed=0 AND IsFinish=1 AND TO_DAYS(CreateTime) = TO_DAYS(
             }
             string dir = string.Equals(direction, "DESC", StringComparison.OrdinalIgnoreCase) ? "DESC"
                 : (string.Equals(direction, "ASC", StringComparison.OrdinalIgnoreCase) ? "ASC" : string.Empty);
-            return string.Format("ORDER BY {0} {1} ", sort, dir);
+            return string.Format(" ORDER BY {0} {1} ", sort, dir);
         }
 
         public override List<QueueMonitoringModel> MonitoringService_GetQueueMonitoring(int start, int limit, string sort, string direction, string filter)
@@ -264,7 +264,7 @@ AND IsCall=1 AND IsProcessed=0 AND IsFinish=1 AND TO_DAYS(CreateTime) = TO_DAYS(
             {
                 strSql.Append(BuildOrderBy(sort, direction));
             }
-            strSql.Append(string.Format("LIMIT {0},{1}", start, limit));
+            strSql.Append(string.Format(" LIMIT {0},{1}", start, limit));
 
             MySqlCommand cmd = new MySqlCommand(strSql.ToString().Replace('@', '?'), conn, trans);
 
@@ -397,7 +397,7 @@ AND IsCall=1 AND IsProcessed=0 AND IsFinish=1 AND TO_DAYS(CreateTime) = TO_DAYS(
             {
                 strSql.Append(BuildOrderBy(sort, direction));
             }
-            strSql.Append(string.Format("LIMIT {0},{1}", start, limit));
+            strSql.Append(string.Format(" LIMIT {0},{1}", start, limit));
 
             MySqlCommand cmd = new MySqlCommand(strSql.ToString().Replace('@', '?'), conn, trans);
 
