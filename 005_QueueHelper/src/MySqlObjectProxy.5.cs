@@ -119,7 +119,7 @@ ON
 queue.TypeID = w.TypeID
 WHERE
 	queue.IsCall = 0 AND
-	queue.WinNumber IN (@winNumber,'',NULL)
+	(queue.WinNumber IN (@winNumber,'') OR queue.WinNumber IS NULL)
 ORDER BY
 	queue.QueueLevel DESC,
 	w.Priority DESC,
