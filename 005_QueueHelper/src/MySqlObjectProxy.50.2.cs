@@ -129,6 +129,7 @@ rtn.T3 = ((DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime"));
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -267,6 +268,7 @@ rtn.T3 = ((DateTime)GetValueByReaderFieldName(dr, "T3", "DateTime"));
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{

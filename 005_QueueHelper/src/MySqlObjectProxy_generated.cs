@@ -93,8 +93,7 @@ namespace Queue.Helper
 				while (reader.Read())
 				{
 					// The object is assigned before its fields are read. A failure partway through
-					// a row therefore leaves a partly filled object, and that object is still
-					// returned.
+					// a row is rethrown, so a partly filled object is never returned.
 					output_obj = new queueservertype();
 					// Each cast unboxes, so the helper's result must be exactly the named type.
 					// Any other boxed type throws InvalidCastException, which the catch below
@@ -157,9 +156,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Errors while mapping rows are logged and swallowed. The caller then gets null or
-				// a partly filled object, not an exception.
+				// Errors while mapping rows are logged and rethrown.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -320,6 +319,7 @@ TypeCode: {0}", input_TypeCode.ToString()));
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
