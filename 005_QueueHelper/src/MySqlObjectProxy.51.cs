@@ -192,9 +192,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A read or cast error is logged and not rethrown, so the caller gets null or the
-                // object as far as it had been filled.
+                // A read or cast error is logged and rethrown, so the caller never gets a
+                // partly filled object.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
