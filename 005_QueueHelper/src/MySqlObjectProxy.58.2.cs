@@ -92,9 +92,8 @@ namespace Queue.Helper
             // next command.
             using (MySqlDataReader reader = command.ExecuteReader())
             {
-                // Any exception while reading rows is logged and not rethrown. The list then holds
-                // the rows completed before the failing one, and the caller gets that partial list
-                // the same way as a full result.
+                // Any exception while reading rows is logged and rethrown, so the caller never
+                // gets the rows completed before the failing one as if they were a full result.
                 try
                 {
                     while (reader.Read())
@@ -166,8 +165,9 @@ namespace Queue.Helper
                 }
                 catch (Exception exception)
                 {
-                    // Only the logging side effect remains, and the method still returns normally.
+                    // The exception is logged and then passed on to the caller.
                     LogHelper.Log.Error(exception);
+                    throw;
                 }
             }
             // This list is new on each call and shared with nothing else, so callers may change it
@@ -245,13 +245,12 @@ namespace Queue.Helper
             parameter.MySqlDbType = MySqlDbType.Int32;
             command.Parameters.Add(parameter);
             List<queueservertype> list2 = new List<queueservertype>();
-            // A failure in ExecuteReader propagates to the caller, while a failure while reading
-            // rows is only logged below. The using block closes the reader on both paths, so the
+            // A failure in ExecuteReader propagates to the caller, and a failure while reading
+            // rows is logged below and rethrown. The using block closes the reader on both paths, so the
             // connection can run its next command.
             using (MySqlDataReader reader = command.ExecuteReader())
             {
-                // If a row fails, the rows already read are returned with no sign that the result
-                // is partial.
+                // If a row fails, the error reaches the caller instead of a partial result.
                 try
                 {
                     while (reader.Read())
@@ -316,9 +315,9 @@ namespace Queue.Helper
                 }
                 catch (Exception exception)
                 {
-                    // The exception is logged and swallowed, and execution falls through to the
-                    // return.
+                    // The exception is logged and then passed on to the caller.
                     LogHelper.Log.Error(exception);
+                    throw;
                 }
             }
             // This list is new on each call and shared with nothing else.
@@ -395,12 +394,12 @@ namespace Queue.Helper
             parameter.MySqlDbType = MySqlDbType.Int32;
             command.Parameters.Add(parameter);
             List<queueservertype> list2 = new List<queueservertype>();
-            // Errors from ExecuteReader reach the caller. Errors while reading rows stay inside
-            // the try below. The reader is disposed either way.
+            // Errors from ExecuteReader reach the caller. Errors while reading rows are logged in
+            // the try below and rethrown. The reader is disposed either way.
             using (MySqlDataReader reader = command.ExecuteReader())
             {
-                // A row that throws stops the loop. The rows completed before it are returned and
-                // the error is logged.
+                // A row that throws stops the loop. The error is logged and passed on to the
+                // caller.
                 try
                 {
                     while (reader.Read())
@@ -463,8 +462,9 @@ namespace Queue.Helper
                 }
                 catch (Exception exception)
                 {
-                    // The exception is logged only, and the method still returns the list.
+                    // The exception is logged and then passed on to the caller.
                     LogHelper.Log.Error(exception);
+                    throw;
                 }
             }
             // This list is new on each call and shared with nothing else.

@@ -326,9 +326,9 @@ namespace Queue.Helper
 			}
 			catch(System.Exception e)
 			{
-				// The error is logged and not rethrown. The rows read so far are returned as if
-				// the read had finished.
+				// The error is logged and rethrown.
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -486,9 +486,9 @@ namespace Queue.Helper
 			}
 			catch(System.Exception e)
 			{
-				// The error is logged and not rethrown. The caller receives whatever rows were
-				// read before it.
+				// The error is logged and rethrown.
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{

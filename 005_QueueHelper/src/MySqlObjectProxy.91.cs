@@ -29,7 +29,7 @@ namespace Queue.Helper
 			
 		
 			// The list is created before the query runs, so the method returns an empty list,
-			// never null, when no rows match or the first row fails.
+			// never null, when no rows match.
 			List<queueservertype> result = new List<queueservertype>();
 			// The query runs outside the try block. A failure to execute it goes to the caller
 			// unlogged, and no list is returned. Only failures while reading rows are caught
@@ -116,10 +116,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Any exception while reading rows is logged and swallowed. The caller gets the
-				// rows completed before the failure and cannot tell the list is partial. For
-				// example, if the third row fails, a list of two comes back.
+				// Any exception while reading rows is logged and rethrown.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
