@@ -306,7 +306,7 @@ namespace Queue.Helper
 
             StringBuilder strSql = new StringBuilder("UPDATE queueprintconfig SET `N1`=0");
             MySqlCommand cmd = new MySqlCommand(strSql.ToString().Replace("@", "?"), conn, trans);
-            return Convert.ToInt32(cmd.ExecuteScalar());
+            return cmd.ExecuteNonQuery();
 
         }
         #endregion
@@ -376,7 +376,7 @@ namespace Queue.Helper
             MySqlParameter param1 = new MySqlParameter("flag", "Global");
             param1.MySqlDbType = MySqlDbType.String;
             cmd.Parameters.Add(param1);
-            return Convert.ToInt32(cmd.ExecuteScalar());
+            return cmd.ExecuteNonQuery();
         }
         #endregion
 

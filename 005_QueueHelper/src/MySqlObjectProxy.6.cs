@@ -88,7 +88,7 @@ AND IsCall=1 AND IsProcessed=0 AND IsFinish=1 AND TO_DAYS(CreateTime) = TO_DAYS(
         {
             StringBuilder strSql = new StringBuilder();
 			strSql.Append(@"delete from queuetransferrecord where DATEDIFF(now(),CreatedTime) >=30");
-            return Convert.ToInt32(new MySqlCommand(strSql.ToString().Replace('@', '?'), conn, trans).ExecuteScalar());
+            return new MySqlCommand(strSql.ToString().Replace('@', '?'), conn, trans).ExecuteNonQuery();
         }
 
         public override List<queueprintconfig> QueuePrintConfigService_FindAllSimple()
@@ -126,7 +126,7 @@ AND IsCall=1 AND IsProcessed=0 AND IsFinish=1 AND TO_DAYS(CreateTime) = TO_DAYS(
             strSql.Append(@"UPDATE queueprintconfig SET `N1`=0");
             MySqlCommand cmd = new MySqlCommand(strSql.ToString().Replace('@', '?'), conn, trans);
 
-            return Convert.ToInt32(cmd.ExecuteScalar());
+            return cmd.ExecuteNonQuery();
         }
 
         public override queueconfig QueueConfigService_TryGetByFlagAndSysName(string flag, string sysName)
@@ -202,7 +202,7 @@ AND IsCall=1 AND IsProcessed=0 AND IsFinish=1 AND TO_DAYS(CreateTime) = TO_DAYS(
             MySqlParameter parameter = new MySqlParameter("flag", "Global");
             parameter.MySqlDbType = MySqlDbType.String;
             cmd.Parameters.Add(parameter);
-            return Convert.ToInt32(cmd.ExecuteScalar());
+            return cmd.ExecuteNonQuery();
         }
 
         private static string BuildOrderBy(string sort, string direction)
