@@ -16,7 +16,7 @@ namespace Queue.Helper
         /// <summary>
         /// Returns every row whose N3 equals input_N3, as a new list. No match gives an empty list,
         /// never null. An error while running the query reaches the caller. An error while reading
-        /// rows is only logged.
+        /// rows is logged and then reaches the caller.
         /// </summary>
         public override List<queuerecordhis> LoadqueuerecordhissByN3(decimal input_N3)
         {
@@ -137,10 +137,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception stops here. The caller gets the rows read before the failure and
-                // cannot tell a partial list from a complete one. For example, if row 3 of 10
-                // fails to map, two rows come back.
+                // The exception is logged and then passed on, so the caller never mistakes a
+                // partial list for a complete one.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -264,8 +264,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The caller gets only the rows read before the failure.
+                // The error is logged and then passed on to the caller.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -387,8 +388,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The caller gets only the rows read before the failure.
+                // The error is logged and then passed on to the caller.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -510,8 +512,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The caller gets only the rows read before the failure.
+                // The error is logged and then passed on to the caller.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
