@@ -124,6 +124,11 @@ public class ClientTests : IClassFixture<EngineHost>
             Assert.Contains("超出取号数量限制", Assert.Throws<ExSys>(() => ae.QueueRecordService_TakeTicket(type.TypeID, null, null, null, null)).Message);
             ae.Insertqueuebwuser(new queuebwuser { ID = Id(), IdCardNo = card, Type = 0, Record = 1 });
             Assert.Contains("黑名单", Assert.Throws<ExSys>(() => ae.QueueRecordService_TakeTicket(type.TypeID, card, null, null, null)).Message);
+            // A counter row left from an earlier day is reused: today's first ticket still counts toward the half-day limit.
+            var one = NewType(ae, 1);
+            ae.Insertqueueconfig(new queueconfig { ID = Id(), Flag = "Flag_TaskTicketCount", SysName = one.TypeID, Remarks = one.CallPrev, N1 = 5, N2 = 3, N3 = 2, T1 = DateTime.Today.AddDays(-1) });
+            ae.QueueRecordService_TakeTicket(one.TypeID, null, null, null, null);
+            Assert.Contains("超出取号数量限制", Assert.Throws<ExSys>(() => ae.QueueRecordService_TakeTicket(one.TypeID, null, null, null, null)).Message);
         }
     }
 
@@ -145,6 +150,9 @@ public class ClientTests : IClassFixture<EngineHost>
             Assert.Equal(1, ae.QueueRecordService_GetWaitPersionByWinNumber(win.WinNumber));
             Assert.Equal(1, ae.QueueRecordHisService_GetProcessPersionByWinNumber(win.WinNumber));
             Assert.Equal(b.ID, ae.QueueRecordService_GetTop(win.WinNumber, 1).Single().ID);
+            var unbound = new queuerecord { ID = Id(), Queue = "N001", TypeID = type.TypeID, CreateTime = a.CreateTime.AddMinutes(-1), WinNumber = null };
+            ae.Insertqueuerecord(unbound);
+            Assert.Equal(unbound.ID, ae.QueueRecordService_GetTop(win.WinNumber, 1).Single().ID);
             his.N1 = 1; his.IsProcessed = 1; his.IsFinish = 1; his.Sorce = 2; his.Evaluation = "满意";
             ae.SavequeuerecordhisByID(his);
             var done = ae.QueueRecordHisService_TryGetQueueRecordHisByQueue(his.Queue);
@@ -181,10 +189,15 @@ public class ClientTests : IClassFixture<EngineHost>
         {
             var group = new queueservergroup { ID = Id(), GroupName = Id() };
             ae.Insertqueueservergroup(group);
+            var type = NewType(ae, 1);
+            type.GroupID = group.ID;
+            ae.SavequeueservertypeByTypeID(type);
+            Assert.Equal(type.TypeID, ae.QueueServerTypeService_SearchByGroupIDs(new Search_queueservertype { GroupName = group.GroupName }, null).Objs.Single().TypeID);
             var user = new queueuser { UserID = Id(), Account = Id(), Password = "pw", UserName = Id(), GroupID = group.ID };
             ae.Insertqueueuser(user);
             var win = NewWin(ae);
             ae.Insertqueuewin2user(new queuewin2user { WinID = win.WinID, UserID = user.UserID });
+            Assert.Equal(1, ae.Savequeuewin2userByWinID_UserID(new queuewin2user { WinID = win.WinID, UserID = user.UserID }));
             Assert.True(ae.QueueUserService_CheckUserLogin(win.WinID, user.Account, "pw"));
             Assert.False(ae.QueueUserService_CheckUserLogin(win.WinID, user.Account, "wrong"));
             Assert.Equal(user.UserID, ae.QueueUserService_GetByWinID(win.WinID).Single().UserID);
