@@ -15,7 +15,7 @@ namespace Queue.Helper
     /// Proxy over a MySQL connection and an optional transaction held in fields. Every query in
     /// this class runs on these, so a caller must set them before calling any loader.
     /// </summary>
-    public class MySqlObjectProxy : ObjectProxy
+    public partial class MySqlObjectProxy : ObjectProxy
     {
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace Queue.Helper
 
         /// <summary>
         /// Loads every service type whose C1 column equals the given text. An empty list means no
-        /// row matched or the first row failed to map. On a mapping failure the error is logged and
-        /// the rows read so far are returned. Errors raised while running the query itself are not
+        /// row matched. On a mapping failure the error is logged and
+        /// rethrown to the caller. Errors raised while running the query itself are not
         /// caught here and reach the caller.
         /// </summary>
         public override List<global::queueservertype> LoadqueueservertypesByC1(string input_C1)
@@ -118,7 +118,7 @@ namespace Queue.Helper
              try
              {   
                  // Rows are mapped one by one. A failed cast or field read ends the loop, and the
-                 // rows already added stay in the list.
+                 // error is passed to the caller.
                  while (reader.Read()) 
                  {
                      global::queueservertype tObject = new global::queueservertype();
@@ -151,7 +151,7 @@ namespace Queue.Helper
 					 
 					 // Each cast must match the CLR type that GetValueByReaderFieldName returns
 					 // for the given type name. A mismatch throws InvalidCastException, which the
-					 // catch below logs.
+					 // catch below logs and rethrows.
 					 tObject.ProcessTimeout = (int)GetValueByReaderFieldName(reader, "ProcessTimeout", "int");
 					 
 					 tObject.NextTypeID = (string)GetValueByReaderFieldName(reader, "NextTypeID", "string");
@@ -236,9 +236,9 @@ namespace Queue.Helper
              }
              catch (Exception exp)
              {
-                 // Logged and swallowed, so the caller cannot tell a partial list from a complete
-                 // one.
+                 // Logged and then passed on, so the caller never gets a partial list.
                  LogHelper.Log.Error(exp);
+                 throw;
              }
 
              finally
@@ -330,8 +330,8 @@ namespace Queue.Helper
              
              try
              {   
-                 // A mapping failure stops reading, and the rows added before it are still
-                 // returned.
+                 // A mapping failure stops reading, and the error is passed to the
+                 // caller.
                  while (reader.Read()) 
                  {
                      global::queueservertype tObject = new global::queueservertype();
@@ -440,8 +440,9 @@ namespace Queue.Helper
              }
              catch (Exception exp)
              {
-                 // Swallowed after logging, so a partial list looks like a complete result.
+                 // Logged and then passed on, so the caller never gets a partial list.
                  LogHelper.Log.Error(exp);
+                 throw;
              }
 
              finally
@@ -532,8 +533,8 @@ namespace Queue.Helper
              
              try
              {   
-                 // A mapping failure stops reading, and the rows added before it are still
-                 // returned.
+                 // A mapping failure stops reading, and the error is passed to the
+                 // caller.
                  while (reader.Read()) 
                  {
                      global::queueservertype tObject = new global::queueservertype();
@@ -642,8 +643,9 @@ namespace Queue.Helper
              }
              catch (Exception exp)
              {
-                 // Swallowed after logging, so a partial list looks like a complete result.
+                 // Logged and then passed on, so the caller never gets a partial list.
                  LogHelper.Log.Error(exp);
+                 throw;
              }
 
              finally

@@ -171,10 +171,10 @@ namespace Queue.Helper
 			}
 			catch (Exception exception)
 			{
-				// Any error while reading or mapping is logged and swallowed. The method then
-				// returns the rows mapped before the error, and the caller gets no sign that
-				// reading stopped early.
+				// Any error while reading or mapping is logged and rethrown, so the caller never
+				// gets a list that stopped early.
 				Log.Error(exception);
+				throw;
 			}
 			finally
 			{
@@ -327,9 +327,9 @@ namespace Queue.Helper
 			}
 			catch (Exception exception)
 			{
-				// Read and mapping errors are logged and swallowed. Only the rows mapped before
-				// the error are returned.
+				// Read and mapping errors are logged and rethrown, so no partial list is returned.
 				Log.Error(exception);
+				throw;
 			}
 			finally
 			{
@@ -483,9 +483,9 @@ namespace Queue.Helper
 			}
 			catch (Exception exception)
 			{
-				// Read and mapping errors are logged and swallowed. Only the rows mapped before
-				// the error are returned.
+				// Read and mapping errors are logged and rethrown, so no partial list is returned.
 				Log.Error(exception);
+				throw;
 			}
 			finally
 			{

@@ -171,10 +171,10 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // The exception is logged and swallowed. Rows read before the failure stay in the
-                // list, so callers get a partial result with no way to tell it from a complete
-                // one.
+                // The exception is logged and rethrown, so callers never get a partial result
+                // that looks complete.
                 Log.Error(e);
+                throw;
             }
             finally
             {
@@ -183,7 +183,7 @@ namespace Queue.Helper
                 // fail.
                 rdr.Close();
             }
-            // Returns the collected rows even after a logged read error.
+            // Returns the collected rows only when every row was read.
             return result;
         }
 
@@ -326,9 +326,9 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Logged and swallowed. The caller receives whatever rows were read before the
-                // error.
+                // Logged and rethrown. The caller never receives a partial list.
                 Log.Error(e);
+                throw;
             }
             finally
             {
@@ -477,8 +477,9 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Logged and swallowed. The returned list may be partial.
+                // Logged and rethrown, so a partial list is never returned.
                 Log.Error(e);
+                throw;
             }
             finally
             {
