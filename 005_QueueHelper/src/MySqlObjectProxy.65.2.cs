@@ -78,8 +78,7 @@ namespace Queue.Helper
             // exactly.
             param1.MySqlDbType = MySql.Data.MySqlClient.MySqlDbType.Decimal;
             cmd.Parameters.Add(param1);
-            // Built before the reader opens, so the method returns a list even when reading fails
-            // on the first row.
+            // Built before the reader opens, so rows are collected into it as they are read.
             var reslist = new List<queueservertype>();
 			// The command runs on the shared conn and trans fields, so this call takes part in
 			// whatever transaction the caller has open. The connection must already be open before
@@ -155,6 +154,7 @@ namespace Queue.Helper
 			}
 			catch (Exception ex) {
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally {
 				// The reader is closed on every path out of the loop, because the connection can
@@ -292,6 +292,7 @@ namespace Queue.Helper
 			}
 			catch (Exception ex) {
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally {
 				// Frees the connection for the caller's next command whatever the outcome of the
@@ -426,6 +427,7 @@ namespace Queue.Helper
 			}
 			catch (Exception ex) {
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally {
 				// Frees the connection for the caller's next command whatever the outcome of the

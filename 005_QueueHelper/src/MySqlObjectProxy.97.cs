@@ -94,7 +94,7 @@ namespace Queue.Helper
 
 			// ExecuteReader sits outside the try. A query that fails here, such as bad SQL or a
 			// lost connection, propagates to the caller without being logged, while errors after
-			// this point are only logged.
+			// this point are logged and rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try
 			{
@@ -170,9 +170,9 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				// Any failure while reading rows, including a cast mismatch, is logged and
-				// swallowed. The method then returns the rows mapped before the failure, so to the
-				// caller a partial list looks the same as a shorter result.
+				// rethrown, so the caller never takes a partial list for a shorter result.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -182,7 +182,7 @@ namespace Queue.Helper
 				reader.Close();
 			}
 
-			// Never null. When no row matches, or the first row fails to map, the list is empty.
+			// Never null. When no row matches, the list is empty.
 			return results;
 		}
 		/// <summary>
@@ -327,9 +327,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Read errors are swallowed here too, so the caller gets the rows mapped before
-				// the failure.
+				// Read errors are logged and rethrown here too, so no partial list is returned.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -338,7 +338,7 @@ namespace Queue.Helper
 				reader.Close();
 			}
 
-			// Never null; an empty list means no match or a failure on the first row.
+			// Never null; an empty list means no match.
 			return results;
 		}
 		/// <summary>
@@ -484,8 +484,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Read errors are logged and swallowed, and the rows mapped so far are returned.
+				// Read errors are logged and rethrown, so no partial list is returned.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
