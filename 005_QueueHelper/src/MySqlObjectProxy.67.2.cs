@@ -227,9 +227,10 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                
-                // Errors while reading rows are logged and not rethrown, so the caller gets
-                // whatever Total and objects were read before the failure.
+                // Errors while reading rows are logged and rethrown, so the caller never gets a
+                // partial page.
                 LogHelper.Log.Error(ex);
+                throw;
            
             }
             finally
@@ -346,9 +347,9 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                
-                // A read error is logged and not rethrown, so it can look the same as a missing
-                // row and return null.
+                // A read error is logged and rethrown, so it is not mistaken for a missing row.
                 LogHelper.Log.Error(ex);
+                throw;
            
             }
             finally
@@ -530,9 +531,9 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                
-                // On a read error the slots loaded so far are still returned, so the list may be
-                // only part of the table.
+                // A read error is logged and rethrown, so a partial list is never returned.
                 LogHelper.Log.Error(ex);
+                throw;
            
             }
             finally
