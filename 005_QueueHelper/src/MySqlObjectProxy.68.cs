@@ -149,10 +149,10 @@ namespace Queue.Helper
                 }
                 catch (Exception ex)
                 {
-                    // The exception is logged and not rethrown. The caller gets the rows read
-                    // before the failure: a fault on the 4th row returns a list of 3, with nothing
-                    // to show it was cut short.
+                    // The exception is logged and rethrown, so the caller never receives a list
+                    // cut short by a failed row.
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -162,7 +162,7 @@ namespace Queue.Helper
                 }
             }
 
-            // This list may be partial if reading failed, as described at the catch above.
+            // A reading failure is rethrown at the catch above, so this list is complete.
             return returnObj;
         }
         /// <summary>
@@ -289,9 +289,9 @@ namespace Queue.Helper
                 }
                 catch (Exception ex)
                 {
-                    // Logged and swallowed; the caller receives only the rows read before the
-                    // failure.
+                    // Logged and rethrown to the caller.
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -425,9 +425,9 @@ namespace Queue.Helper
                 }
                 catch (Exception ex)
                 {
-                    // Logged and not rethrown; a list cut short by an error looks the same as a
-                    // complete one.
+                    // Logged and rethrown, so a list cut short by an error is never returned.
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -560,9 +560,9 @@ namespace Queue.Helper
                 }
                 catch (Exception ex)
                 {
-                    // Logged and not rethrown; the caller gets only the rows read before the
-                    // failure.
+                    // Logged and rethrown to the caller.
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
