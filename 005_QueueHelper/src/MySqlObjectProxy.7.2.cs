@@ -75,10 +75,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Read errors are logged and not rethrown. The caller then gets whatever was built
-				// before the failure: null if no row was reached, otherwise an object whose later
-				// fields may be unset.
+				// Read errors are logged and rethrown, so the caller never gets a partly built
+				// object or a null that looks like a missing row.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
