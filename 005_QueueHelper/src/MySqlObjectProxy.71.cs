@@ -16,7 +16,8 @@ namespace Queue.Helper
 
 		/// <summary>
 		/// Returns every backup record whose IsAdd flag equals the argument. The result is an empty
-		/// list, never null, when nothing matches or reading fails.
+		/// list, never null, when nothing matches. An error while reading rows is logged and then
+		/// reaches the caller.
 		/// </summary>
 		public override List<queuerecordhis_bak> Loadqueuerecordhis_baksByIsAdd(byte input_IsAdd)
 		{
@@ -138,9 +139,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Read errors are logged and swallowed. The caller receives the records read
-				// before the failing row and cannot tell them from a complete result.
+				// Read errors are logged and rethrown, so the caller never takes the records read
+				// before the failing row for a complete result.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -260,8 +262,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Swallowed like the other loaders, so a partial list can come back.
+				// Logged and rethrown like the other loaders.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -381,8 +384,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Swallowed like the other loaders, so a partial list can come back.
+				// Logged and rethrown like the other loaders.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -501,8 +505,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Swallowed like the other loaders, so a partial list can come back.
+				// Logged and rethrown like the other loaders.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
