@@ -79,8 +79,8 @@ namespace Queue.Helper
 			// here and reaches the caller. Only failures while reading rows are caught below.
 			MySqlDataReader r=select.ExecuteReader();
     
-			// On any error while reading, the rows already added are kept and returned, and the
-			// row being read is dropped.
+			// Any error while reading is logged and rethrown to the caller, so no partial list is
+			// returned.
 			try {    
 				while (r.Read()) {
 					// Each cast unboxes the object returned for the type name passed beside it. An
@@ -135,9 +135,10 @@ namespace Queue.Helper
 				}
 			}
 			catch (Exception ex) {
-				// The exception is logged and not rethrown. The caller receives the rows read
-				// before the failure and cannot tell them from a complete result.
+				// The exception is logged and rethrown, so the caller never receives a partial
+				// result.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -145,8 +146,7 @@ namespace Queue.Helper
 				// later command on conn would fail while this reader is still open.
 				r.Close();
 			}
-			// The list is never null. It is empty when no row matches or when the first row fails
-			// to read.
+			// The list is never null. It is empty when no row matches.
 			return ret;
 		}
 
@@ -211,7 +211,7 @@ namespace Queue.Helper
 			// read failures are logged.
 			MySqlDataReader r=select.ExecuteReader();
     
-			// A read error keeps the rows added so far and drops the failing row.
+			// A read error is logged and rethrown, so no partial list is returned.
 			try {    
 				while (r.Read()) {
 					queuerecordhis_bak q = new queuerecordhis_bak();
@@ -263,6 +263,7 @@ namespace Queue.Helper
 			}
 			catch (Exception ex) {
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -332,7 +333,7 @@ namespace Queue.Helper
 			// A failure running the query reaches the caller, and only read failures are logged.
 			MySqlDataReader r=select.ExecuteReader();
     
-			// A read error keeps the rows added so far and drops the failing row.
+			// A read error is logged and rethrown, so no partial list is returned.
 			try {    
 				while (r.Read()) {
 					queuerecordhis_bak q = new queuerecordhis_bak();
@@ -384,6 +385,7 @@ namespace Queue.Helper
 			}
 			catch (Exception ex) {
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -453,7 +455,7 @@ namespace Queue.Helper
 			// A failure running the query reaches the caller, and only read failures are logged.
 			MySqlDataReader r=select.ExecuteReader();
     
-			// A read error keeps the rows added so far and drops the failing row.
+			// A read error is logged and rethrown, so no partial list is returned.
 			try {    
 				while (r.Read()) {
 					queuerecordhis_bak q = new queuerecordhis_bak();
@@ -505,6 +507,7 @@ namespace Queue.Helper
 			}
 			catch (Exception ex) {
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
