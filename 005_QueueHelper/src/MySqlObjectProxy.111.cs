@@ -317,11 +317,11 @@ namespace Queue.Helper {
                 }
                 catch (System.Exception ex)
                 {
-                    // Errors while reading or mapping a row are logged here and not rethrown. The
-                    // caller receives whatever result held at that moment: null, or an object
-                    // created for the current row whose later fields were never assigned. Errors
-                    // from ExecuteReader, which runs before the try, still reach the caller.
+                    // Errors while reading or mapping a row are logged here and rethrown, so the
+                    // caller never gets a null or a half-filled object for them. Errors from
+                    // ExecuteReader, which runs before the try, also reach the caller.
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -338,8 +338,8 @@ namespace Queue.Helper {
         /// </summary>
         public override queuewin LoadqueuewinByWinID(string input_WinID)
         {
-            // This turns a null from TryLoad into an ExSys. TryLoad also returns null after a
-            // logged read error, so that case throws the same "does not exist" message.
+            // This turns a null from TryLoad into an ExSys. A read error in TryLoad is rethrown,
+            // so it never ends in the "does not exist" message.
             queuewin result = TryLoadqueuewinByWinID(input_WinID);
             if (result == null)
             {
@@ -422,6 +422,7 @@ namespace Queue.Helper {
                 catch (System.Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -435,8 +436,7 @@ namespace Queue.Helper {
         /// </summary>
         public override queuewin LoadqueuewinByWinNumber(string input_WinNumber)
         {
-            // As with the WinID form, a missing row and a logged read error both end in this
-            // ExSys.
+            // As with the WinID form, only a missing row ends in this ExSys.
             queuewin result = TryLoadqueuewinByWinNumber(input_WinNumber);
             if (result == null)
             {

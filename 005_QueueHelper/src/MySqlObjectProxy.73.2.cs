@@ -432,9 +432,10 @@ namespace Queue.Helper
 			}}			
 			catch(Exception exp)
 			{
-				// Exceptions raised while reading are logged rather than rethrown. The caller then
-				// gets whatever obj held at that point, which may be null or a row read earlier.
+				// Exceptions raised while reading are logged and then rethrown, so the caller never
+				// gets a partly filled object.
 				Log.Error(exp);
+				throw;
 			}			
 			finally 
 			{
@@ -454,8 +455,7 @@ namespace Queue.Helper
         {
 			queuewin obj = this.TryLoadqueuewinByWinID(input_WinID);
 
-			// A read failure that Try logged also arrives here as null, so it is reported as a
-			// missing counter.
+			// A read failure that Try logged is rethrown, so null here means no row matched.
 			if ( null == obj )
 				throw new ExSys("The queuewin does not exist!" 
 				+	"\r\nWinID: " + input_WinID.ToString()
@@ -531,9 +531,9 @@ namespace Queue.Helper
 			}}			
 			catch(Exception exp)
 			{
-				// Exceptions are logged and swallowed. obj keeps whatever was assigned before the
-				// failure.
+				// Exceptions are logged and rethrown, so no partly filled obj is returned.
 				Log.Error(exp);
+				throw;
 			}			
 			finally 
 			{
