@@ -141,10 +141,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Any exception while reading rows is logged and swallowed. The rows added before
-				// it are still returned, so the caller gets a shorter list with nothing to show
-				// that reading stopped early.
+				// Any exception while reading rows is logged and passed on to the caller, so a
+				// list that stopped early is never returned as if complete.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -153,8 +153,7 @@ namespace Queue.Helper
 				rdr.Close();
 			}
 
-			// The list is empty when nothing matched, and also when the first row failed to map.
-			// Callers cannot tell these two cases apart.
+			// The list is empty only when nothing matched. A row that fails to map throws instead.
 			return list;
 		}
 		
@@ -269,9 +268,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// A mapping failure on any row ends the read. The rows gathered so far are
-				// returned.
+				// A mapping failure on any row ends the read. It is logged and passed on to the
+				// caller.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -390,8 +390,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Logged and swallowed. A partial list is returned.
+				// Logged and passed on to the caller.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -514,8 +515,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// A row that fails to map stops the loop. Earlier rows are still returned.
+				// A row that fails to map stops the loop. The error is logged and passed on.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
