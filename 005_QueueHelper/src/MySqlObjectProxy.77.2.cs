@@ -491,7 +491,7 @@ namespace Queue.Helper
         public override int Updatequeuewin2servertypeByWinID_TypeID(queuewin2servertype obj)
         {
             string s;
-            s = @"UPDATE `queuewin2servertype` SET 
+            s = @"UPDATE `queuewin2servertype` SET `WinID`=@WinID
 				   				WHERE `WinID`=@WinID AND `TypeID`=@TypeID";
 
             MySqlCommand cmd = new MySqlCommand(s.Replace("@", "?"), conn, trans);
