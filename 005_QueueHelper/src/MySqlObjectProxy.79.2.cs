@@ -170,9 +170,9 @@ namespace Queue.Helper {
 			}
 			catch (Exception x)
 			{
-				// Read and mapping errors are only logged here, not rethrown. The caller sees
-				// whatever obj held when the error hit, which may be null.
+				// Read and mapping errors are logged here and then passed on to the caller.
 				LogHelper.Log.Error(x);
+				throw;
 			}
 			finally
 			{
