@@ -37,7 +37,7 @@ namespace Queue.Helper
                 {
                     filter = filter.Substring(3);
                 }
-                sqlBld.Append("WHERE " + filter);
+                sqlBld.Append("WHERE " + filter + " ");
             }
             if (!string.IsNullOrEmpty(sort))
             {
@@ -264,7 +264,7 @@ namespace Queue.Helper
         {
             StringBuilder sqlBld = new StringBuilder();
             sqlBld.Append("select * from queueyytime where TypeId=@TypeId AND " +
-                "((StartTime>=@StartTime AND StartTime<@EndTime) Or (EndTime>@StartTime AND EndTime<=@EndTime)) AND Record=1");
+                "(StartTime<@EndTime AND EndTime>@StartTime) AND Record=1");
             MySqlCommand cmd = new MySqlCommand(sqlBld.ToString().Replace("@", "?"), conn, trans);
             MySqlParameter para = new MySqlParameter("TypeId", typeId);
             para.MySqlDbType = MySqlDbType.String;
@@ -507,7 +507,7 @@ namespace Queue.Helper
                 foreach (PropertyInfo prop in ps)
                 {
 
-                    string val = prop.GetValue(item, null).ToString();
+                    string val = Convert.ToString(prop.GetValue(item, null));
                     if (prop.PropertyType == typeof(string))
                     {
                         string name = "p" + paras.Count;
