@@ -481,10 +481,10 @@ namespace Queue.Helper
 
                 }
             } catch (Exception ex) {
-                // Exceptions raised while reading are logged and not rethrown. The returned list
-                // then holds only the rows mapped before the failure, and the caller receives it
-                // the same way as a complete result.
+                // Exceptions raised while reading are logged and then rethrown, so the caller
+                // never receives the rows mapped before the failure as if they were complete.
                 Log.Error(ex);
+                throw;
             } finally {
                 // Runs on success and on failure alike. Without it, conn would stay tied to this
                 // reader and later commands on it would fail.
