@@ -17,7 +17,7 @@ namespace Queue.Helper{
 
             // Returns every service type whose PlayerID equals the argument. No match gives an
             // empty list, never null. An error thrown by ExecuteReader reaches the caller. An
-            // error while reading rows is logged, and the rows completed before it are returned.
+            // error while reading rows is logged and then rethrown to the caller.
             IDbCommand command;
             // The SQL is written with @ placeholders and rewritten to the ? prefix before it runs.
             // Replace changes every @ in the text, so the SQL must contain no other literal @.
@@ -170,10 +170,9 @@ namespace Queue.Helper{
             }
             catch (Exception ex)
             {
-                // The error is logged and not rethrown. Reading stops at the failing row, and ls
-                // keeps the rows added before it. For example, a failure on the fourth row returns
-                // a list of three.
+                // The error is logged and rethrown, so the caller never receives a partial list.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -181,8 +180,7 @@ namespace Queue.Helper{
                 // next command even after a logged error.
                 dataReader.Close();
             }
-            // An empty list can mean no matching rows or a failure on the first row. Only the log
-            // tells the two apart.
+            // An empty list means no matching rows.
             return ls;
 
         }
@@ -339,9 +337,9 @@ namespace Queue.Helper{
             }
             catch (Exception ex)
             {
-                // The error is logged and swallowed, and ls keeps every row completed before the
-                // failure.
+                // The error is logged and rethrown, so no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -359,8 +357,8 @@ namespace Queue.Helper{
         {
 
             // Returns every service type whose NextTypeID equals the argument. An empty list means
-            // no match or an early read failure. Errors from ExecuteReader propagate, and read
-            // errors are logged.
+            // no match. Errors from ExecuteReader propagate, and read
+            // errors are logged and rethrown.
             IDbCommand command;
             // The WHERE clause compares with =. Rows whose NextTypeID is NULL are never returned
             // by this query, because = with NULL is never true in SQL.
@@ -502,9 +500,9 @@ namespace Queue.Helper{
             }
             catch (Exception ex)
             {
-                // The error is logged and not rethrown. The rows read before the failure are
-                // returned as if the read had completed.
+                // The error is logged and rethrown, so no partial list is returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
