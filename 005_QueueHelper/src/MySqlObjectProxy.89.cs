@@ -152,10 +152,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // An error while reading rows, such as a failed cast below, is logged and not
-                // rethrown. The caller then gets the rows read before the failure, with no sign
-                // that the list is incomplete.
+                // An error while reading rows, such as a failed cast above, is logged and
+                // rethrown, so the caller never receives an incomplete list.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -164,8 +164,7 @@ namespace Queue.Helper
                 // stays open.
                 reader.Close();
             }
-            // The result is never null: no matching rows, or a failure on the first row, both give
-            // an empty list.
+            // The result is never null: no matching rows give an empty list.
             return items;
         }
         /// <summary>
@@ -249,7 +248,7 @@ namespace Queue.Helper
                 {
                     queueservertype entity = new queueservertype();
                     // Each cast must agree with its type-name argument. A mismatch stops the read
-                    // at this row and keeps only the rows before it.
+                    // at this row and the error reaches the caller.
                     entity.TypeID = (string)GetValueByReaderFieldName(reader, "TypeID", "string");
                     entity.GroupID = (string)GetValueByReaderFieldName(reader, "GroupID", "string");
                     entity.GroupName = (string)GetValueByReaderFieldName(reader, "GroupName", "string");
@@ -309,8 +308,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The error is logged and swallowed, so the caller may get a shortened list.
+                // The error is logged and rethrown, so the caller never gets a shortened list.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -399,7 +399,7 @@ namespace Queue.Helper
                 {
                     queueservertype entity = new queueservertype();
                     // Each cast must agree with its type-name argument. A mismatch stops the read
-                    // at this row and keeps only the rows before it.
+                    // at this row and the error reaches the caller.
                     entity.TypeID = (string)GetValueByReaderFieldName(reader, "TypeID", "string");
                     entity.GroupID = (string)GetValueByReaderFieldName(reader, "GroupID", "string");
                     entity.GroupName = (string)GetValueByReaderFieldName(reader, "GroupName", "string");
@@ -459,8 +459,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The error is logged and swallowed, so the caller may get a shortened list.
+                // The error is logged and rethrown, so the caller never gets a shortened list.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
