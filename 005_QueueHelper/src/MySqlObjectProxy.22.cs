@@ -12,8 +12,7 @@ namespace Queue.Helper
 	/// <summary>
 	/// Data access for queueclient rows in MySQL. Each load method returns every row whose one
 	/// column equals the argument. The search returns the full match count plus one page. Errors
-	/// while reading rows are logged and swallowed, so callers get whatever was mapped before the
-	/// failure.
+	/// while reading rows are logged and rethrown, so callers never get a partial result.
 	/// </summary>
 	public partial class MySqlObjectProxy : ObjectProxy
 	{
@@ -85,15 +84,15 @@ namespace Queue.Helper
 					obj.T2 = (DateTime)GetValueByReaderFieldName(reader,"T2","DateTime");
 					obj.T3 = (DateTime)GetValueByReaderFieldName(reader,"T3","DateTime");
                     // A row is added only after all seventeen fields have mapped. A failure
-                    // mid-row drops that row and every later one.
+                    // mid-row goes to the caller through the catch below.
                     objs.Add(obj);
                 }
             }
             catch (Exception e)
             {
-                // The error is logged and not rethrown, and the list keeps the rows read so far.
-                // An empty list can therefore mean either no match or a failure on the first row.
+                // The error is logged and rethrown, so an empty list means no match.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -164,6 +163,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -232,6 +232,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -301,6 +302,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -369,6 +371,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -437,6 +440,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -548,8 +552,9 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Total may already be set here while Objs holds only part of the page.
+                // Logged and rethrown, so a Total with only part of the page is never returned.
                 LogHelper.Log.Error(e);
+                throw;
             }
 			finally
             {

@@ -55,14 +55,14 @@ p_Phone.MySqlDbType = MySqlDbType.String;
 cmd.Parameters.Add(p_Phone);
 			
 			// Rows are collected here, so the caller always gets a list, never null. It is empty
-			// when nothing matches or when the first row fails to read.
+			// when nothing matches.
 			List<queueclient> results = new List<queueclient>();
 			
 			// ExecuteReader sits outside the try, so a failure to run the query, such as a bad
 			// connection or SQL error, goes to the caller instead of being logged here.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// A failure while reading rows is logged and swallowed. The caller then gets only the
-			// rows read before the failing one, with no sign that the list is short.
+			// A failure while reading rows is logged and then passed on to the caller, so a short
+			// list is never returned as if it were complete.
 			try
 			{
 				while(reader.Read())
@@ -98,6 +98,7 @@ cmd.Parameters.Add(p_Phone);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -106,7 +107,7 @@ cmd.Parameters.Add(p_Phone);
 				// connection, so leaving this one open would block later calls that use conn.
 				reader.Close();
 			}
-			// Returns the list even after a logged read failure. See the note at the try.
+			// Returns the list only when every row was read. See the note at the try.
 			return results;
 		}
 
@@ -153,7 +154,7 @@ cmd.Parameters.Add(p_IsBack);
 			// Errors from running the query reach the caller. Only errors during row reading are
 			// logged below.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// Reading errors are logged and swallowed, so the caller gets the rows read so far.
+			// Reading errors are logged and rethrown, so the caller never gets a partial list.
 			try
 			{
 				while(reader.Read())
@@ -183,6 +184,7 @@ cmd.Parameters.Add(p_IsBack);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -233,7 +235,7 @@ cmd.Parameters.Add(p_WXID);
 			
 			// A query execution failure is not caught here and reaches the caller.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// Failures while reading rows are logged, and the rows gathered so far are still
+			// Failures while reading rows are logged and rethrown, so no partial list is
 			// returned.
 			try
 			{
@@ -263,6 +265,7 @@ cmd.Parameters.Add(p_WXID);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -313,7 +316,7 @@ cmd.Parameters.Add(p_C1);
 			
 			// Execution errors escape to the caller. Only errors during reading are logged below.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// A failed row ends the read. Earlier rows are kept, and later rows are not read.
+			// A failed row ends the read, and the error is passed on to the caller.
 			try
 			{
 				while(reader.Read())
@@ -342,6 +345,7 @@ cmd.Parameters.Add(p_C1);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -391,7 +395,7 @@ cmd.Parameters.Add(p_C2);
 			
 			// Execution errors escape to the caller. Only errors during reading are logged below.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// Reading errors are logged, and a possibly partial list is returned.
+			// Reading errors are logged and rethrown, so a partial list is never returned.
 			try
 			{
 				while(reader.Read())
@@ -420,6 +424,7 @@ cmd.Parameters.Add(p_C2);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -469,7 +474,7 @@ cmd.Parameters.Add(p_C3);
 			
 			// Execution errors escape to the caller. Only errors during reading are logged below.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// Reading errors are logged, and a possibly partial list is returned.
+			// Reading errors are logged and rethrown, so a partial list is never returned.
 			try
 			{
 				while(reader.Read())
@@ -498,6 +503,7 @@ cmd.Parameters.Add(p_C3);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -549,7 +555,7 @@ cmd.Parameters.Add(p_N1);
 			
 			// Execution errors escape to the caller. Only errors during reading are logged below.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// Reading errors are logged, and a possibly partial list is returned.
+			// Reading errors are logged and rethrown, so a partial list is never returned.
 			try
 			{
 				while(reader.Read())
@@ -578,6 +584,7 @@ cmd.Parameters.Add(p_N1);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -626,7 +633,7 @@ cmd.Parameters.Add(p_N2);
 			
 			// Execution errors escape to the caller. Only errors during reading are logged below.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// Reading errors are logged, and a possibly partial list is returned.
+			// Reading errors are logged and rethrown, so a partial list is never returned.
 			try
 			{
 				while(reader.Read())
@@ -655,6 +662,7 @@ cmd.Parameters.Add(p_N2);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -704,7 +712,7 @@ cmd.Parameters.Add(p_N3);
 			
 			// Execution errors escape to the caller. Only errors during reading are logged below.
 			MySqlDataReader reader = cmd.ExecuteReader();
-			// Reading errors are logged, and a possibly partial list is returned.
+			// Reading errors are logged and rethrown, so a partial list is never returned.
 			try
 			{
 				while(reader.Read())
@@ -733,6 +741,7 @@ cmd.Parameters.Add(p_N3);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
