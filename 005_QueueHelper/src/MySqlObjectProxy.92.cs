@@ -166,9 +166,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// The error is logged and not rethrown. The caller receives the rows mapped before
-				// the failure, returned the same way as a full result.
+				// The error is logged and rethrown, so the caller never receives the rows mapped
+				// before the failure as if they were a full result.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -318,8 +319,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Logged and swallowed, so the rows read so far are returned as the result.
+				// Logged and rethrown, so the rows read so far are never returned as the result.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -467,8 +469,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Logged and swallowed; the partial list is returned as if complete.
+				// Logged and rethrown; a partial list is never returned as if complete.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
