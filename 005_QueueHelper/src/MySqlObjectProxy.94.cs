@@ -84,8 +84,8 @@ namespace Queue.Helper
 			};
 			foreach (IDataParameter p in sps)
 				cmd.Parameters.Add(p);
-			// Created before reading starts, so an empty result, or a failure on the first row,
-			// still returns an empty list rather than null.
+			// Created before reading starts, so an empty result still returns an empty list
+			// rather than null.
 			List<queueservertype> ary = new List<queueservertype>();
 			// ExecuteReader sits outside the try block, so a failed query (a bad column name, a
 			// lost connection) reaches the caller unlogged. Only errors raised while reading rows
@@ -162,10 +162,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// An exception on any row ends the loop and is only logged. The method then
-				// returns the rows mapped before the failure, so the caller gets a shorter list
-				// with no sign that reading stopped early.
+				// An exception on any row ends the loop. It is logged and then passed on to the
+				// caller, so a shorter list is never returned as if it were complete.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -314,8 +314,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Logs the error and returns the rows read before it, which may be a partial list.
+				// Logs the error and passes it on to the caller.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -459,8 +460,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// A mid-read failure leaves only the rows mapped so far in the returned list.
+				// A mid-read failure is logged and passed on to the caller.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
