@@ -14,8 +14,8 @@ namespace Queue.Helper
                 #region "表 queueservertype 的查询操作之LoadqueueservertypesByAllowCallCount"
         /// <summary>
         /// Returns every service type whose AllowCallCount equals the argument. The result is an
-        /// empty list, not null, when no row matches. Query errors reach the caller, while errors
-        /// during row mapping are only logged.
+        /// empty list, not null, when no row matches. Query errors reach the caller, and errors
+        /// during row mapping are logged and then rethrown.
         /// </summary>
         public override List<queueservertype> LoadqueueservertypesByAllowCallCount(int input_AllowCallCount)
         {
@@ -92,7 +92,7 @@ namespace Queue.Helper
             param_LoadqueueservertypesByAllowCallCount_AllowCallCount.MySqlDbType = MySqlDbType.Int32;
             cmd_LoadqueueservertypesByAllowCallCount.Parameters.Add(param_LoadqueueservertypesByAllowCallCount_AllowCallCount);
 
-            // Created before the read so an empty or failed read still returns a list.
+            // Created before the read so an empty read still returns a list.
             List<queueservertype> result_list = new List<queueservertype>();
             // Outside the try on purpose. A bad SQL text, a closed connection or a server error
             // while executing throws to the caller and is not logged here. Once the reader exists,
@@ -179,9 +179,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallows any exception raised while reading or mapping. The caller then gets the
-                // rows collected so far and cannot tell this from a complete result.
+                // Logs any exception raised while reading or mapping and rethrows it, so the caller
+                // never gets a partial result that looks complete.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -198,7 +199,7 @@ namespace Queue.Helper
         /// <summary>
         /// Returns every service type whose RecallCount equals the argument. This follows the same
         /// rules as the AllowCallCount query: empty list on no match, execution errors thrown,
-        /// mapping errors logged with a partial list.
+        /// mapping errors logged and rethrown.
         /// </summary>
         public override List<queueservertype> LoadqueueservertypesByRecallCount(int input_RecallCount)
         {
@@ -335,16 +336,17 @@ namespace Queue.Helper
                     item.IsbwUser = (byte)GetValueByReaderFieldName(reader_LoadqueueservertypesByRecallCount, "IsbwUser", "byte");
                     item.AutoYYCount = (int)GetValueByReaderFieldName(reader_LoadqueueservertypesByRecallCount, "AutoYYCount", "int");
 
-                    // Only fully mapped rows are added. Earlier rows are kept if a later row
-                    // fails.
+                    // Only fully mapped rows are added. A later row that fails throws to the
+                    // caller.
                     result_list.Add(item);
                 }
             }
             catch (Exception ex)
             {
-                // Logs and continues to return whatever was read, so a partial result looks like a
-                // normal one to the caller.
+                // Logs and rethrows, so a partial result is never returned as a normal one to the
+                // caller.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -505,8 +507,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Swallowed after logging, so the caller gets the rows read before the failure.
+                // Rethrown after logging, so the caller never gets only the rows read before the
+                // failure.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
