@@ -58,6 +58,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -112,6 +113,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -163,6 +165,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -214,6 +217,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -268,6 +272,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -319,6 +324,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -370,6 +376,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -425,6 +432,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				Log.Error(ex);
+				throw;
 			}
 			finally
 			{

@@ -41,8 +41,7 @@ namespace Queue.Helper
 					command.Parameters.Add(parameter);
 			List<queueprintconfig> _list=new List<queueprintconfig>();
 			// ExecuteReader sits outside the try, so a failure here reaches the caller. Failures
-			// while reading rows are only logged, and the caller gets whatever rows were read
-			// before the failure.
+			// while reading rows are logged and rethrown, so a partial list is never returned.
 			MySqlDataReader reader_db = command.ExecuteReader();
 			try
 			{
@@ -66,6 +65,7 @@ namespace Queue.Helper
 			catch(Exception e)
 			{
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -103,7 +103,7 @@ namespace Queue.Helper
 					command.Parameters.Add(parameter);
 			List<queueprintconfig> _list=new List<queueprintconfig>();
 			// This read works the same way as LoadqueueprintconfigsByT2: opening errors propagate,
-			// reading errors are logged, and partial results are returned.
+			// reading errors are logged and rethrown.
 			MySqlDataReader reader_db = command.ExecuteReader();
 			try
 			{
@@ -127,6 +127,7 @@ namespace Queue.Helper
 			catch(Exception e)
 			{
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -223,9 +224,9 @@ namespace Queue.Helper
 			}
 			catch(Exception e)
 			{
-				// If the failure happens before the count is read, Total keeps its default and
-				// Objs may be empty or partly filled.
+				// Logged and rethrown, so no partial page or default Total is returned.
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{

@@ -13,8 +13,8 @@ namespace Queue.Helper
 	{
         /// <summary>
         /// Loads every row whose Content equals the given value, mapping all columns. If nothing
-        /// matches, the list is empty. A read or conversion error is logged, and the rows read up
-        /// to that point are returned.
+        /// matches, the list is empty. A read or conversion error is logged and then passed on to
+        /// the caller.
         /// </summary>
         public override List<queueprintconfig> LoadqueueprintconfigsByContent(string input_Content)
         {
@@ -49,7 +49,7 @@ namespace Queue.Helper
                     var obj = new queueprintconfig();
                     // Each value is cast from the object returned for the named column. If the
                     // column type does not match the cast, the cast throws. The error is then
-                    // logged, and reading stops at that row.
+                    // logged and passed on, and reading stops at that row.
                     obj.ID = (string)GetValueByReaderFieldName(reader, "ID", "string");
                     obj.Content = (string)GetValueByReaderFieldName(reader, "Content", "string");
                     obj.C1 = (string)GetValueByReaderFieldName(reader, "C1", "string");
@@ -66,9 +66,10 @@ namespace Queue.Helper
             }
             catch (Exception err)
             {
-                // The error is not rethrown, so callers cannot tell a failed read from a short
-                // result.
+                // The error is logged and then passed on, so callers can tell a failed read from a
+                // short result.
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -127,6 +128,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -183,6 +185,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -239,6 +242,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -296,6 +300,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -352,6 +357,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -408,6 +414,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -466,6 +473,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -522,6 +530,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -578,6 +587,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -588,8 +598,7 @@ namespace Queue.Helper
 
         /// <summary>
         /// Runs a filtered, paged search and returns the total number of matching rows together
-        /// with one page of them. Read errors are logged and whatever was read before the error is
-        /// returned.
+        /// with one page of them. Read errors are logged and then passed on to the caller.
         /// </summary>
         public override SearchModel<queueprintconfig> Searchqueueprintconfig(Search_queueprintconfig args)
         {
@@ -686,9 +695,10 @@ namespace Queue.Helper
             }
             catch (Exception err)
             {
-                // If a failure happens partway through, Objs keeps the rows already added, and
-                // Total may still be set even though fewer rows come back.
+                // If a failure happens partway through, the error is logged and then passed on to
+                // the caller instead of returning a partial page.
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
