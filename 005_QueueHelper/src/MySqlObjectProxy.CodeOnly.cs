@@ -33,12 +33,15 @@ namespace Queue.Helper
 SELECT SQL_CALC_FOUND_ROWS
 	qa.InWorkTime, 
 	qa.AfterWorkTime,
-	quser.UserName,
+	qu.UserName,
 	qgroup.GroupName
 FROM
 	queueattendance qa
+JOIN queueuser qu ON qa.`Code` = qu.Account
 JOIN queueservergroup qgroup ON qu.GroupID = qgroup.ID");
             List<MySqlParameter> parameters = new List<MySqlParameter>();
+            parameters.Add(new MySqlParameter("starttime", starttime));
+            parameters.Add(new MySqlParameter("endtime", endtime));
             //是否限制科研室
             if (groupname != null && groupname.Count > 0)
             {
@@ -67,6 +70,7 @@ JOIN queueservergroup qgroup ON qu.GroupID = qgroup.ID");
             }
             sql.Append(@"
 LEFT JOIN queuewin win ON w2u.WinID = win.WinID
+WHERE DATE(qa.InWorkTime) >= DATE(@starttime) AND DATE(qa.AfterWorkTime) <= DATE(@endtime)
 GROUP BY
 
     qu.UserName
@@ -77,9 +81,11 @@ ORDER BY
             sql.Append(long.Parse(origin));
             sql.Append(",");
             sql.Append(long.Parse(limit));
+            sql.Append("; SELECT FOUND_ROWS() AS 'total';");
             MySqlCommand cmd = new MySqlCommand(sql.ToString().Replace("@", "?"), conn, trans);
             foreach (MySqlParameter param in parameters)
                 cmd.Parameters.Add(param);
+            int total = 0;
             JObject tbobject = new JObject();
             JArray tbarray = new JArray();
             using (MySqlDataReader reader = cmd.ExecuteReader())
@@ -94,8 +100,11 @@ ORDER BY
 
                     tbarray.Add(data);
                 }
+                while (reader.NextResult())
+                    while (reader.Read())
+                        total = Convert.ToInt32(GetValueByReaderFieldName(reader, "total", "int"));
             }
-            tbobject.Add(new JProperty("Total", tbarray.Count));
+            tbobject.Add(new JProperty("Total", total));
             tbobject.Add(new JProperty("Data", tbarray));
             return tbobject;
         }
@@ -276,7 +285,8 @@ JOIN
             sql.Append(long.Parse(limit));
             sql.Append(" ; SELECT FOUND_ROWS() AS 'total'; ");
             DateTime tmp_start = DateTime.Parse(start);
-            DateTime tmp_end = DateTime.Parse(end).AddDays(1);
+            DateTime tmp_end = DateTime.Parse(end);
+            tmp_end = tmp_end < DateTime.MaxValue.Date ? tmp_end.AddDays(1) : DateTime.MaxValue.Date.AddSeconds(86399);
             MySqlCommand cmd = new MySqlCommand(sql.ToString().Replace("@", "?"), conn, trans);
             MySqlParameter param0 = new MySqlParameter("start1", tmp_start);
             param0.MySqlDbType = MySqlDbType.DateTime;
