@@ -530,9 +530,10 @@ namespace Queue.Helper
 				}
 			} catch(Exception e)
 			{
-				// An error while reading rows is logged and swallowed. The list keeps the rows
-				// read before it, so a failure looks like a shorter result to the caller.
+				// An error while reading rows is logged and then rethrown to the caller, so a
+				// partial list is never returned as the full result.
 				Log.Error(e);
+				throw;
 			}
 			finally {
 				// MySql.Data allows one open reader per connection. Closing it here frees conn for
@@ -601,9 +602,10 @@ namespace Queue.Helper
 				}
 			} catch(Exception e)
 			{
-				// As in Loadqueueclients, rows read before the error are returned, and the caller
-				// cannot tell this from a smaller match.
+				// As in Loadqueueclients, the error is logged and rethrown, so a partial match
+				// is never returned.
 				Log.Error(e);
+				throw;
 			}
 			finally {
 				// Frees the connection for the next reader even when reading failed.
