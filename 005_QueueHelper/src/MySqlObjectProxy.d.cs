@@ -67,8 +67,8 @@ namespace Queue.Helper
 				MySqlParameter EndTimep = new MySqlParameter("EndTime", input_EndTime);
 				EndTimep.MySqlDbType = MySqlDbType.Datetime;
 				cmd.Parameters.Add(EndTimep);
-				// The list is created before reading starts, so rows read before a failure are
-				// still returned.
+				// The list is created before reading starts. A failure while reading throws to the
+				// caller after logging.
 				List<queuerecordhis_bak> list = new List<queuerecordhis_bak>();
 
             // This call sits outside the try. A bad query, closed connection or mismatched
@@ -132,9 +132,9 @@ namespace Queue.Helper
             }
             catch (Exception err)
             {
-                // The error is logged and swallowed. The caller cannot tell a partial list from a
-                // complete one.
+                // The error is logged and rethrown, so the caller never receives a partial list.
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -143,8 +143,8 @@ namespace Queue.Helper
                 reader.Close();
             }
 
-            // The result is never null. No match, or a failure on the first row, gives an empty
-            // list. Row order is whatever the server returns, since there is no ORDER BY.
+            // The result is never null. No match gives an empty list. Row order is whatever the
+            // server returns, since there is no ORDER BY.
             return list;
 		}
 		
@@ -204,7 +204,7 @@ namespace Queue.Helper
 				List<queuerecordhis_bak> list = new List<queuerecordhis_bak>();
 
             // Outside the try: query failures throw to the caller unlogged, while read failures
-            // below are logged and give a partial list.
+            // below are logged and rethrown.
             MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
@@ -259,9 +259,9 @@ namespace Queue.Helper
             }
             catch (Exception err)
             {
-                // Logged and swallowed, as in the other loaders. Rows read before the error are
-                // still returned.
+                // Logged and rethrown, as in the other loaders. No partial list is returned.
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -384,9 +384,9 @@ namespace Queue.Helper
             }
             catch (Exception err)
             {
-                // Swallowed after logging, so a caller receives the rows read so far with no error
-                // signal.
+                // Rethrown after logging, so a caller never receives a partial list.
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -509,8 +509,9 @@ namespace Queue.Helper
             }
             catch (Exception err)
             {
-                // Logged and swallowed. The returned list may be partial.
+                // Logged and rethrown. No partial list is returned.
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
