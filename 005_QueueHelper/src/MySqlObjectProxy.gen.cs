@@ -10,7 +10,7 @@ namespace Queue.Helper {
 	/// transaction is committed by its owner. Write methods return the affected row count reported
 	/// by ExecuteNonQuery.
 	/// </summary>
-	public class MySqlObjectProxy : ObjectProxy {
+	public partial class MySqlObjectProxy : ObjectProxy {
 		private MySqlConnection conn;
 		private MySqlTransaction trans;
 
@@ -415,8 +415,8 @@ namespace Queue.Helper {
 		}
 
 		/// <summary>
-		/// Returns null when no row matches, or when reading fails. The column list must match the
-		/// names passed to GetValueByReaderFieldName below.
+		/// Returns null when no row matches; a read error is logged and rethrown. The column list
+		/// must match the names passed to GetValueByReaderFieldName below.
 		/// </summary>
 		public override queueuser TryLoadqueueuserByUserID(string input_UserID) {
 			string strSql=
@@ -481,6 +481,7 @@ namespace Queue.Helper {
 			}
 			}catch(Exception ex){
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}finally{
 				// The reader is closed on every path because the connection is shared by all
 				// commands in this class. A second command cannot run on it while a reader is
@@ -492,8 +493,7 @@ namespace Queue.Helper {
 		}
 
 		/// <summary>
-		/// Throwing form of TryLoadqueueuserByUserID. A null result, whether from no row or from a
-		/// logged read error, becomes ExSys.
+		/// Throwing form of TryLoadqueueuserByUserID. A null result, from no row, becomes ExSys.
 		/// </summary>
 		public override queueuser LoadqueueuserByUserID(string input_UserID) {
 			queueuser obj = TryLoadqueueuserByUserID(input_UserID);
@@ -566,6 +566,7 @@ namespace Queue.Helper {
 			}
 			}catch(Exception ex){
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}finally{
 				// The reader must be closed before the shared connection can run another command.
 				dr.Close();
