@@ -79,6 +79,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -155,6 +156,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -229,6 +231,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -304,6 +307,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -378,6 +382,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -452,6 +457,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -542,7 +548,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_T3);
 			
 
-			// Any database error, such as a duplicate ID, propagates to the caller unlike the read
+			// Any database error, such as a duplicate ID, propagates to the caller, as in the read
 			// methods.
 			return cmd.ExecuteNonQuery();
 		}

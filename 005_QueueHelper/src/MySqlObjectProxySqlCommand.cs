@@ -56,7 +56,7 @@ namespace Queue.Helper
 							item.Description	= (string)this.GetValueByReaderFieldName(reader, "Description", "string");
 							// Each cast unboxes the returned object, so it must hold exactly that
 							// type. Any other type throws InvalidCastException, which ends the
-							// loop through the catch with the rows read so far.
+							// loop and is logged and rethrown by the catch.
 							item.Score	= (int)this.GetValueByReaderFieldName(reader, "Score", "int");
 							item.C1	= (string)this.GetValueByReaderFieldName(reader, "C1", "string");
 							item.C2	= (string)this.GetValueByReaderFieldName(reader, "C2", "string");
@@ -73,10 +73,10 @@ namespace Queue.Helper
 					}
 					catch (Exception ex)
 					{
-						// The error is logged and not rethrown, so the caller gets the rows mapped
-						// before the failure, possibly none, and cannot tell this from a short
-						// result.
+						// The error is logged and rethrown, so the caller never receives a
+						// partial list that looks like a short result.
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -88,7 +88,7 @@ namespace Queue.Helper
 				}
 			}
 
-			// Never null. An empty list means no match or a read failure logged above.
+			// Never null. An empty list means no match.
 			return items;
 
 		}
@@ -148,6 +148,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -212,6 +213,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -276,6 +278,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -342,6 +345,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -406,6 +410,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -470,6 +475,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -538,6 +544,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -602,6 +609,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
@@ -666,6 +674,7 @@ namespace Queue.Helper
 					catch (Exception ex)
 					{
 						LogHelper.Log.Error(ex);
+						throw;
 					}
 					finally
 					{
