@@ -87,7 +87,7 @@ namespace Queue.Helper
 
                     // Unboxing with (int) succeeds only if the returned object is a boxed int.
                     // Another boxed type throws InvalidCastException, and null throws
-                    // NullReferenceException. The catch below turns either into a shortened list.
+                    // NullReferenceException. The catch below logs either and passes it to the caller.
                     // The same holds for the decimal and DateTime fields.
                     obj.Level = (int)GetValueByReaderFieldName(myReader, "Level", "int");
 
@@ -126,10 +126,11 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Any error stops reading at that row. Rows read before it are returned and later
-                // rows are skipped, so the caller cannot tell a partial result from a complete one
-                // except through the log. Example: if row 3 of 5 fails, 2 records are returned.
+                // Any error stops reading at that row. It is logged and rethrown, so the caller
+                // never receives a partial result as if it were complete. Example: if row 3 of 5
+                // fails, the caller gets that row's exception.
                 LogHelper.Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -240,6 +241,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -347,6 +349,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -453,6 +456,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -559,6 +563,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -670,6 +675,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -777,6 +783,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
 			finally
 			{
