@@ -124,7 +124,7 @@ namespace Queue.Helper
 
 	}
 
-	public abstract class ObjectProxy
+	public abstract partial class ObjectProxy
 	{
 			
 		/// <summary>
