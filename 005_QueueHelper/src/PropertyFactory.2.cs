@@ -18,7 +18,7 @@ namespace Queue.Helper
         /// <param name="property">属性</param>
         public SetterWrapper(PropertyInfo property)
         {
-            var setMethod = property.GetSetMethod();
+            var setMethod = property.GetSetMethod(true);
             _setter = (Action<TTarget, TValue>)Delegate.CreateDelegate(typeof(Action<TTarget, TValue>), null, setMethod);
         }
 
