@@ -12,9 +12,9 @@ namespace Queue.Helper {
         /// </summary>
         /// <param name = "property">实例的属性</param>
         public SetterWrapper(PropertyInfo property) {
-            var info = property.GetSetMethod();
-            // GetSetMethod() returns only a public setter; the delegate is open, taking the
-            // instance as its first argument.
+            var info = property.GetSetMethod(true);
+            // GetSetMethod(true) returns a private or internal setter as well; the delegate is
+            // open, taking the instance as its first argument.
             _setter = (Action<TTarget, TValue>)Delegate.CreateDelegate(typeof(Action<TTarget, TValue>), null, info);
         }
 
@@ -44,9 +44,11 @@ namespace Queue.Helper {
                     NTrace.LogError("从 {0} 类型到 {1} 类型的强制转换失败", val.GetType().Name, t.Name);
                     Type type = typeof(Convert);
                     // The Convert method name comes from the type name, e.g. Int32 gives
-                    // Convert.ToInt32(object).
+                    // Convert.ToInt32(object); a nullable uses its underlying type, and an enum
+                    // goes through Enum.ToObject.
+                    t = Nullable.GetUnderlyingType(t) ?? t;
                     string MethodName = string.Format("To{0}", t.Name);
-                    to = (TValue)type.GetMethod(MethodName, BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, new Type[] { typeof(Object) }, null).Invoke(null, new object[] { val });
+                    to = t.IsEnum ? (TValue)Enum.ToObject(t, val) : (TValue)type.GetMethod(MethodName, BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, new Type[] { typeof(Object) }, null).Invoke(null, new object[] { val });
                 }
             }
             _setter((TTarget)target, to);
