@@ -60,7 +60,7 @@ namespace Queue.Helper{
 					obj.Job = (string)GetValueByReaderFieldName(reader, "Job", "string");
 					obj.PowerID = (string)GetValueByReaderFieldName(reader, "PowerID", "string");
 					// Each cast must agree with the type name passed, or the row fails and the
-					// loop stops with what it has.
+					// error reaches the caller.
 					obj.Level = (int)GetValueByReaderFieldName(reader, "Level", "int");
 					obj.PhotoHash = (string)GetValueByReaderFieldName(reader, "PhotoHash", "string");
 					obj.Photo = (byte[])GetValueByReaderFieldName(reader, "Photo", "byte[]");
@@ -77,9 +77,10 @@ namespace Queue.Helper{
 					objs.Add(obj);
 				}
 			}catch(Exception ex){
-				// A failure while reading or casting a row is logged and not rethrown, so the
-				// caller gets the rows read so far and cannot tell them from a full result.
+				// A failure while reading or casting a row is logged and rethrown, so the
+				// caller never mistakes the rows read so far for a full result.
 				LogHelper.Log.Error(ex);
+				throw;
 			}finally{
 				// Closing the reader frees the shared connection for the next command. The
 				// connection itself stays open because it is owned outside this method.
@@ -152,6 +153,7 @@ namespace Queue.Helper{
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error(ex);
+				throw;
 			}finally{
 				reader.Close();
 			}
@@ -221,6 +223,7 @@ namespace Queue.Helper{
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error(ex);
+				throw;
 			}finally{
 				reader.Close();
 			}
@@ -290,6 +293,7 @@ namespace Queue.Helper{
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error(ex);
+				throw;
 			}finally{
 				reader.Close();
 			}
@@ -416,9 +420,10 @@ namespace Queue.Helper{
 					rtn.Objs.Add(obj);
 				}
 			} catch (Exception ex) {
-				// Like the loaders, this logs and returns whatever was filled in, so Total may be
-				// set while Objs holds only part of the page.
+				// This logs the error and rethrows it, so a partly filled page is never
+				// returned.
 				LogHelper.Log.Error(ex);
+				throw;
 			} finally {
 				reader.Close();
 			}
