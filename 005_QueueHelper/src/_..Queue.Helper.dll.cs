@@ -119,10 +119,10 @@ namespace Queue.Helper {
                 }
             }
             catch (Exception ex) {
-                // Mapping errors are logged and not rethrown. The method then returns whatever OBJ
-                // holds at this point: null if no row was reached, otherwise the object as filled
-                // so far.
+                // Mapping errors are logged and rethrown, so a partly filled object is never
+                // returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally {
                 // Closing in finally frees the connection. Connector/NET allows one open reader
