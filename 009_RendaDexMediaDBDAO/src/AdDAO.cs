@@ -218,7 +218,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
                                                             DbHelper.MakeInParameter("@state", System.Data.DbType.String, 64, "checked"),
                                                             DbHelper.MakeInParameter("@checkUserId", System.Data.DbType.String, 64, userID),
-                                                            DbHelper.MakeInParameter("@checkTime", System.Data.DbType.Date, 50, dateTime)
+                                                            DbHelper.MakeInParameter("@checkTime", System.Data.DbType.DateTime, 50, dateTime)
                                                        };
             // The id parameters come first, followed by the shared state, user and time
             // parameters, all in one array for the single command.
@@ -242,7 +242,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters ={
                                   DbHelper.MakeInParameter("@state", System.Data.DbType.String,64,"checkfailed"),
                                   DbHelper.MakeInParameter("@unCheckUserId", System.Data.DbType.String,64,userID),
-                                  DbHelper.MakeInParameter("@unCheckTime", System.Data.DbType.Date,50,dateTime)
+                                  DbHelper.MakeInParameter("@unCheckTime", System.Data.DbType.DateTime,50,dateTime)
                                };
             idParameters.AddRange(parameters);
             return DbHelper.ExecuteNonQuery(connection, CommandType.Text, strSql.ToString(), idParameters.ToArray());
@@ -263,7 +263,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters ={
                                   DbHelper.MakeInParameter("@state", System.Data.DbType.String,64,"unchecked"),
                                   DbHelper.MakeInParameter("@resubmitUserId", System.Data.DbType.String,64,userID),
-                                  DbHelper.MakeInParameter("@resubmitTime", System.Data.DbType.Date,50,dateTime)
+                                  DbHelper.MakeInParameter("@resubmitTime", System.Data.DbType.DateTime,50,dateTime)
                                };
             idParameters.AddRange(parameters);
             return DbHelper.ExecuteNonQuery(connection, CommandType.Text, strSql.ToString(), idParameters.ToArray());
