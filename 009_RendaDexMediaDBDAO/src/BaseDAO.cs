@@ -68,7 +68,7 @@ namespace RendaDex.Media.DBDAO
         {
             object result = Field(table, fieldName, key, keyValue, connection);
             System.DateTime finalResult = defaultValue;
-            finalResult = System.Convert.ToDateTime(result);
+            if (result != null && !(result is System.DBNull)) finalResult = System.Convert.ToDateTime(result);
             return finalResult;
 
         }
@@ -87,7 +87,7 @@ namespace RendaDex.Media.DBDAO
         {
             object result = Field(table, fieldName, key, keyValue, connection);
             int finalResult = defaultValue;
-            finalResult = System.Convert.ToInt32(result);
+            if (result != null && !(result is System.DBNull)) finalResult = System.Convert.ToInt32(result);
             return finalResult;
 
         }
@@ -105,7 +105,7 @@ namespace RendaDex.Media.DBDAO
         {
             object result = Field(table, fieldName, key, keyValue, connection);
             long finalResult = defaultValue;
-            finalResult = System.Convert.ToInt64(result);
+            if (result != null && !(result is System.DBNull)) finalResult = System.Convert.ToInt64(result);
             return finalResult;
 
         }
