@@ -89,7 +89,7 @@ namespace RendaDex.Media.DBDAO
            
             DbParameter[] paras = { DbHelper.MakeInParameter("@id", DbType.Int64,64, model.dbID ),
                                   DbHelper.MakeInParameter("@ip",  DbType.String,64, model.Ip ),
-                                  DbHelper.MakeInParameter("@port", DbType.String,4, model.Port ),
+                                  DbHelper.MakeInParameter("@port", DbType.String,50, model.Port ),
                                   DbHelper.MakeInParameter("@name",DbType.String,200,model.Name ),
                                   DbHelper.MakeInParameter("@remark",  DbType.String,1000, model.Remark ),
                                   DbHelper.MakeInParameter("@lastModifiedUser", DbType.String,200, model.LastModifiedUser ),
