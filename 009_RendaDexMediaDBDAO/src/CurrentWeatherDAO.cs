@@ -35,7 +35,7 @@ namespace RendaDex.Media.DBDAO
                    DbHelper.MakeInParameter("@windDirection", DbType.String, 20, model.WindDirection), 
                    DbHelper.MakeInParameter("@windLevel", DbType.Int32, 4, model.WindLevel),
                    DbHelper.MakeInParameter("@humidity", DbType.String, 64, model.Humidity),
-                   DbHelper.MakeInParameter("@temperature", DbType.Int32, 4, model.Temperature),
+                   DbHelper.MakeInParameter("@temperature", DbType.String, 10, model.Temperature),
                    DbHelper.MakeInParameter("@collectTime", DbType.DateTime, 0, model.CollectTime),
                    DbHelper.MakeInParameter("@issueTime", DbType.DateTime, 0, model.IssueTime),
                    DbHelper.MakeInParameter("@displayName", DbType.String, 64, model.DisplayName)
