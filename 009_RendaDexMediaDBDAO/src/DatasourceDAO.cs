@@ -133,11 +133,11 @@ namespace RendaDex.Media.DBDAO
             string sql = "update datasource set name=@name,src=@src,remarks=@remarks,type=@type,status=@status,time=@time where id=@id";
             DbParameter[] parameters ={
                                            DbHelper.MakeInParameter("@id",DbType.String,64,model.Id),
-                                           DbHelper.MakeInParameter("@name",DbType.String,64,model.Name),
-                                           DbHelper.MakeInParameter("@src",DbType.String,64,model.Src),
-                                           DbHelper.MakeInParameter("@remarks",DbType.String,200,model.Remarks),
-                                           DbHelper.MakeInParameter("@type",DbType.String,30,model.Type),
-                                           DbHelper.MakeInParameter("@status",DbType.String,10,model.Status),
+                                           DbHelper.MakeInParameter("@name",DbType.String,128,model.Name),
+                                           DbHelper.MakeInParameter("@src",DbType.String,128,model.Src),
+                                           DbHelper.MakeInParameter("@remarks",DbType.String,500,model.Remarks),
+                                           DbHelper.MakeInParameter("@type",DbType.String,128,model.Type),
+                                           DbHelper.MakeInParameter("@status",DbType.String,32,model.Status),
                                            DbHelper.MakeInParameter("@time",DbType.String,64,model.Time)
                                       };
             return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters) == 1;
@@ -220,7 +220,7 @@ namespace RendaDex.Media.DBDAO
             sql.Append("select * ");
             sql.Append(" from {datasource} ");
             if (!string.IsNullOrEmpty(filter))
-                sql.Append("where " + filter);
+                sql.Append("where " + filter + " ");
             if (!string.IsNullOrEmpty(sort))
                 sql.Append(string.Format("order by {0} {1} ", sort, direction));
             if (limit != 0)
