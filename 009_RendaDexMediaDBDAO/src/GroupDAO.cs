@@ -189,7 +189,7 @@ namespace RendaDex.Media.DBDAO
             sbSQL.Append("select count(*)  from {group} ");
             if (string.IsNullOrEmpty(parentId))
             {
-                sbSQL.Append("where parentId is Null");
+                sbSQL.Append("where parentId is null or parentId=''");
             }
             else
                 sbSQL.Append(" where parentId = @parentId");
@@ -336,7 +336,7 @@ namespace RendaDex.Media.DBDAO
 
         public IList<GroupModel> FindGroupByParentId(string parentId, DbConnection conn)
         {
-            string sql = "select g.id,g.parentId,g.code,g.name,g.[desc],g.remark  from {group} as g inner join group_user_ref as ref on g.id=ref.groupId where g.parentId=@parentId";
+            string sql = "select g.id,g.parentId,g.code,g.name,g.[desc],g.remark  from {group} as g where g.parentId=@parentId";
             sql = PrepareSql(sql);
 
             DbParameter[] paramObjects = {
@@ -427,10 +427,6 @@ namespace RendaDex.Media.DBDAO
                 StringBuilder sql = new StringBuilder();
                 sql.Append("select g.id,g.parentId,g.code,g.name,g.[desc],g.remark  ");
                 sql.Append("from {group} as g ");
-                // The left join keeps children that no user is linked to. A child linked to
-                // several users comes back once per link, and each of those rows is added and
-                // descended into.
-                sql.Append("left join group_user_ref as ref on g.id=ref.groupId ");
                 sql.Append("where g.parentId=@parentId");
                 DbParameter[] paramObjects = {
                                                  DbHelper.MakeInParameter("@parentId",DbType.String,64,id)
