@@ -122,6 +122,7 @@ namespace RendaDex.Media.DBDAO
                     ModifyTime = Convert.IsDBNull(dr["modifyTime"]) ? DateTime.Now : DateTime.Parse(dr["modifyTime"].ToString())
                 });
             }
+            dr.Close();
             return hospitalInfoList;
         }
 
@@ -260,6 +261,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
                 });
 
             }
+            dr.Close();
             return categoryInfo;
         }
 
@@ -298,6 +300,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
                 });
 
             }
+            dr.Close();
             return categoryInfo;
         }
 
@@ -491,6 +494,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
 
                 });
             }
+            dr.Close();
             return Group;
         }
 
@@ -618,6 +622,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
                     Name = (Convert.IsDBNull(dr["name"]) ? "" : dr["name"].ToString()) + (dr["belong"].ToString().Equals("0") ? "（全院）" : "()"),
                 });
             }
+            dr.Close();
             return group;
         }
 
@@ -642,6 +647,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
                     Name = (Convert.IsDBNull(dr["name"]) ? "" : dr["name"].ToString()) + (dr["belong"].ToString().Equals("0") ? "（全院）" : "（" + dr["wardname"].ToString() + "）"),
                 });
             }
+            dr.Close();
             return group;
         }
         /// <summary>
@@ -667,6 +673,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
                     Name = Convert.IsDBNull(dr["name"]) ? "" : dr["name"].ToString() + (dr["belong"].ToString().Equals("0") ? "（全院）" : "（" + dr["wardname"].ToString() + "）")
                 });
             }
+            dr.Close();
             return group;
         }
 
@@ -704,6 +711,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
                     // MAX over no rows is NULL, which becomes 0. Siblings with 1, 2 and 5 give 5.
                     maxOrderNo = Convert.IsDBNull(dr["MaxOrderNo"]) ? 0 : Convert.ToInt32(dr["MaxOrderNo"]);
                 }
+                dr.Close();
             }
             #endregion
             return maxOrderNo;
@@ -730,6 +738,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
                 {
                     maxOrderNo = Convert.IsDBNull(dr["MaxOrderNo"]) ? 0 : Convert.ToInt32(dr["MaxOrderNo"]);
                 }
+                dr.Close();
             }
             #endregion
             return maxOrderNo;

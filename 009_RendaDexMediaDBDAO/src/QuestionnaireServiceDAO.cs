@@ -121,6 +121,7 @@ namespace RendaDex.Media.DBDAO
                     ModifyTime = Convert.IsDBNull(reader["modify_time"]) ? DateTime.Now : DateTime.Parse(reader["modify_time"].ToString()),
                 });
             }
+            reader.Close();
             return list;
         }
 
@@ -620,6 +621,7 @@ namespace RendaDex.Media.DBDAO
             {
                 model.CheckWord = Convert.IsDBNull(reader2["check_word"]) ? "" : reader2["check_word"].ToString();
             }
+            reader2.Close();
             return model;
         }
 
