@@ -83,6 +83,7 @@ namespace RendaDex.Media.DBDAO
                     ledSend.Len = string.IsNullOrEmpty(dr["len"].ToString()) ? 0 : Convert.ToInt32(dr["len"].ToString());
                     ledSend.Priority = string.IsNullOrEmpty(dr["priority"].ToString()) ? 0 : Convert.ToInt32(dr["priority"].ToString());
                     ledSend.Order = string.IsNullOrEmpty(dr["order"].ToString()) ? 0 : Convert.ToInt32(dr["order"].ToString());
+                    ledSend.BeginTime = dr["beginTime"] == DBNull.Value ? DateTime.Now : (DateTime)dr["beginTime"];
                     ledSend.Batch = dr["batch"].ToString();
                     ledSendList.Add(ledSend);
                 }
@@ -131,6 +132,7 @@ namespace RendaDex.Media.DBDAO
                     ledSend.Len = string.IsNullOrEmpty(dr["len"].ToString()) ? 0 : Convert.ToInt32(dr["len"].ToString());
                     ledSend.Priority = string.IsNullOrEmpty(dr["priority"].ToString()) ? 0 : Convert.ToInt32(dr["priority"].ToString());
                     ledSend.Order = string.IsNullOrEmpty(dr["order"].ToString()) ? 0 : Convert.ToInt32(dr["order"].ToString());
+                    ledSend.BeginTime = dr["beginTime"] == DBNull.Value ? DateTime.Now : (DateTime)dr["beginTime"];
                     ledSend.Batch = dr["batch"].ToString();
                     ledSendList.Add(ledSend);
                 }
@@ -167,6 +169,7 @@ namespace RendaDex.Media.DBDAO
                     ledSend.Len = string.IsNullOrEmpty(dr["len"].ToString()) ? 0 : Convert.ToInt32(dr["len"].ToString());
                     ledSend.Priority = string.IsNullOrEmpty(dr["priority"].ToString()) ? 0 : Convert.ToInt32(dr["priority"].ToString());
                     ledSend.Order = string.IsNullOrEmpty(dr["order"].ToString()) ? 0 : Convert.ToInt32(dr["order"].ToString());
+                    ledSend.BeginTime = dr["beginTime"] == DBNull.Value ? DateTime.Now : (DateTime)dr["beginTime"];
                     ledSend.Batch = dr["batch"].ToString();
                     ledSendList.Add(ledSend);
                 }
@@ -204,6 +207,7 @@ namespace RendaDex.Media.DBDAO
                     ledSend.Len = string.IsNullOrEmpty(dr["len"].ToString()) ? 0 : Convert.ToInt32(dr["len"].ToString());
                     ledSend.Priority = string.IsNullOrEmpty(dr["priority"].ToString()) ? 0 : Convert.ToInt32(dr["priority"].ToString());
                     ledSend.Order = string.IsNullOrEmpty(dr["order"].ToString()) ? 0 : Convert.ToInt32(dr["order"].ToString());
+                    ledSend.BeginTime = dr["beginTime"] == DBNull.Value ? DateTime.Now : (DateTime)dr["beginTime"];
                     ledSend.Batch = dr["batch"].ToString();
                     ledSendList.Add(ledSend);
                 }
