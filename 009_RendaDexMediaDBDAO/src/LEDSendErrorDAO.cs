@@ -27,7 +27,7 @@ namespace RendaDex.Media.DBDAO
                               DbHelper.MakeInParameter("@LedName", DbType.String, 64,model.LedName),
                               DbHelper.MakeInParameter("@ProgramName", DbType.String, 128, model.ProgramName),
                               DbHelper.MakeInParameter("@ErrorType", DbType.String, 64,model.ErrorType),
-                              DbHelper.MakeInParameter("@ErrorContent", DbType.String,16,model.ErrorContent),
+                              DbHelper.MakeInParameter("@ErrorContent", DbType.String,0,model.ErrorContent),
                               DbHelper.MakeInParameter("@CreatedTime", DbType.DateTime,50,model.CreatedTime)
                               };
             int rows = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(strSql), parameters);
