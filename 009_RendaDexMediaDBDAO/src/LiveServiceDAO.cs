@@ -85,7 +85,7 @@ namespace RendaDex.Media.DBDAO
             // to 30. Defaults come first within each belong value, then ward type and ward order.
             dataSB.AppendFormat(" order by WMCG.belong, WMCG.is_default desc,WMW.type, WMW.order_no,WMW.ward_code limit {0},{1}", start, limit);
 
-            DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(dataSB));
+            using (DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(dataSB)))
             while (dr.Read())
             {
                 ChannelGroupModel model = new ChannelGroupModel()
@@ -162,7 +162,7 @@ namespace RendaDex.Media.DBDAO
             // channels are listed.
             sb.AppendFormat("select distinct WMC.id,WMC.channel_name from wm_channel WMC left outer join wm_channel_group_detail WMCGD on WMC.id=WMCGD.channel_id where WMC.id not in(select channel_id from wm_channel_group_detail where channel_group_id = '{0}') and WMC.enable = 1 order by WMC.order_no,WMC.channel_name", Escape(groupId));
 
-            DbDataReader dr = DbHelper.ExecuteReader(conneciton, CommandType.Text, sb.ToString());
+            using (DbDataReader dr = DbHelper.ExecuteReader(conneciton, CommandType.Text, sb.ToString()))
             while (dr.Read())
             {
                 channelInfos.Add(new ChannelInfoModel
@@ -187,7 +187,7 @@ namespace RendaDex.Media.DBDAO
             // AddGroupChannelRel stores from i.
             sb.AppendFormat("select WMC.id,WMC.channel_name from wm_channel WMC left outer join wm_channel_group_detail WMCGD on WMC.id=WMCGD.channel_id where WMCGD.channel_group_id = '{0}' and WMC.enable = 1 order by WMCGD.order_no,WMC.channel_name", Escape(groupId));
 
-            DbDataReader dr = DbHelper.ExecuteReader(conneciton, CommandType.Text, sb.ToString());
+            using (DbDataReader dr = DbHelper.ExecuteReader(conneciton, CommandType.Text, sb.ToString()))
             while (dr.Read())
             {
                 channelInfos.Add(new ChannelInfoModel
@@ -261,7 +261,7 @@ namespace RendaDex.Media.DBDAO
             }
             dataSB.AppendFormat(" order by order_no, name,create_time desc limit {0},{1}", start, limit);
 
-            DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(dataSB));
+            using (DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(dataSB)))
             while (dr.Read())
             {
                 ChannelCategoryModel model = new ChannelCategoryModel()
@@ -352,7 +352,7 @@ namespace RendaDex.Media.DBDAO
             }
             dataSB.AppendFormat(" order by order_no, name,create_time desc limit {0},{1}", start, limit);
 
-            DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(dataSB));
+            using (DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(dataSB)))
             while (dr.Read())
             {
                 ChannelServerModel model = new ChannelServerModel()
@@ -482,7 +482,7 @@ namespace RendaDex.Media.DBDAO
             // order_no and then name.
             dataSB.AppendFormat(" order by WMC.order_no,WMC.channel_name,WMC.create_time desc limit {0},{1}", start, limit);
 
-            DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(dataSB));
+            using (DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(dataSB)))
             while (dr.Read())
             {
                 ChannelInfoModel model = new ChannelInfoModel()
