@@ -105,6 +105,7 @@ namespace RendaDex.Media.DBDAO
                     ModifyTime = Convert.IsDBNull(reader["modify_time"]) ? DateTime.Now : DateTime.Parse(reader["modify_time"].ToString())
                 });
             }
+            reader.Close();
             return result;
         }
 
@@ -259,6 +260,7 @@ namespace RendaDex.Media.DBDAO
                     ModifyTime = Convert.IsDBNull(reader["modify_time"]) ? DateTime.Now : DateTime.Parse(reader["modify_time"].ToString())
                 });
             }
+            reader.Close();
             return result;
         }
 
@@ -306,8 +308,8 @@ namespace RendaDex.Media.DBDAO
         public bool ModifyGroupInfo(OnDemandGroupModel model, string userId, DbConnection connection)
         {
             StringBuilder sb = new StringBuilder();
-            sb.AppendFormat("update wm_vod_cate_group set name='{1}',belong='{2}',ward_code='{3}',order_no='{4}',modify_id='{5}',modify_time=NOW() where id='{0}'",
-                            EscapeSqlValue(model.Id), EscapeSqlValue(model.Name), EscapeSqlValue(model.Belong), EscapeSqlValue(model.WardCode), model.OrderNo == "" ? "null" : EscapeSqlValue(model.OrderNo), EscapeSqlValue(userId));
+            sb.AppendFormat("update wm_vod_cate_group set name='{1}',belong='{2}',ward_code='{3}',order_no={4},modify_id='{5}',modify_time=NOW() where id='{0}'",
+                            EscapeSqlValue(model.Id), EscapeSqlValue(model.Name), EscapeSqlValue(model.Belong), EscapeSqlValue(model.WardCode), model.OrderNo == "" ? "null" : "'" + EscapeSqlValue(model.OrderNo) + "'", EscapeSqlValue(userId));
             return int.Parse(DbHelper.ExecuteNonQuery(connection, CommandType.Text, sb.ToString()).ToString()) > 0;
         }
 
@@ -365,6 +367,7 @@ namespace RendaDex.Media.DBDAO
                     Name = (Convert.IsDBNull(reader["name"]) ? "" : reader["name"].ToString())+((reader["belong"].ToString()).Equals("0") ?"（全院）" : "()"),
                 });
             }
+            reader.Close();
             return list;
         }
 
@@ -385,6 +388,7 @@ namespace RendaDex.Media.DBDAO
             {
                 wmFilmId = Convert.IsDBNull(reader["id"]) ? "" : reader["id"].ToString();
             }
+            reader.Close();
             return wmFilmId;
         }
 
@@ -408,6 +412,7 @@ namespace RendaDex.Media.DBDAO
                     Name = (Convert.IsDBNull(reader["name"]) ? "" : reader["name"].ToString()) + ((reader["belong"].ToString()).Equals("0") ? "（全院）" : "（" + reader["wardname"].ToString() + "）"),
                 });
             }
+            reader.Close();
             return list;
         }
 
@@ -432,6 +437,7 @@ namespace RendaDex.Media.DBDAO
                     Name = Convert.IsDBNull(reader["name"]) ? "" : reader["name"].ToString() + ((reader["belong"].ToString()).Equals("0") ? "（全院）" : "（"+reader["wardname"].ToString()+"）"),
                 });
             }
+            reader.Close();
             return list;
         }
 
@@ -892,6 +898,7 @@ namespace RendaDex.Media.DBDAO
                 filmModel.StateCode = Convert.IsDBNull(reader["state_code"]) ? "" : reader["state_code"].ToString();
                 filmModel.StateDesc = Convert.IsDBNull(reader["state_code"]) ? "" : reader["state_desc"].ToString();
             }
+            reader.Close();
             return filmModel;
         }
 
@@ -1095,6 +1102,7 @@ namespace RendaDex.Media.DBDAO
                 {
                     maxOrderNo =Convert.IsDBNull(reader["MaxOrderNo"])? 0: Convert.ToInt32(reader["MaxOrderNo"]);
                 }
+                reader.Close();
             }
             return maxOrderNo;
         }
@@ -1164,6 +1172,7 @@ namespace RendaDex.Media.DBDAO
                 {
                     maxOrderNo = Convert.IsDBNull(reader["MaxOrderNo"]) ? 0 : Convert.ToInt32(reader["MaxOrderNo"]);
                 }
+                reader.Close();
             }
             return maxOrderNo;
         }
@@ -1184,6 +1193,7 @@ namespace RendaDex.Media.DBDAO
             {
                 maxOrderNo = Convert.IsDBNull(reader["MaxOrderNo"]) ? 0 : Convert.ToInt32(reader["MaxOrderNo"]);
             }
+            reader.Close();
             return maxOrderNo;
         }
 
