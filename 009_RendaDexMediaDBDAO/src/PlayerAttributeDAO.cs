@@ -364,14 +364,16 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters ={
                 DbHelper.MakeInParameter("@did", DbType.String, 50, deviceId)
             };
+            string id = null;
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(sql), parameters))
             {
                 if (reader.Read())
                 {
-                    string id = reader["id"].ToString();
-                    return UpdateAttributesByPid(id, keys, values, connection);
+                    id = reader["id"].ToString();
                 }
             }
+            if (id != null)
+                return UpdateAttributesByPid(id, keys, values, connection);
             return false;
         }
 
