@@ -670,8 +670,9 @@ namespace RendaDex.Media.DBDAO
                 string deviceId = args[0];
                 int state = Convert.ToInt32(args[1]);
                 int variation = Convert.ToInt32(args[2]);
-                DateTime actionTime = DateTime.Now;
-                DateTime.TryParse(args[3], out actionTime);
+                DateTime actionTime;
+                if (args.Length < 4 || !DateTime.TryParse(args[3], out actionTime))
+                    actionTime = DateTime.Now;
                 //主程序不允许修改屏状态
                 string sqlHost = "update player set state = ?state,variation=?v where deviceId = ?did";
                 string sqlScreen = "update player set state = ?state,variation=?v,refreshTime=?refreshTime where deviceId = ?did";
