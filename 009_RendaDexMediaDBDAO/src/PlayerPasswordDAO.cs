@@ -164,7 +164,7 @@ namespace RendaDex.Media.DBDAO
             }
             else
             {
-                sql = string.Format("select a.deviceid as deviceid ,a.lastPassword,a.lasttime,a.password,a.createtime,a.enable,b.name as pname  from player as b left join {0} as a  on a.deviceid=b.deviceid", TABLE_NAME);
+                sql = string.Format("select a.deviceid as deviceid ,a.lastPassword,a.lasttime,a.password,a.createtime,a.enable,b.name as pname  from player as b join {0} as a  on a.deviceid=b.deviceid", TABLE_NAME);
             }
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text,
                 PrepareSql(sql), parameterList.ToArray()))
