@@ -192,7 +192,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {                                                                 
                                        DbHelper.MakeInParameter("@id", DbType.String,50,newId),
                                         DbHelper.MakeInParameter("@mac", DbType.String,50,model.Mac),
-                                        DbHelper.MakeInParameter("@packageName", DbType.String,50,model.PackageName),
+                                        DbHelper.MakeInParameter("@packageName", DbType.String,1000,model.PackageName),
                                         DbHelper.MakeInParameter("@createTime", DbType.DateTime,50, model.CreateTime),
                                         DbHelper.MakeInParameter("@finishTime", DbType.DateTime,50, model.FinishTime),
                                         DbHelper.MakeInParameter("@state",DbType.Int32,50, model.State),
