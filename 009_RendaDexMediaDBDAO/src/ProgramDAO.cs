@@ -789,7 +789,7 @@ namespace RendaDex.Media.DBDAO
                     
 			};
 
-            return (1 == DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(strSql), parameters));
+            return (0 <= DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(strSql), parameters));
         }
 
     }
