@@ -73,7 +73,7 @@ namespace RendaDex.Media.DBDAO
                                         DbHelper.MakeInParameter("@begintime", DbType.DateTime,50, model.BeginTime),
                                         DbHelper.MakeInParameter("@endtime", DbType.DateTime,50, model.EndTime),
                                         DbHelper.MakeInParameter("@weeks",DbType.String,50, model.Weeks),
-                                        DbHelper.MakeInParameter("@deviceids",DbType.String,50,model.DeviceIds)
+                                        DbHelper.MakeInParameter("@deviceids",DbType.String,Math.Max(50, (model.DeviceIds ?? string.Empty).Length),model.DeviceIds)
 	                                   
                                      };
 
@@ -94,8 +94,8 @@ namespace RendaDex.Media.DBDAO
                                            DbHelper.MakeInParameter("@begintime",DbType.DateTime,50,model.BeginTime),
                                            DbHelper.MakeInParameter("@endtime",DbType.DateTime,50,model.EndTime),
                                            DbHelper.MakeInParameter("@weeks",DbType.String,50,model.Weeks),
-                                           DbHelper.MakeInParameter("@deviceids",DbType.String,50,model.DeviceIds),
-                                       DbHelper.MakeInParameter("@playerIds",DbType.String,50,model.PlayerIds)};
+                                           DbHelper.MakeInParameter("@deviceids",DbType.String,Math.Max(50, (model.DeviceIds ?? string.Empty).Length),model.DeviceIds),
+                                       DbHelper.MakeInParameter("@playerIds",DbType.String,Math.Max(50, (model.PlayerIds ?? string.Empty).Length),model.PlayerIds)};
 
             return 1 == DbHelper.ExecuteNonQuery(connection,CommandType.Text, PrepareSql(strSql), parameters);
         }
