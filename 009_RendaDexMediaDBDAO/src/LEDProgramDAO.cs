@@ -229,7 +229,7 @@ namespace RendaDex.Media.DBDAO
                                              DbHelper.MakeInParameter("@id",DbType.String,50,pcId),
                                             DbHelper.MakeInParameter("@programId",DbType.String,50,programId),
                                             DbHelper.MakeInParameter("@order",DbType.Int32,50,i),
-                                            DbHelper.MakeInParameter("@content",DbType.String,50,lstContent[i]),
+                                            DbHelper.MakeInParameter("@content",DbType.String,2000,lstContent[i]),
                                             DbHelper.MakeInParameter("@remark",DbType.String,50,string.Empty)
                                            }; 
                 #endregion

@@ -45,7 +45,7 @@ namespace RendaDex.Media.DBDAO
 															 DbHelper.MakeInParameter("@id", DbType.String, 50, id),
                                                              DbHelper.MakeInParameter("@templateId", DbType.String, 50, programId),
                                                              DbHelper.MakeInParameter("@order", DbType.Int32, 50, i),
-                                                             DbHelper.MakeInParameter("@content", DbType.String, 50, contentList[i]),
+                                                             DbHelper.MakeInParameter("@content", DbType.String, 2000, contentList[i]),
                                                              DbHelper.MakeInParameter("@remark", DbType.String, 50, ""),
 															 
 														 };
