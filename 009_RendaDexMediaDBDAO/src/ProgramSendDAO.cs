@@ -238,8 +238,8 @@ namespace RendaDex.Media.DBDAO
             if (!string.IsNullOrEmpty(filter))
                 sb.Append("where " + filter);
             sb.Append(" order by ps.beginTime, ps.name, playerName ");
-            if (!string.IsNullOrEmpty(sort))
-                sb.Append(string.Format(" ,{0} {1}", sort, direction));
+            if (!string.IsNullOrEmpty(sort) && sort.All(ch => char.IsLetterOrDigit(ch) || ch == '_' || ch == '.'))
+                sb.Append(string.Format(" ,{0} {1}", sort, "desc".Equals(direction, StringComparison.OrdinalIgnoreCase) ? "desc" : "asc"));
             List<ProgramSendModel> retList = new List<ProgramSendModel>();
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(sb)))
             {
@@ -292,8 +292,8 @@ namespace RendaDex.Media.DBDAO
             sb.Append(" on ps.deviceId = p.deviceId ");
             if (!string.IsNullOrEmpty(filter))
                 sb.Append("where " + filter);
-            if (!string.IsNullOrEmpty(sort))
-                sb.Append(string.Format(" order by {0} {1}", sort, direction));
+            if (!string.IsNullOrEmpty(sort) && sort.All(ch => char.IsLetterOrDigit(ch) || ch == '_' || ch == '.'))
+                sb.Append(string.Format(" order by {0} {1}", sort, "desc".Equals(direction, StringComparison.OrdinalIgnoreCase) ? "desc" : "asc"));
             sb.Append(string.Format(" limit {0},{1}", start, limit));
             List<ProgramSendModel> retList = new List<ProgramSendModel>();
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(sb)))

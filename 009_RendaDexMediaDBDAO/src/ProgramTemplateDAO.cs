@@ -223,7 +223,11 @@ namespace RendaDex.Media.DBDAO
             sql.Append(" left join category as c ");
             sql.Append(" on p.categoryId=c.id ");
             //添加排序语句
-            if (!string.IsNullOrEmpty(sort)) sql.Append(string.Format(" order by {0} {1}", sort, direction));
+            if (!string.IsNullOrEmpty(sort) && sort.All(ch => char.IsLetterOrDigit(ch) || ch == '_' || ch == '.'))
+            {
+                string dir = string.Equals(direction, "desc", StringComparison.OrdinalIgnoreCase) ? "desc" : (string.Equals(direction, "asc", StringComparison.OrdinalIgnoreCase) ? "asc" : string.Empty);
+                sql.Append(string.Format(" order by {0} {1}", sort, dir));
+            }
             //添加数量限制语句
             sql.Append(string.Format(" limit {0},{1}", start, limit));
             //定义响应类型
