@@ -65,6 +65,7 @@ namespace RendaDex.Media.DBDAO
             if (queue != null)
             {
                 queue.IsSend = model.IsSend;
+                queue.Number = model.Number;
                 queue.CreateTime = model.CreateTime;
                 queue.Business = model.Business;
                 queue.Window = model.Window;
@@ -152,7 +153,7 @@ namespace RendaDex.Media.DBDAO
 
             if (!string.IsNullOrEmpty(filter)) sql.Append("where " + filter);
             //添加排序语句
-            if (!string.IsNullOrEmpty(sort)) sql.Append(string.Format(" order by {0} {1}", sort, direction));
+            if (!string.IsNullOrEmpty(sort) && sort.All(ch => char.IsLetterOrDigit(ch) || ch == '_' || ch == '.')) sql.Append(string.Format(" order by {0} {1}", sort, "desc".Equals(direction, StringComparison.OrdinalIgnoreCase) ? "desc" : "asc"));
             //添加数量限制语句
             sql.Append(string.Format(" limit {0},{1}", start, limit));
 
