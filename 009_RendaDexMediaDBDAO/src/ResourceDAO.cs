@@ -29,7 +29,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 					DbHelper.MakeInParameter("@id", DbType.Int64, 64, model.Id),
 					DbHelper.MakeInParameter("@name", DbType.String, 64, model.Name),
-					DbHelper.MakeInParameter("@path", DbType.String, 200,model.Path.ToLower()),
+					DbHelper.MakeInParameter("@path", DbType.String, 1000,model.Path.ToLower()),
 					DbHelper.MakeInParameter("@size", DbType.Int64, 8, model.Size),
 					DbHelper.MakeInParameter("@ext", DbType.String, 20, model.Extension),
 					DbHelper.MakeInParameter("@cat", DbType.String, 50, model.Category),
@@ -55,7 +55,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 					DbHelper.MakeInParameter("@id", DbType.Int64, 8, model.Id),
 					DbHelper.MakeInParameter("@name", DbType.String, 64, model.Name),
-					DbHelper.MakeInParameter("@path", DbType.String,200, model.Path.ToLower()),
+					DbHelper.MakeInParameter("@path", DbType.String,1000, model.Path.ToLower()),
 					DbHelper.MakeInParameter("@size", DbType.Int64, 8, model.Size),
 					DbHelper.MakeInParameter("@ext", DbType.String, 20, model.Extension),
 					DbHelper.MakeInParameter("@cat", DbType.String, 50, model.Category),
