@@ -148,7 +148,7 @@ namespace RendaDex.Media.DBDAO
 
             strSql.Append("select id,name,state from role ");
             if (!string.IsNullOrEmpty(filter))
-                strSql.Append("where " + filter);
+                strSql.Append("where " + filter + " ");
 
             string sortColumn = GetSortColumn(sort);
             if (!string.IsNullOrEmpty(sortColumn))
