@@ -56,7 +56,7 @@ namespace RendaDex.Media.DBDAO
             string sql = @"select role.id , role.name,role.state from role inner join role_user_ref on role.id=role_user_ref.roleId where role_user_ref.userId=@userId and role.state=@state ";
             
             DbParameter[] paras = { 
-                             DbHelper.MakeInParameter("@userId",DbType.String,1,userId), 
+                             DbHelper.MakeInParameter("@userId",DbType.String,64,userId), 
                              DbHelper.MakeInParameter("@state",DbType.String,1, enable?'1':'0')
                          };
 
@@ -430,9 +430,9 @@ namespace RendaDex.Media.DBDAO
             stringBuilder.Append(" from {user} ");
             if (!string.IsNullOrEmpty(filter))
                 stringBuilder.Append("where " + filter + " ");
-            if (!string.IsNullOrEmpty(sort))
-                stringBuilder.Append(string.Format("order by {0} {1} ", sort, direction));
-            if (start != 0 && limit != 0)
+            if (!string.IsNullOrEmpty(sort) && sort.All(ch => char.IsLetterOrDigit(ch) || ch == '_' || ch == '.'))
+                stringBuilder.Append(string.Format("order by {0} {1} ", sort, "desc".Equals(direction, StringComparison.OrdinalIgnoreCase) ? "desc" : "asc"));
+            if (limit != 0)
             {
                 stringBuilder.Append(string.Format("limit {0},{1}", start, limit));
             }
