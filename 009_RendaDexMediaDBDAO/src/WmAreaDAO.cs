@@ -205,6 +205,7 @@ namespace RendaDex.Media.DBDAO
                 }
                     );
             }
+            reader.Close();
             return list;
         }
 
@@ -232,6 +233,7 @@ namespace RendaDex.Media.DBDAO
                 }
                     );
             }
+            reader.Close();
             return list;
         }
 
@@ -259,6 +261,7 @@ namespace RendaDex.Media.DBDAO
                 }
                     );
             }
+            reader.Close();
             return list;
         }
 
@@ -284,6 +287,7 @@ namespace RendaDex.Media.DBDAO
                 }
                     );
             }
+            reader.Close();
             return list;
         }
 
@@ -528,6 +532,7 @@ namespace RendaDex.Media.DBDAO
                 };
                 list.Add(model);
             }
+            reader.Close();
             return list;
         }
 
