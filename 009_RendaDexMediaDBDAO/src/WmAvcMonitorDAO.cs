@@ -75,7 +75,7 @@ namespace RendaDex.Media.DBDAO
                 DbHelper.MakeInParameter("@ward_code", DbType.String, 50, model.WardCode),
                 DbHelper.MakeInParameter("@monitor_name", DbType.String, 0, model.MonitorName),
                 DbHelper.MakeInParameter("@address", DbType.String, 0, model.Address),
-                DbHelper.MakeInParameter("@order_no", DbType.Int32, 4, model.OrderNo == null ? 0 : int.Parse(model.OrderNo)) };
+                DbHelper.MakeInParameter("@order_no", DbType.Int32, 4, string.IsNullOrEmpty(model.OrderNo) ? 0 : int.Parse(model.OrderNo)) };
             return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sbSql), parms) > 0;
         }
 
@@ -91,7 +91,7 @@ namespace RendaDex.Media.DBDAO
                 DbHelper.MakeInParameter("@ward_code", DbType.String, 50, model.WardCode),
                 DbHelper.MakeInParameter("@monitor_name", DbType.String, 0, model.MonitorName),
                 DbHelper.MakeInParameter("@address", DbType.String, 0, model.Address),
-                DbHelper.MakeInParameter("@order_no", DbType.Int32, 4, model.OrderNo == null ? 0 : int.Parse(model.OrderNo)) };
+                DbHelper.MakeInParameter("@order_no", DbType.Int32, 4, string.IsNullOrEmpty(model.OrderNo) ? 0 : int.Parse(model.OrderNo)) };
             return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sbSql), parms) > 0;
         }
 
