@@ -32,8 +32,8 @@ namespace RendaDex.Media.DBDAO
             // the rows with an order number come first in ascending order. Rows without one
             // follow. Ties go to the newest first.
             sbSql.Append("SELECT a.* FROM wm_questionaire A WHERE "
-           + " A.state=2 and A.check_state = 2 and A.belong = 0 OR (A.belong = 1 AND A.ward_code IN "
-           + "(SELECT ward_code FROM wm_player_ward_ref  WHERE DeviceId = @deviceId)) "
+           + " A.state=2 and A.check_state = 2 and (A.belong = 0 OR (A.belong = 1 AND A.ward_code IN "
+           + "(SELECT ward_code FROM wm_player_ward_ref  WHERE DeviceId = @deviceId))) "
            + " ORDER BY A.belong , A.order_no is null, A.order_no, A.create_time desc  ");
             DbParameter[] dbParameters = { DbHelper.MakeInParameter("@deviceId", DbType.String, 50, deviceId) };
 
