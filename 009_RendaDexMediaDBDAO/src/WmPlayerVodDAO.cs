@@ -24,7 +24,7 @@ namespace RendaDex.Media.DBDAO
             StringBuilder sql = new StringBuilder();
             List<string> resourcePaths = new List<string>();
             List<string> videoIds = new List<string>();
-            sql.AppendFormat("SELECT a.*,b.name as VodCateName,d.duration,(select c.path from wm_film a,wm_resource c where a.icon_resource_id=c.resource_id and a.id='{0}') as icon,(select c.path from wm_film a,wm_film_video_ref b,wm_resource c where a.id=b.film_id and b.film_resource_id=c.resource_id and a.id='{0}') as resourcePath  from wm_film a LEFT JOIN wm_vod_category b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id where a.id='{0}'", Escape(FilmId));
+            sql.AppendFormat("SELECT a.*,b.name as VodCateName,d.duration,(select c.path from wm_film a,wm_resource c where a.icon_resource_id=c.resource_id and a.id='{0}') as icon,(select c.path from wm_film a,wm_film_video_ref b,wm_resource c where a.id=b.film_id and b.film_resource_id=c.resource_id and a.id='{0}' limit 1) as resourcePath  from wm_film a LEFT JOIN wm_vod_category b on a.vod_cate_id=b.id left join wm_film_video_ref c on a.id=c.film_id left join wm_resource d on c.film_resource_id=d.resource_id where a.id='{0}'", Escape(FilmId));
             Film theModle = new Film();
             
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, sql.ToString()))
