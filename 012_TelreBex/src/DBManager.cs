@@ -403,7 +403,7 @@ namespace TelreBex
             }
             var s = new Search_queuerecord();
             s.Info.PageIndex = 0;
-            s.Info.PageSize = 1;
+            s.Info.PageSize = MaxRecord;
             s.TypeID = tids;
             s.Info.OrderBy = "queueLevel desc,id";
             s.IsCallFrom = s.IsCallTo = 0;
