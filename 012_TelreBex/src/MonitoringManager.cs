@@ -51,6 +51,7 @@ namespace TelreBex
                         // even though the list reference may be the same.
                         grid.DataSource = null;
                         grid.DataSource = newlist;
+                        ApplyStatus(model.CallAddress, model.Status);
                         return;
                     }
                     var has = false;
@@ -71,29 +72,14 @@ namespace TelreBex
                             }
                             has = true;
                             // In-place updates write the localized status text into the cell. The
-                            // row's bound model keeps its old values, and so does any model added
-                            // below, whose Status stays the raw code.
+                            // row's bound model keeps its old values; a model added below gets its
+                            // status text and colour once it is bound.
                             grid["Status", i].Value = GetStatusText(model.Status);
                             grid["RefreshTime", i].Value = DateTime.Now.ToString();
                             grid["Ticket", i].Value = model.Ticket;
                             grid["Message", i].Value = model.Message;
                             grid["WinNumber", i].Value = model.WinNumber.ToString();
-                            var color = Color.Black;
-                            // Colour rules: E (timeout) is red, N and L (idle) are green, S
-                            // (processing) is blue, and every other status is black.
-                            switch (model.Status)
-                            {
-                                case "E":
-                                    color = Color.Red;
-                                    break;
-                                case "N":
-                                case "L":
-                                    color = Color.Green;
-                                    break;
-                                case "S":
-                                    color = Color.Blue;
-                                    break;
-                            }
+                            var color = GetStatusColor(model.Status);
                             // The colour is applied to every cell in the row so the whole row
                             // shows the status.
                             for (int j = 0; j < grid.ColumnCount; j++)
@@ -111,8 +97,30 @@ namespace TelreBex
                         // New addresses are appended and the list is re-sorted by CallAddress with
                         // an ordinal string sort, so for example "10" comes before "9".
                         list.Add(model);
+                        var colors = new Dictionary<string, Color>();
+                        for (var i = 0; i < grid.RowCount; i++)
+                        {
+                            var v = grid["CallAddress", i].Value;
+                            if (v != null)
+                            {
+                                colors[v.ToString()] = grid[0, i].Style.ForeColor;
+                            }
+                        }
                         grid.DataSource = null;
                         grid.DataSource = list.OrderBy(o => o.CallAddress).ToList();
+                        for (var i = 0; i < grid.RowCount; i++)
+                        {
+                            var v = grid["CallAddress", i].Value;
+                            Color c;
+                            if (v != null && colors.TryGetValue(v.ToString(), out c))
+                            {
+                                for (int j = 0; j < grid.ColumnCount; j++)
+                                {
+                                    grid[j, i].Style.ForeColor = c;
+                                }
+                            }
+                        }
+                        ApplyStatus(model.CallAddress, model.Status);
                     }
                 }
                 catch (Exception ex)
@@ -120,6 +128,43 @@ namespace TelreBex
                     NTrace.LogAppError(App.AppName, ex);
                 }
             }));
+        }
+        private static void ApplyStatus(string callAddress, string status)
+        {
+            for (var i = 0; i < grid.RowCount; i++)
+            {
+                var v = grid["CallAddress", i].Value;
+                if (v == null || v.ToString() != callAddress)
+                {
+                    continue;
+                }
+                grid["Status", i].Value = GetStatusText(status);
+                var color = GetStatusColor(status);
+                for (int j = 0; j < grid.ColumnCount; j++)
+                {
+                    grid[j, i].Style.ForeColor = color;
+                }
+            }
+        }
+        private static Color GetStatusColor(string status)
+        {
+            var color = Color.Black;
+            // Colour rules: E (timeout) is red, N and L (idle) are green, S
+            // (processing) is blue, and every other status is black.
+            switch (status)
+            {
+                case "E":
+                    color = Color.Red;
+                    break;
+                case "N":
+                case "L":
+                    color = Color.Green;
+                    break;
+                case "S":
+                    color = Color.Blue;
+                    break;
+            }
+            return color;
         }
         private static string GetStatusText(string status)
         {
