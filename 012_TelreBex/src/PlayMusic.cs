@@ -404,9 +404,8 @@ namespace TelreBex
             try
             {
                 SoundPlayer player = new SoundPlayer(wavFilePath);
-                // LoadAsync returns at once, so IsLoadCompleted is often still false right after
-                // it and the file is then not played at all.
-                player.LoadAsync();
+                // Load blocks until the file is read, so IsLoadCompleted is set by the check.
+                player.Load();
                 if (player.IsLoadCompleted)
                 {
                     player.PlaySync();
