@@ -60,6 +60,7 @@ namespace TelreBex
             ParseEvaluatingAddress(w, out evaluatingAddress, out evaluatingComPort);
             ParseTacketicketAddress(w, out tacketicketID);
 
+            this.CallAddress = callAdd;
             this.LedAddress = LEDAddress;
             this.LcdPlayerId = PlayerID;
             this.YangBangLedIp = yangBangLedIp;
