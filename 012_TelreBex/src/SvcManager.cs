@@ -433,6 +433,7 @@ namespace TelreBex
                        semaphore.Release();
                    }
                });
+                model.Success = true;
                 model.ResponseTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
         }
@@ -2001,6 +2002,12 @@ namespace TelreBex
             VirtualProcHelper.Remove(process);
             account = cmdList[1];
             process.User = DBManager.GetUserByAccount(account);
+            if (process.User == null)
+            {
+                response.Success = false;
+                response.Msg = LocalizationManager.Get("Loginfailed");
+                return;
+            }
             DBManager.DB_UpdateForVisualLogin(process.User.UserID, "", process.User, win);
             string evaluationMessage = NYCommon.GetEvaluationMsg_Login(account, winNumber);
             SendToEvaluating(process, evaluationMessage);
