@@ -183,6 +183,8 @@ namespace TelreBex.TTS
                 speech.SpeakCompleted -= Speech_SpeakCompleted;
                 speech.Dispose();
             }
+            count = 0;
+            prompt = null;
             speech = new SpeechSynthesizer();
             speech.SpeakCompleted += Speech_SpeakCompleted;
             speech.SetOutputToDefaultAudioDevice();
