@@ -209,6 +209,8 @@ public class ClientTests : IClassFixture<EngineHost>
             var report = JObject.Parse(ae.QueueAttendanceService_GetAttendance(new List<string> { group.ID }, new List<string> { user.UserID }, day, day, "0", "10"));
             var row = report["Data"].Single();
             Assert.Equal(new[] { 1, 1 }, new[] { (int)row["AttendanceDays"], (int)row["HandleCount"] });
+            var rows = JObject.Parse(ae.QueueAttendanceService_GetQueueAttendancesRow(new List<string> { group.ID }, new List<string> { user.UserID }, day, day, "0", "10"));
+            Assert.Equal(user.UserName, (string)rows["Data"].Single()["UserName"]);
         }
     }
 
@@ -226,6 +228,7 @@ public class ClientTests : IClassFixture<EngineHost>
             Assert.Equal(day.AddHours(10), ae.GetqueueyyinfoByYYID(booked.YYID).YYEndTime);
             Assert.Equal(1, ae.GetqueueyytimeById(slots[0].Id).HasCount);
             Assert.Equal(2, ae.CheckYYTime(type.TypeID, day.AddHours(9.5), day.AddHours(10.5)).Count);
+            Assert.Equal(slots[0].Id, ae.CheckYYTime(type.TypeID, day.AddHours(9.25), day.AddHours(9.75)).Single().Id);
             Assert.Empty(ae.CheckYYTime(type.TypeID, day.AddHours(11), day.AddHours(12)));
         }
     }

@@ -30,6 +30,8 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.Null(attributes.FindByPlayerIdAndName(id, "mac", c));
 
             var passwords = new PlayerPasswordDAO();
+            // A player with no password yet is left out of the full listing, which still reads.
+            Assert.DoesNotContain(passwords.Find4Player(null, c), p => p.PlayerName == name);
             passwords.CreatePassword(did, "pw1", c);
             Assert.Equal("pw1", passwords.FindByDeviceID(did, c).Password);
             passwords.EnablePassword(did, c);

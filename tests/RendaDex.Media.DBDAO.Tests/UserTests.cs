@@ -19,6 +19,10 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.True(users.ModifyPassword(account, "p2", c));
             var login = users.FindByLoginId(account, c);
             Assert.Equal(new[] { user, "p2" }, new[] { login.Id, login.Password });
+            // The first page (start 0) holds at most limit users.
+            string other = users.Add(new UserModel { Account = account + "b", Password = "p1", Name = account, Code = "c", State = "1", CreateTime = DateTime.Now, ModifyTime = DateTime.Now }, c);
+            Assert.Single(users.GetPage(0, 1, "account", "asc", null, c));
+            Assert.True(users.DeleteById(other, c));
 
             var roles = new RoleDAO();
             string role = roles.Add(new RoleModel { Name = account, State = "1" }, c);
@@ -35,6 +39,12 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.True(users.AllocateGroupToUser(user, group, c));
             Assert.Equal(group, users.FindGroup(user, c).Single().Id);
             Assert.Equal(user, roles.FindUserIdsByGroupIds(new List<string> { group }, c).Single());
+            // A child group comes back once, whether no user or several users are linked to it.
+            string child = groups.Add(new GroupModel { ParentId = group, Name = account, Code = account }, c);
+            Assert.Equal(child, groups.FindGroupByParentId(group, c).Single().Id);
+            Assert.True(users.AllocateGroupToUser(NewId(), child, c) && users.AllocateGroupToUser(NewId(), child, c));
+            Assert.Equal(new[] { group, child }, groups.FindAllGroupByUserIds(null, new List<string> { user }, c).Select(g => g.Id));
+            Assert.True(groups.Delete(child, c));
 
             var attrs = new UserAttrDAO();
             Assert.True(attrs.Add(new UserAttrModel { Id = NewId(), UserId = user, Name = "theme", Value = "dark" }, c));

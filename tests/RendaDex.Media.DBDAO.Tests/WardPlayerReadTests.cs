@@ -63,6 +63,10 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.True(survey.addQuestionaireinfo(model, admin, c));
             var questionnaires = new WmPlayerQuestionnairesDAO();
             Assert.DoesNotContain(questionnaires.getQuestionnaireList(c, did), q => q.Id == model.questionaireId);
+            // The same holds for one of the television's own ward.
+            var wardOnly = new QuestionaireModel { name = name, startWord = "hi", endWord = "bye", questionaireQuestions = new List<QuestionaireQuestionModel>() };
+            Assert.True(survey.addQuestionaireinfo(wardOnly, admin, c) && survey.UpdateField("wm_questionaire", "id", wardOnly.questionaireId, "belong", 1, c) && survey.UpdateField("wm_questionaire", "id", wardOnly.questionaireId, "ward_code", ward, c));
+            Assert.DoesNotContain(questionnaires.getQuestionnaireList(c, did), q => q.Id == wardOnly.questionaireId);
             Assert.True(survey.checkStateQuestionaireinf(model.questionaireId, admin, 2, "", c));
             Assert.True(survey.publishQuestionaireInfostate(model.questionaireId, 2, admin, c));
             Assert.Contains(questionnaires.getQuestionnaireList(c, did), q => q.Id == model.questionaireId);

@@ -146,7 +146,8 @@ public class OutputTests
         }
     }
 
-    // ShowWindow shows its frame on the device's screen, also after many ShowSynthesize without a device.
+    // ShowWindow shows its frame on the device's screen, also after many ShowSynthesize without a device;
+    // ShowSynthesize with a device answers success.
     [Fact]
     public void TheShowWindowRouteShowsItsFrameOnTheDevicesScreen()
     {
@@ -154,6 +155,7 @@ public class OutputTests
         string ticket = "S" + Unique().Substring(0, 4);
         Assert.True(Show("ShowWindow", new QueueAPIModel { DeviceId = "screen01", Type = "S", Ticket = ticket, Window = "09", Alias = "窗口九", Name = "Sun" }).Success);
         Assert.NotNull(Screen.WaitFor("D,Sun,09," + ticket + ",,S,窗口九,E"));
+        Assert.True(Show("ShowSynthesize", new QueueAPIModel { DeviceId = "show01", Type = "S", Ticket = ticket, Window = "09", Alias = "窗口九", Name = "Sun" }).Success);
     }
 
     // Each character of the sentence is a clip, a run of characters one clip where it has one, and

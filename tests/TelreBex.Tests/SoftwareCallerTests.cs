@@ -188,6 +188,7 @@ public class SoftwareCallerTests
         Assert.False(refused.Success);
         Assert.Equal(RendaDex.Media.Localization.LocalizationManager.Get("AgainLogin"), refused.Msg);
         Assert.False(ByUdp(winNumber, "T", "wrong-session").Success);
+        Assert.False(ByUdp(winNumber, "Q,x" + account, null).Success);
         Assert.True(ByUdp(winNumber, "W", Login((w, c, s) => ByUdp(w, c, s, account), winNumber, account)).Success);
     }
 
