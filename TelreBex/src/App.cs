@@ -52,7 +52,7 @@ namespace TelreBex
         {
             // Receives the mutex's createdNew flag, so true means this process owns the
             // single-instance mutex.
-            bool runAsService = false;
+            bool createdNew = false;
             try
             {
                 //1 初始化日志
@@ -86,9 +86,9 @@ namespace TelreBex
                     // The mutex is named after the product name, so only one desktop instance per
                     // name can hold it; it is released when the using block ends after
                     // Application.Run returns.
-                    using (Mutex mutex = new Mutex(true, Application.ProductName, out runAsService))
+                    using (Mutex mutex = new Mutex(true, Application.ProductName, out createdNew))
                     {
-                        if (!runAsService)
+                        if (!createdNew)
                         {
                             //已经有一个实例在运行  
                             MessageBox.Show("服务已经在运行", "警告",MessageBoxButtons.OK, MessageBoxIcon.Warning);

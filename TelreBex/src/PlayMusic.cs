@@ -38,7 +38,7 @@ namespace TelreBex
         /// <summary>
         /// 是否可以播放
         /// </summary>
-        private static bool dg = false;
+        private static bool canUseMusic = false;
         /// <summary>
         /// Starts false, and the folder getters below only ever set it to false, never back to
         /// true.
@@ -47,11 +47,11 @@ namespace TelreBex
         {
             get
             {
-                return dg;
+                return canUseMusic;
             }
             private set
             {
-                dg = value;
+                canUseMusic = value;
             }
         }
         #region 路径
@@ -685,27 +685,27 @@ namespace TelreBex
         /// </summary>
         private static bool IsFileExist(string fileName, EMusicType mt = EMusicType.Chinese)
         {
-            string num = "";
+            string filePath = "";
             switch (mt)
             {
                 case EMusicType.Chinese:
-                    num = Path.Combine(MusicFolder_Chinese, string.Format("{0}.wav", fileName));
+                    filePath = Path.Combine(MusicFolder_Chinese, string.Format("{0}.wav", fileName));
                     break;
                 case EMusicType.Yue:
-                    num = Path.Combine(MusicFolder_Yue, string.Format("yue{0}.wav", fileName));
+                    filePath = Path.Combine(MusicFolder_Yue, string.Format("yue{0}.wav", fileName));
                     break;
                 case EMusicType.English:
-                    num = Path.Combine(MusicFolder_English, string.Format("e{0}.wav", fileName));
+                    filePath = Path.Combine(MusicFolder_English, string.Format("e{0}.wav", fileName));
                     break;
                 case EMusicType.None:
                     return false;
                 default:
                     throw new ExSys("未知类型。{0}", mt.ToString());
             }
-            if (File.Exists(num))
+            if (File.Exists(filePath))
             {
 
-                listNameFile.Add(num);
+                listNameFile.Add(filePath);
                 return true;
             }
             else

@@ -57,9 +57,9 @@ namespace TelreBex
         /// <summary>
         /// 线程工作状态
         /// </summary>
-        private static bool tmpThreadRunning = false;
+        private static bool workThreadRunning = false;
         private static object lckThread = new object();
-        private static Thread tmpThread;
+        private static Thread workThread;
         /// <summary>
         /// 播放线程
         /// </summary>
@@ -129,7 +129,7 @@ namespace TelreBex
         {
             get
             {
-                return tmpThreadRunning && tmpThread.IsAlive;
+                return workThreadRunning && workThread.IsAlive;
             }
         }
 
@@ -142,20 +142,20 @@ namespace TelreBex
             {
                 lock (lckThread)
                 {
-                    if (tmpThreadRunning)
+                    if (workThreadRunning)
                     {
                         throw new ExSys("Thread is running!");
                     }
-                    tmpThreadRunning = true;
+                    workThreadRunning = true;
                 }
                 if (string.IsNullOrWhiteSpace(session))
                 {
                     session = DateTime.Now.ToString("yyyyMMddHHmmssffff");
                 }
                 NTrace.LogAppMessage(App.AppName, "v{0} is starting...", App.Ver);
-                tmpThread = new Thread(CB_Thread);
-                tmpThread.SetApartmentState(ApartmentState.STA);
-                tmpThread.Start();
+                workThread = new Thread(CB_Thread);
+                workThread.SetApartmentState(ApartmentState.STA);
+                workThread.Start();
 
                 playerThread = new Thread(Player_Thread);
                 playerThread.IsBackground = true;
@@ -226,15 +226,15 @@ namespace TelreBex
             {
                 lock (lckThread)
                 {
-                    if (!tmpThreadRunning)
+                    if (!workThreadRunning)
                     {
                         return;
                     }
-                    tmpThreadRunning = false;
+                    workThreadRunning = false;
                 }
                 NTrace.LogMessage("v{0} is stopping...", App.Ver);
-                tmpThread.Abort();
-                tmpThread.Join();
+                workThread.Abort();
+                workThread.Join();
                 playerThread.Abort();
                 TelreBex.Services.MinaManager.AcceptorClose();
                 DBManager.ClearAllObjs();
@@ -301,7 +301,7 @@ namespace TelreBex
                     NTrace.LogAppMessage(App.AppName, LocalizationManager.Get("HardwareStart"));
                     while (true)
                     {
-                        if (!tmpThreadRunning)
+                        if (!workThreadRunning)
                         {
                             NTrace.LogError("break");
                             break;
@@ -320,7 +320,7 @@ namespace TelreBex
             {
                 lock (lckThread)
                 {
-                    tmpThreadRunning = false;
+                    workThreadRunning = false;
                 }
             }
         }
@@ -2340,17 +2340,17 @@ namespace TelreBex
                         string msg = LEDEngine.LED_Yangbang_Dynamic.GetErrorMessage("", ret);
                         Log("0", "[LED]AddScreen_Dynamic:{0}", msg);
 
-                        int AABBCC1 = 0;
-                        int AABBCC2 = 0;
+                        int firstAreaX = 0;
+                        int firstAreaY = 0;
 
-                        int AABBCC3 = 192;
-                        int AABBCC4 = 32;
+                        int firstAreaWidth = 192;
+                        int firstAreaHeight = 32;
 
-                        int AABBCC5 = 0;
-                        int AABBCC6 = 32;
+                        int secondAreaX = 0;
+                        int secondAreaY = 32;
 
-                        int AABBCC7 = 192;
-                        int AABBCC8 = 32;
+                        int secondAreaWidth = 192;
+                        int secondAreaHeight = 32;
 
                         try
                         {
@@ -2363,7 +2363,7 @@ namespace TelreBex
 
                         try
                         {
-                            ret = LEDEngine.LED_Yangbang_Dynamic.AddScreenDynamicArea(screenId, 0, 0, 10, 0, "", 1, AABBCC1, AABBCC2, AABBCC3, AABBCC4, 255, 0, 255, 1, 6, 1);
+                            ret = LEDEngine.LED_Yangbang_Dynamic.AddScreenDynamicArea(screenId, 0, 0, 10, 0, "", 1, firstAreaX, firstAreaY, firstAreaWidth, firstAreaHeight, 255, 0, 255, 1, 6, 1);
                         }
                         catch (Exception e) { Queue.Helper.NTrace.LogAppError(App.AppName, e); }
                         msg = LEDEngine.LED_Yangbang_Dynamic.GetErrorMessage("", ret);
@@ -2371,7 +2371,7 @@ namespace TelreBex
 
                         try
                         {
-                            ret = LEDEngine.LED_Yangbang_Dynamic.AddScreenDynamicArea(screenId, 1, 0, 10, 0, "", 1, AABBCC5, AABBCC6, AABBCC7, AABBCC8, 255, 0, 255, 1, 6, 1);
+                            ret = LEDEngine.LED_Yangbang_Dynamic.AddScreenDynamicArea(screenId, 1, 0, 10, 0, "", 1, secondAreaX, secondAreaY, secondAreaWidth, secondAreaHeight, 255, 0, 255, 1, 6, 1);
                         }
                         catch (Exception e) { Queue.Helper.NTrace.LogAppError(App.AppName, e); }
                         msg = LEDEngine.LED_Yangbang_Dynamic.GetErrorMessage("", ret);
@@ -3355,9 +3355,9 @@ namespace TelreBex
                 }
                 else if (item.SysName == "serverConfigData")
                 {
-                    List<ServerConfigDataModel> images = JsonHelper.DeserializeObject<List<ServerConfigDataModel>>(item.MoreInfo);
+                    List<ServerConfigDataModel> servers = JsonHelper.DeserializeObject<List<ServerConfigDataModel>>(item.MoreInfo);
                     ServerConfig = null;
-                    foreach (ServerConfigDataModel server in images)
+                    foreach (ServerConfigDataModel server in servers)
                     {
                         if (server.ServerID == App.ServerID)
                         {

@@ -21,11 +21,11 @@ namespace TelreBex.Services
         /// <summary>
         /// 是否是TTS
         /// </summary>
-        static bool dj = false;
+        static bool isTTS = false;
         public static bool IsTTS
         {
-            private get { return dj; }
-            set { dj = value; }
+            private get { return isTTS; }
+            set { isTTS = value; }
         }
         /// <param name="voiceFormat">语音格式</param>
         /// <param name="ticket">票号</param>
