@@ -38,8 +38,8 @@ namespace syvaTra
 
         public unsafe CallPadApi(string folder)
         {
-            pLoader = Module1.@new();
-            pLoader->hModule = (int)Module1.LoadLibrary(Path.Combine(folder, LibraryName));
+            pLoader = LibraryLoader.@new();
+            pLoader->hModule = (int)LibraryLoader.LoadLibrary(Path.Combine(folder, LibraryName));
         }
 
         private unsafe T Call<T>(string name) where T : Delegate
@@ -51,7 +51,7 @@ namespace syvaTra
                 Delegate d;
                 if (!calls.TryGetValue(name, out d))
                 {
-                    IntPtr p = pLoader->hModule == 0 ? IntPtr.Zero : Module1.GetProcAddress((uint)pLoader->hModule, name);
+                    IntPtr p = pLoader->hModule == 0 ? IntPtr.Zero : LibraryLoader.GetProcAddress((uint)pLoader->hModule, name);
                     if (p == IntPtr.Zero)
                         throw new EntryPointNotFoundException(LibraryName + ": " + name);
                     calls[name] = d = Marshal.GetDelegateForFunctionPointer(p, typeof(T));

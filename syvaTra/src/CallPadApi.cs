@@ -6,7 +6,7 @@ namespace syvaTra
     {
         private unsafe nyDllLoader* pLoader;
 
-        private unsafe void ago()
+        private unsafe void FreeLoader()
         {
             uint h;
             nyDllLoader* n;
@@ -18,20 +18,20 @@ namespace syvaTra
                 h = (uint)(*(int*)n);
                 if (h != 0u)
                 {
-                    Module1.FreeLibrary(h);
+                    LibraryLoader.FreeLibrary(h);
                 }
-                Module1.delete(n);
+                LibraryLoader.delete(n);
                 // Clearing the pointer makes repeated Dispose calls do nothing instead of freeing
                 // twice.
                 this.pLoader = null;
             }
         }
 
-        protected virtual void Dispose(bool A_0)
+        protected virtual void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
-                ago();
+                FreeLoader();
             }
         }
 

@@ -9,7 +9,7 @@ namespace syvaTra
     /// libdl's dlopen/dlsym/dlclose where Mono runs on Linux. The loader keeps a handle in an int,
     /// so a handle here is the index of the library's native handle in a table (0: none).
     /// </summary>
-    internal static unsafe class Module1
+    internal static unsafe class LibraryLoader
     {
         private static readonly bool Unix = Environment.OSVersion.Platform == PlatformID.Unix;
         private static readonly List<IntPtr> handles = new List<IntPtr> { IntPtr.Zero };
