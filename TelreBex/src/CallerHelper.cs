@@ -23,7 +23,7 @@ namespace TelreBex
             {
                 // The query runs inside the lock because Count and First enumerate Callers right
                 // there.
-                var objs = Callers.Cast<CallerObj>().Where(o => o.CallAddress == calladdress);
+                var objs = Callers.Where(o => o.CallAddress == calladdress);
                 if (objs.Count() > 0)
                 {
                     return objs.First();
@@ -40,7 +40,7 @@ namespace TelreBex
         {
             lock (Callers)
             {
-                var objs = Callers.Cast<CallerObj>().Where(o => o.CallAddress == obj.CallAddress);
+                var objs = Callers.Where(o => o.CallAddress == obj.CallAddress);
                 if (objs.Count() > 0)
                 {
                     Callers.Remove(objs.First());

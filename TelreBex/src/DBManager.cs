@@ -757,7 +757,7 @@ namespace TelreBex
             NTrace.LogAppMessage(App.AppName, "办理{0}", h.Queue);
 
             DateTime t = DateTime.Now;
-            h.IsProcessed = (byte)1;
+            h.IsProcessed = 1;
             h.StartTime = t;
             h.EndTime = DateTime.Now;
             h.FinishTime = DateTime.Now;

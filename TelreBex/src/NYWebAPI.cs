@@ -34,7 +34,7 @@ namespace TelreBex
             var list = new List<PlayerModel>();
             // The player list is fetched on every call. A null devIDs or a null result throws.
             // Distinct relies on PlayerModel equality.
-            var ps = GetAllPlayers().Cast<PlayerModel>().Where(p => devIDs.Contains(p.DeviceId));
+            var ps = GetAllPlayers().Where(p => devIDs.Contains(p.DeviceId));
             if (ps.Count() > 0)
             {
                 list.AddRange(ps.Distinct().ToArray());

@@ -21,7 +21,7 @@ namespace TelreBex
         {
             lock (Objs)
             {
-                var objs = Objs.Cast<ProcessObj>().Where(o => o.CallAddress == callAddres);
+                var objs = Objs.Where(o => o.CallAddress == callAddres);
                 if (objs.Count() > 0)
                 {
                     return objs.First();

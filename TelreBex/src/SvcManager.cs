@@ -106,7 +106,7 @@ namespace TelreBex
                         _devObj = new ZXWireless();
                         byte com = (byte)ServerConfig.SerialPort;
                         NTrace.LogAppMessage(App.AppName, "Start Open Com{0}!", com);
-                        int ret = _devObj.ny_Init(App.Channel, (byte)(com), App.ComBaut, App.Ip, App.Port);
+                        int ret = _devObj.ny_Init(App.Channel, com, App.ComBaut, App.Ip, App.Port);
                         if (ret != 0)
                         {
                             NTrace.LogAppMessage(App.AppName, "Open Com{0} fail!", com);
@@ -187,7 +187,7 @@ namespace TelreBex
                                 lock (_obj)
                                 {
                                     Jtts.jTTS_SetParam(NTTS_Parameter.NTTS_PARAM_VOLUMN, (uint)TTSVoiceInterval); //音量大小
-                                    Jtts.jTTS_SetParam(NTTS_Parameter.NTTS_PARAM_PARSEMODE, (uint)9);
+                                    Jtts.jTTS_SetParam(NTTS_Parameter.NTTS_PARAM_PARSEMODE, 9);
                                     Jtts.jTTS_Play(playerMusics[0], 0);
                                     playerMusics.RemoveAt(0);
                                     System.Threading.Thread.Sleep(7 * 1000);

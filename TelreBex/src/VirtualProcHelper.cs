@@ -16,7 +16,7 @@ namespace TelreBex
         {
             lock (Objs)
             {
-                var thevo = Objs.Cast<ProcessObj>().Where(o=>o.WinNumber == winNumber);
+                var thevo = Objs.Where(o=>o.WinNumber == winNumber);
                 if (thevo.Count() > 0)
                 {
                     return thevo.First();
