@@ -2654,7 +2654,7 @@ namespace TelreBex
                         else if (ips.Length == 1)
                         {
                             ip = ips[0];
-                            port = (6107).ToString();
+                            port = App.EvaluatePort.ToString();
                         }
                         if (!string.IsNullOrWhiteSpace(ip) && !string.IsNullOrWhiteSpace(port))
                         {
@@ -2676,12 +2676,12 @@ namespace TelreBex
                     //处理扩展综合显示
                     if (!string.IsNullOrWhiteSpace(obj.LcdPlayerId))
                     {
-                        string result = UDPManager.SendMsgToEvaluating(NYWebAPI.TryGetIP(obj.LcdPlayerId), 6107, msg);
+                        string result = UDPManager.SendMsgToEvaluating(NYWebAPI.TryGetIP(obj.LcdPlayerId), App.EvaluatePort, msg);
                         if (result == "")//如果包丢失了 再次发送一次
                         {
-                            string result1 = UDPManager.SendMsgToEvaluating(NYWebAPI.TryGetIP(obj.LcdPlayerId), 6107, msg);
+                            string result1 = UDPManager.SendMsgToEvaluating(NYWebAPI.TryGetIP(obj.LcdPlayerId), App.EvaluatePort, msg);
                             if (result1 == "")//两次重发 还没接受到 则第三次再重发
-                                UDPManager.SendMsgToEvaluating(NYWebAPI.TryGetIP(obj.LcdPlayerId), 6107, msg);
+                                UDPManager.SendMsgToEvaluating(NYWebAPI.TryGetIP(obj.LcdPlayerId), App.EvaluatePort, msg);
                         }
                     }
                 });
