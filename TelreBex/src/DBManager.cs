@@ -118,8 +118,7 @@ namespace TelreBex
         {
             using (AppEngineWCF ae = App.NewAE)
             {
-                var rs = ae.QueueServerTypeService_GetByPlayerID(App.ServerID.ToString());
-                return rs;
+                return ae.QueueServerTypeService_GetByPlayerID(App.ServerID.ToString());
             }
         }
         /// <summary>
@@ -130,8 +129,7 @@ namespace TelreBex
         {
             using (AppEngineWCF ae = App.NewAE)
             {
-                var rs = ae.Getqueueservertypes();
-                return rs;
+                return ae.Getqueueservertypes();
             }
         }
 
@@ -156,8 +154,7 @@ namespace TelreBex
             s.TypeID = ids;
             using (AppEngineWCF ae = App.NewAE)
             {
-                var rs = ae.Searchqueuewin2servertype(s);
-                return rs.Objs;
+                return ae.Searchqueuewin2servertype(s).Objs;
             }
         }
 
@@ -194,8 +191,7 @@ namespace TelreBex
             s.UserID = ids;
             using (AppEngineWCF ae = App.NewAE)
             {
-                var rs = ae.Searchqueueuser(s);
-                return rs.Objs;
+                return ae.Searchqueueuser(s).Objs;
             }
         }
 
@@ -549,8 +545,7 @@ namespace TelreBex
             //从数据库中查找服务类型
             using (AppEngineWCF ae = App.NewAE)
             {
-                var rs = ae.GetqueueservertypeByTypeID(typeID);
-                return rs;
+                return ae.GetqueueservertypeByTypeID(typeID);
             }
 
         }
@@ -756,9 +751,8 @@ namespace TelreBex
         {
             NTrace.LogAppMessage(App.AppName, "办理{0}", h.Queue);
 
-            DateTime t = DateTime.Now;
             h.IsProcessed = 1;
-            h.StartTime = t;
+            h.StartTime = DateTime.Now;
             h.EndTime = DateTime.Now;
             h.FinishTime = DateTime.Now;
             h.EvaluationTime = DateTime.Now;

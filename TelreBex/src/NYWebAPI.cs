@@ -47,7 +47,6 @@ namespace TelreBex
         }
         static T Request<T>(string @class, string method, params object[] arguments)
         {
-            var res = "";
             //将参数序列化成json（不格式化）
             var argumetnsJSON = JsonHelper.SerializeObject(arguments, false);
             //UrlEncode，避免参数里带有特殊符号后不能正常通讯
@@ -61,8 +60,7 @@ namespace TelreBex
 
             HttpClient client = new HttpClient();
             //调用服务接口发送参数并返回结果
-            res = client.Post(WebMainPage, param.ToString());
-            return JsonHelper.DeserializeObject<T>(res);
+            return JsonHelper.DeserializeObject<T>(client.Post(WebMainPage, param.ToString()));
 
         }
         static string GenerateGetRequestUrl(string @class, string method, params object[] argurments)

@@ -348,8 +348,7 @@ namespace TelreBex
 
                     foreach (string filepath in filenames)
                     {
-                        string s = filepath;
-                        list.Add(new VoiceModel() { Path = s, Interval = 0 });
+                        list.Add(new VoiceModel() { Path = filepath, Interval = 0 });
                     }
                     list.Add(new VoiceModel() { Path = GetMusicFile_To(mt), Interval = 0 });
 
@@ -357,8 +356,7 @@ namespace TelreBex
 
                     foreach (string filepath in filenames2)
                     {
-                        string s = filepath;
-                        list.Add(new VoiceModel() { Path = s, Interval = 0 });
+                        list.Add(new VoiceModel() { Path = filepath, Interval = 0 });
                     }
                     playerList.Enqueue(list);
                 }
@@ -567,8 +565,7 @@ namespace TelreBex
 
         public static string ChangeNumberIntoChinese(long number)
         {
-            string src = number.ToString();
-            return ChangeNumberIntoChinese(src);
+            return ChangeNumberIntoChinese(number.ToString());
         }
 
         public static string ChangeNumberIntoChinese(double number)

@@ -86,8 +86,7 @@ namespace TelreBex
                 return;
             }
 
-            string r = win.CallID;
-            string[] l = r.Split('|');
+            string[] l = win.CallID.Split('|');
             // A missing or extra '|' is treated as a configuration error rather than defaulted.
             if (l.Length != 2) { throw new ExSys("CallAddress strs.Length != 2"); }
             int.TryParse(l[1], out address);
@@ -108,8 +107,7 @@ namespace TelreBex
             {
                 return;
             }
-            string r = win.LEDID;
-            string[] l = r.Split('|');
+            string[] l = win.LEDID.Split('|');
             if (l.Length != 2) { throw new ExSys("LEDAddress strs.Length != 2"); }
 
             int addr;
@@ -150,8 +148,7 @@ namespace TelreBex
             {
                 return;
             }
-            string r = win.TackTicketID;
-            string[] c = r.Split(',');
+            string[] c = win.TackTicketID.Split(',');
             foreach (var item in c)
             {
                 tacketicketID.Add(item);
@@ -173,8 +170,7 @@ namespace TelreBex
             {
                 return;
             }
-            string r = win.ShowNumID;
-            string[] cs = r.Split(',');
+            string[] cs = win.ShowNumID.Split(',');
             foreach (string c in cs)
             {
                 string[] l = c.Split('|');
@@ -217,8 +213,7 @@ namespace TelreBex
             {
                 return;
             }
-            string r = win.EvaluatingID;
-            string[] l = r.Split('|');
+            string[] l = win.EvaluatingID.Split('|');
             if (l.Length != 2) { throw new ExSys("EvaluatingAddress strs.Length != 2"); }
 
             if (l[0] == "1")

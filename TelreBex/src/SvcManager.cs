@@ -264,7 +264,6 @@ namespace TelreBex
         [HandleProcessCorruptedStateExceptions]
         public static void CB_Thread(object args)
         {
-            Exception outExp;
             while (true)
             {
                 try
@@ -276,8 +275,7 @@ namespace TelreBex
                 }
                 catch (Exception ex)
                 {
-                    outExp = ex;
-                    NTrace.LogAppMessage(App.AppName, outExp.ToString());
+                    NTrace.LogAppMessage(App.AppName, ex.ToString());
                     Thread.Sleep(10 * 1000);
                     continue;
                 }
@@ -294,7 +292,7 @@ namespace TelreBex
                         Dowork_VirtualCall();
                     }
                 }
-                catch (Exception ex) { outExp = ex; NTrace.LogAppError(App.AppName, outExp); }
+                catch (Exception ex) { NTrace.LogAppError(App.AppName, ex); }
 
                 if (IsPhysicalCall)
                 {
@@ -311,11 +309,11 @@ namespace TelreBex
                         {
                             Dowork_PhysicalCall();
                         }
-                        catch (Exception ex) { outExp = ex; NTrace.LogAppError(App.AppName, outExp); }
+                        catch (Exception ex) { NTrace.LogAppError(App.AppName, ex); }
                     }
                 }
             }
-            catch (Exception ex) { outExp = ex; NTrace.LogAppError(App.AppName, outExp); }
+            catch (Exception ex) { NTrace.LogAppError(App.AppName, ex); }
             finally
             {
                 lock (lckThread)
@@ -2031,10 +2029,8 @@ namespace TelreBex
             if (toType != 1 && toType != 2)
                 throw new NotSupportedException(string.Format("转移类型 {0} 既不是业务转移也不是窗口转移", toType));
 
-            ResponseModel ResponseModel = null;
             string resultJson = DBManager.DB_QueueRecordTransfer(qh.ID, toType, toValue);
-            ResponseModel = JsonConvert.DeserializeObject<ResponseModel>(resultJson);
-            return ResponseModel;
+            return JsonConvert.DeserializeObject<ResponseModel>(resultJson);
         }
         #endregion
 
@@ -2523,8 +2519,7 @@ namespace TelreBex
             {
                 Task.Factory.StartNew(() =>
                 {
-                    string codeCombine = msg;
-                    string[] msgs = codeCombine.Split(',');
+                    string[] msgs = msg.Split(',');
                     if (msgs.Length > 2 && !string.IsNullOrWhiteSpace(msgs[2]))
                     {
                         string msgCode = msgs[2];
@@ -3405,8 +3400,7 @@ namespace TelreBex
         /// <returns></returns>
         public static string GetLedFirstLine(ScreenTypeModel mode, string ticket, string win, string winName, string name)
         {
-            string firstLine = string.Format("{0}", mode.First.Replace(Ticket, ticket).Replace(Window, win).Replace(WindowName, winName).Replace(Name, name));
-            return firstLine;
+            return string.Format("{0}", mode.First.Replace(Ticket, ticket).Replace(Window, win).Replace(WindowName, winName).Replace(Name, name));
         }
 
         /// <summary>
@@ -3419,8 +3413,7 @@ namespace TelreBex
         /// <returns></returns>
         public static string GetLedSecondLine(ScreenTypeModel mode, string ticket, string win, string winName, string name)
         {
-            string secondLine = string.Format("{0}", mode.Second.Replace(Ticket, ticket).Replace(Window, win).Replace(WindowName, winName).Replace(Name, name));
-            return secondLine;
+            return string.Format("{0}", mode.Second.Replace(Ticket, ticket).Replace(Window, win).Replace(WindowName, winName).Replace(Name, name));
         }
         #endregion
 

@@ -304,8 +304,7 @@ namespace TelreBex
         {
             try
             {
-                object args = new object[] { IP, port, msg };
-                ThreadPool.QueueUserWorkItem(new WaitCallback(SendMsg), args);
+                ThreadPool.QueueUserWorkItem(new WaitCallback(SendMsg), new object[] { IP, port, msg });
             }
             catch (ThreadAbortException)
             {
@@ -320,8 +319,7 @@ namespace TelreBex
         {
             try
             {
-                object args = new object[] { IP, msg };
-                ThreadPool.QueueUserWorkItem(new WaitCallback(SendMsg), args);
+                ThreadPool.QueueUserWorkItem(new WaitCallback(SendMsg), new object[] { IP, msg });
             }
             catch (ThreadAbortException)
             {
@@ -336,8 +334,7 @@ namespace TelreBex
         {
             try
             {
-                object args = new object[] { msg };
-                ThreadPool.QueueUserWorkItem(new WaitCallback(SendMsg), args);
+                ThreadPool.QueueUserWorkItem(new WaitCallback(SendMsg), new object[] { msg });
             }
             catch (ThreadAbortException)
             {

@@ -14,9 +14,8 @@ namespace TelreBex
         private syvaTra.CallPadApi zxAPI = null;
         public ZXWireless()
         {
-            string path = FileHelper.AssemblyFolder;
             // The API is created from the folder of this assembly.
-            this.zxAPI = new syvaTra.CallPadApi(path);
+            this.zxAPI = new syvaTra.CallPadApi(FileHelper.AssemblyFolder);
         }
 
         public override void Dispose()

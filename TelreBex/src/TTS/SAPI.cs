@@ -105,8 +105,7 @@ namespace TelreBex.TTS
 
         public static void SpeakAsyncCancelCurrent()
         {
-            var p = speech.GetCurrentlySpokenPrompt();
-            speech.SpeakAsyncCancel(p);
+            speech.SpeakAsyncCancel(speech.GetCurrentlySpokenPrompt());
         }
 
         public static void SpeakAsyncCancelAll()
