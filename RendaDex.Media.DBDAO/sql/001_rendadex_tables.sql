@@ -1,4 +1,4 @@
--- The media database of 009_RendaDexMediaDBDAO: the tables and columns its DAOs' SQL names,
+-- The media database of RendaDex.Media.DBDAO: the tables and columns its DAOs' SQL names,
 -- with types from their parameters and model properties. The day and month log tables
 -- (logs_yyyyMMdd, face_logs_yyyyMM) are created by LogsDAO/FaceLogDAO themselves.
 DROP DATABASE IF EXISTS rendadex;

@@ -1,4 +1,4 @@
--- The stored procedures the DAOs of 009_RendaDexMediaDBDAO call, each written from its caller:
+-- The stored procedures the DAOs of RendaDex.Media.DBDAO call, each written from its caller:
 -- LogsDAO.FindPage (proc_play_log), StatisticDAO (proc_statistic_hour, proc_statistic_day,
 -- proc_face_stat_itemType), PlayerDAO.ExportPlayerState (proc_player_state), FaceLogDAO
 -- (proc_face_stat_ageGroup, _device, _timeGroup) and EvaluateStatisticDAO (proc_evaluate_*).

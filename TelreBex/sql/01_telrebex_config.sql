@@ -1,6 +1,6 @@
 -- The Global queueconfig rows TelreBex's SvcManager.ParseConfig reads (SysName -> MoreInfo), for the
 -- TelreBex with ServerID 1: software callers on, call pads off, login required, YangBang BX6Q1 LED panels,
--- clip voice in Mandarin. Loaded after 005_QueueHelper/sql (the queue schema).
+-- clip voice in Mandarin. Loaded after Queue.Helper/sql (the queue schema).
 SET NAMES utf8mb4;
 USE queue;
 

@@ -5,7 +5,7 @@ using MySql.Data.MySqlClient;
 using Queue.Helper;
 using Xunit;
 
-// Runs AppEngineExec, as the Queue Engine does, on the queue database that 005_QueueHelper/sql
+// Runs AppEngineExec, as the Queue Engine does, on the queue database that Queue.Helper/sql
 // creates (.ci/db.sh). Every row has fresh ids; assertions look at those rows only.
 public class QueueDatabaseTests
 {

@@ -5,7 +5,7 @@ using Queue.Helper;
 using Xunit;
 
 // XmlHelper is the wire format between the client and the engine; the CRUD test runs one
-// generated path of AppEngineExec on the queue database that 005_QueueHelper/sql creates.
+// generated path of AppEngineExec on the queue database that Queue.Helper/sql creates.
 public class QueueHelperTests
 {
     static T RoundTrip<T>(T value) => XmlHelper.FromOuterXml<T>(XmlHelper.GetOuterXml((object)value));

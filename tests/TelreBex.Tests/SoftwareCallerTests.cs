@@ -12,7 +12,7 @@ using Engine = Queue.Engine.SvcManager;
 using TelreBexSvc = TelreBex.SvcManager;
 
 // Starts the real engine host in an application domain of its own and TelreBex's SvcManager here
-// (settings from App.config, Global rows from 012_TelreBex/sql). On Mono, opening a net.tcp channel
+// (settings from App.config, Global rows from TelreBex/sql). On Mono, opening a net.tcp channel
 // leaves an ambient System.Transactions transaction on the opening thread; TelreBex opens its
 // channels on pool threads, which the engine's MySql.Data would then join if it shared them.
 public class TelreBexHost : IDisposable
