@@ -145,9 +145,7 @@ namespace RendaDex.Media.DBDAO
                                           DbHelper.MakeInParameter("@value",DbType.String,fieldlen,value),
                                           DbHelper.MakeInParameter("@id", DbType.String, 64, keyValue)
                                       };
-            int iRet = 0;
-            iRet = DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql,parameters);
-            return iRet == 1;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql,parameters) == 1;
         }
 
 
@@ -168,9 +166,7 @@ namespace RendaDex.Media.DBDAO
                                           DbHelper.MakeInParameter("@value",DbType.Int32,4,value),
                                           DbHelper.MakeInParameter("@id", DbType.String, 64, keyValue)
                                       };
-            int iRet = 0;
-            iRet = DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql, parameters);
-            return iRet == 1;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql, parameters) == 1;
         }
 
         /// <summary>
@@ -190,9 +186,7 @@ namespace RendaDex.Media.DBDAO
                                           DbHelper.MakeInParameter("@value",DbType.DateTime,0,value),
                                           DbHelper.MakeInParameter("@id", DbType.String, 64, keyValue)
                                       };
-            int iRet = 0;
-            iRet = DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql, parameters);
-            return iRet == 1;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql, parameters) == 1;
         }
         /// <summary>
         /// 新建ID

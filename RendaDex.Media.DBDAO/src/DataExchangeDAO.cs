@@ -46,8 +46,7 @@ namespace RendaDex.Media.DBDAO
                                           DbHelper.MakeInParameter("?out", DbType.DateTime,0,model.OutTime),
                                           DbHelper.MakeInParameter("?content", DbType.String,int.MaxValue,model .Content)
                                       };
-            int count = DbHelper.ExecuteNonQuery(connection, CommandType.Text, strSQL.ToString(), parameters);
-            return count > 0 ? model.Id : string.Empty;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, strSQL.ToString(), parameters) > 0 ? model.Id : string.Empty;
         }
 
         /// <summary>

@@ -38,8 +38,7 @@ namespace RendaDex.Media.DBDAO
                                            DbHelper.MakeInParameter("@status",DbType.String,32,model.Status),
                                            DbHelper.MakeInParameter("@time",DbType.String,64,model.Time)
                                       };
-            int iRet = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
-            return iRet.ToString();
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters).ToString();
         }
       
         #endregion

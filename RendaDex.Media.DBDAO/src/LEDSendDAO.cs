@@ -98,8 +98,7 @@ namespace RendaDex.Media.DBDAO
                                    DbHelper.MakeInParameter("@id", DbType.String, 64, id),
                                    DbHelper.MakeInParameter("@sendState", DbType.String, 16, sendState)
                                };
-            int row = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
-            return row > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters) > 0;
         }
 
         public IList<LEDSendModel> Find(string sort, string direction, string filter, DbConnection connection)
@@ -224,8 +223,7 @@ namespace RendaDex.Media.DBDAO
                                    DbHelper.MakeInParameter("@uncheckTime", DbType.DateTime,50, dateTime),
                                    DbHelper.MakeInParameter("@uncheckUserId", DbType.String,64, userId)
                                };
-            int row = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
-            return row > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters) > 0;
         }
 
         public bool CheckById(string id, string userId, DateTime dateTime, DbConnection connection)
@@ -237,8 +235,7 @@ namespace RendaDex.Media.DBDAO
                                    DbHelper.MakeInParameter("@checkTime", DbType.DateTime,50, dateTime),
                                    DbHelper.MakeInParameter("@checkUserId", DbType.String,64, userId)
                                };
-            int row = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
-            return row > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters) > 0;
         }
 
 
@@ -249,8 +246,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
                                    DbHelper.MakeInParameter("@id", DbType.String, 64, id)
                                };
-            int row = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
-            return row > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters) > 0;
         }
     }
 }

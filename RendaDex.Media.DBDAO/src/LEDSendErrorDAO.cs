@@ -87,8 +87,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
                                    DbHelper.MakeInParameter("@id", DbType.String, 64, id)
                                };
-            int row = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
-            return row > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters) > 0;
         }
     }
 }

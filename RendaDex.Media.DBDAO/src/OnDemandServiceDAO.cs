@@ -1208,8 +1208,7 @@ namespace RendaDex.Media.DBDAO
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendFormat(@"select count(*) from  wm_film where vod_cate_id = '{0}' and film_name = '{1}' ", EscapeSqlValue(cateId), EscapeSqlValue(filmName));
-            bool foundRecord = int.Parse(DbHelper.ExecuteScalar(connection, CommandType.Text, sb.ToString()).ToString()) >= 1;
-            return foundRecord;
+            return int.Parse(DbHelper.ExecuteScalar(connection, CommandType.Text, sb.ToString()).ToString()) >= 1;
         }
         #endregion
     }

@@ -105,8 +105,7 @@ namespace RendaDex.Media.DBDAO
 				DbHelper.MakeInParameter("@deviceId",DbType.String,50,playerModel.DeviceId),
 				DbHelper.MakeInParameter("@createTime",DbType.DateTime,50,playerModel.CreateTime)
 		};
-            int result = DbHelper.ExecuteNonQuery(conn, CommandType.Text, PrepareSql(sqlBuilder), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(conn, CommandType.Text, PrepareSql(sqlBuilder), parameters) > 0;
         }
 
         public string Add(PlayerModel playerModel, DbConnection conn)
@@ -198,8 +197,7 @@ namespace RendaDex.Media.DBDAO
         public int Count(DbConnection connection)
         {
             string sql = "select count(id) from player ";
-            object obj = DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sql));
-            return Convert.ToInt32(obj);
+            return Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sql)));
         }
 
         /// <summary>
@@ -420,14 +418,12 @@ namespace RendaDex.Media.DBDAO
 
         public List<PlayerModel> FindByCode(string code, DbConnection connection)
         {
-            List<String> idSet = FindIDByCode(code, connection);
-            return FindByIDSet(idSet, connection);
+            return FindByIDSet(FindIDByCode(code, connection), connection);
         }
 
         public List<PlayerModel> FindByGroup(List<string> groupIds, DbConnection connection)
         {
-            List<String> idSet = FindIDByGroup(groupIds, connection);
-            return FindByIDSet(idSet, connection);
+            return FindByIDSet(FindIDByGroup(groupIds, connection), connection);
         }
 
 
@@ -487,8 +483,7 @@ namespace RendaDex.Media.DBDAO
 
             DeletePlayerGroupByID(id, connection);
 
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlDelPlayerBuilder), parameter);
-            return result == 1;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlDelPlayerBuilder), parameter) == 1;
         }
 
         public List<PlayerModel> FindAllOnEnabled(DbConnection connection)
@@ -554,8 +549,7 @@ namespace RendaDex.Media.DBDAO
         {
             string sql = "select count(id) from group_player_ref where playerId=@playerId";
             DbParameter[] parameters = { DbHelper.MakeInParameter("@playerId", DbType.String, 64, playerId) };
-            object obj = DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sql), parameters);
-            return Convert.ToInt32(obj) > 0;
+            return Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sql), parameters)) > 0;
         }
 
         private bool DeletePlayerGroupByID(string playerId, DbConnection connection)

@@ -215,8 +215,7 @@ namespace RendaDex.Media.DBDAO
         public int Count(DbConnection connection)
         {
             string strSql = "select count(id) from player_update_task";
-            object objCount = DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(strSql));
-            return Convert.ToInt32(objCount);
+            return Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(strSql)));
         }
 
         /// <summary>

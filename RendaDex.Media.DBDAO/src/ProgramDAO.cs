@@ -204,9 +204,7 @@ namespace RendaDex.Media.DBDAO
             // above int.MaxValue would not fit.
             string strSql = "select count(id) from program";
 
-            object count = DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(strSql));
-
-            return Convert.ToInt32(count);
+            return Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(strSql)));
         }
 
         /// <summary>

@@ -67,9 +67,8 @@ namespace RendaDex.Media.DBDAO
                 DbHelper.MakeInParameter("@categoryId",DbType.String,64,model.CategoryId)
 			};
             //执行SQL语句
-            int effected = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters);
             //成功时返回新记录的ID
-            return 1 == effected ? id : string.Empty;
+            return 1 == DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parameters) ? id : string.Empty;
         }
 
         public IList<ProgramModel> FindTemplateByState(string state, DbConnection connection)
@@ -270,9 +269,8 @@ namespace RendaDex.Media.DBDAO
             //构建sql
             string sql = "select count(id) from template";
             //执行sql
-            Object obj = DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sql));
             //返回值
-            return Convert.ToInt32(obj);
+            return Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sql)));
 
         }
 

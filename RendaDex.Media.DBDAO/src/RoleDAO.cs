@@ -107,7 +107,6 @@ namespace RendaDex.Media.DBDAO
                 while (reader.Read())
                 {
                     RoleModel roleModel = new RoleModel();
-                    roleModel = new RoleModel();
                     roleModel.Id = reader["id"].ToString();
                     roleModel.Name = reader["name"].ToString();
                     roleModel.State = reader["state"].ToString();

@@ -67,9 +67,8 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] prams = {
                                     DbHelper.MakeInParameter("@id", DbType.String, 64, id)
                                     };
-            int rows = DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql, prams);
             // Returns false when no row has this id, as well as for any count other than one.
-            return rows == 1;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql, prams) == 1;
         }
 
         /// <summary>
@@ -97,9 +96,8 @@ namespace RendaDex.Media.DBDAO
                 DbHelper.MakeInParameter("@remark", DbType.String,256,model.Remark),
                 DbHelper.MakeInParameter("@categoryId", DbType.String,64,model.CategoryId)
                                     };
-            int rows = DbHelper.ExecuteNonQuery(connection, CommandType.Text, strSql.ToString(), prams);
 
-            return rows == 1;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, strSql.ToString(), prams) == 1;
         }
 
         /// <summary>

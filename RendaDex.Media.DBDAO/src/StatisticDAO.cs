@@ -92,8 +92,7 @@ namespace RendaDex.Media.DBDAO
             // them.
             deviceParams.InsertRange(0, prams);
             prams = deviceParams.ToArray();
-            string sql = PrepareSql(strSql);
-            return System.Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, sql, prams));
+            return System.Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(strSql), prams));
         }
 
         /// <summary>
@@ -347,8 +346,7 @@ namespace RendaDex.Media.DBDAO
                                 };
             resourcePrams.InsertRange(0, prams);
             prams = resourcePrams.ToArray();
-            string sql = PrepareSql(strSql);
-            return System.Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, sql, prams));
+            return System.Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(strSql), prams));
         }
 
         public List<LogStatModel> StatPage(List<string> deviceIds, List<string> resources, DateTime startDate, DateTime endDate, int start, int limit, DbConnection connection)

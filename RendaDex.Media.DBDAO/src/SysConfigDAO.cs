@@ -42,10 +42,9 @@ namespace RendaDex.Media.DBDAO
 				    DbHelper.MakeInParameter("@createUserId", DbType.String,64,model.CreateUserId),
 				    DbHelper.MakeInParameter("@modifyUserId", DbType.String,64,model.ModifyUserId)
               };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
             // True only when the insert reports at least one affected row. Errors raised by the
             // helper are not caught here and reach the caller.
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
         /// <summary>
         /// 通过主键更新一个系统配置
@@ -67,8 +66,7 @@ namespace RendaDex.Media.DBDAO
 				    DbHelper.MakeInParameter("@modifyTime", DbType.DateTime, 0,model.ModifyTime),
 				    DbHelper.MakeInParameter("@modifyUserId", DbType.String,64,model.ModifyUserId)
               };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
         /// <summary>
         /// 通过首要索引更新一个系统配置
@@ -92,8 +90,7 @@ namespace RendaDex.Media.DBDAO
 				    DbHelper.MakeInParameter("@createUserId", DbType.String,64,model.CreateUserId),
 				    DbHelper.MakeInParameter("@modifyUserId", DbType.String,64,model.ModifyUserId)
               };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
         /// <summary>
         /// 通过首要索引与次要索引构成的联合索引更新一个系统配置
@@ -116,8 +113,7 @@ namespace RendaDex.Media.DBDAO
 				    DbHelper.MakeInParameter("@createUserId", DbType.String,64,model.CreateUserId),
 				    DbHelper.MakeInParameter("@modifyUserId", DbType.String,64,model.ModifyUserId)
               };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
         /// <summary>
         /// 通过首要索引与次要索引构成的联合索引更新一个系统配置
@@ -139,8 +135,7 @@ namespace RendaDex.Media.DBDAO
 				    DbHelper.MakeInParameter("@createUserId", DbType.String,64,model.CreateUserId),
 				    DbHelper.MakeInParameter("@modifyUserId", DbType.String,64,model.ModifyUserId)
               };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
 
         /// <summary>
@@ -156,8 +151,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 				 DbHelper.MakeInParameter("@tagkey", DbType.String,50,tagkey)
 			 };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
 
         /// <summary>
@@ -199,8 +193,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 				 DbHelper.MakeInParameter("@value", DbType.String,200,value)
 			 };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
 
         /// <summary>
@@ -216,8 +209,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 				 DbHelper.MakeInParameter("@name", DbType.String,200,name)
 			 };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
         /// <summary>
         /// 通过首要索引与次要索引构成的联合索引删除一个系统配置
@@ -233,8 +225,7 @@ namespace RendaDex.Media.DBDAO
 				 DbHelper.MakeInParameter("@tagkey", DbType.String,50,tagkey),
 				 DbHelper.MakeInParameter("@value", DbType.String,200,value)
 			 };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
         /// <summary>
         /// 通过首要索引与次要索引构成的联合索引删除一个系统配置
@@ -250,8 +241,7 @@ namespace RendaDex.Media.DBDAO
 				 DbHelper.MakeInParameter("@value", DbType.String,200,value),
 				 DbHelper.MakeInParameter("@name", DbType.String,200,name)
 			 };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
         /// <summary>
         /// 根据主索引模糊删除一个系统配置
@@ -265,8 +255,7 @@ namespace RendaDex.Media.DBDAO
             DbParameter[] parameters = {
 				 DbHelper.MakeInParameter("@tagkey", DbType.String,50,tagkey + "%")
 			 };
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters);
-            return result > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sqlString), parameters) > 0;
         }
         /// <summary>
         /// 根据主索引查找系统配置

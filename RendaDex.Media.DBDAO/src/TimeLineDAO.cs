@@ -69,8 +69,7 @@ namespace RendaDex.Media.DBDAO
 					DbHelper.MakeInParameter("@eleId", DbType.String, 50,model.EleId),
 					DbHelper.MakeInParameter("@eleName", DbType.String, 50,model.EleName)
 					};
-            int result = DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parms);
-            return 1 == result ? model.ID : string.Empty;
+            return 1 == DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(sql), parms) ? model.ID : string.Empty;
         }
 
         /// <summary>

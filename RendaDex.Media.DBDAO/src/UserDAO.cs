@@ -251,8 +251,7 @@ namespace RendaDex.Media.DBDAO
 
         public List<GroupModel> FindAllGroup(DbConnection conn)
         {
-            string sql = "";
-            sql = "select id,parentId,code,name,[desc],remark from {group} order by name asc";
+            string sql = "select id,parentId,code,name,[desc],remark from {group} order by name asc";
 
             List<GroupModel> list = new List<GroupModel>();
 
