@@ -72,8 +72,7 @@ namespace NORTATRO.HWG.Server.Common
             {
                 using (IDbConnection conn = GetConnection(sqlTyepe))
                 {
-                    var Result = conn.Execute(sql, param);
-                    return Result;
+                    return conn.Execute(sql, param);
                 }
             }
             catch (Exception ex)
@@ -94,8 +93,7 @@ namespace NORTATRO.HWG.Server.Common
                 {
                     // With buffered set to true, all rows are read before FirstOrDefault runs. No
                     // rows gives default(T).
-                    T Model = conn.Query<T>(sql, param, null, true).FirstOrDefault();
-                    return Model;
+                    return conn.Query<T>(sql, param, null, true).FirstOrDefault();
                 }
             }
             catch (Exception ex)
@@ -123,7 +121,7 @@ namespace NORTATRO.HWG.Server.Common
                         conn.Update(model, trans);
                     }
                     trans.Commit();
-                    return true; ;//成功时返回true
+                    return true;//成功时返回true
                 }
                 catch (Exception ex)
                 {
@@ -142,8 +140,7 @@ namespace NORTATRO.HWG.Server.Common
             {
                 using (IDbConnection conn = GetConnection(sqlTyepe))
                 {
-                    var Result = conn.Query<T>(sql, param, null, true);
-                    return Result.ToList();
+                    return conn.Query<T>(sql, param, null, true).ToList();
                 }
             }
             catch (Exception ex)
@@ -165,7 +162,7 @@ namespace NORTATRO.HWG.Server.Common
             {
                 using (IDbConnection conn = GetConnection(sqlTyepe))
                 {
-                    var Result = conn.Execute(proName, param, transaction: null, commandTimeout: null, commandType: CommandType.StoredProcedure);
+                    conn.Execute(proName, param, transaction: null, commandTimeout: null, commandType: CommandType.StoredProcedure);
                     // Returns true whenever Execute does not throw, and the affected-row count is
                     // discarded.
                     return true;
@@ -218,8 +215,7 @@ namespace NORTATRO.HWG.Server.Common
             {
                 using (IDbConnection conn = GetConnection(sqlTyepe))
                 {
-                    var Result = conn.Query<T>(proName, param, transaction: null, commandTimeout: null, commandType: CommandType.StoredProcedure);
-                    return Result.ToList();
+                    return conn.Query<T>(proName, param, transaction: null, commandTimeout: null, commandType: CommandType.StoredProcedure).ToList();
                 }
             }
             catch (Exception ex)
@@ -240,8 +236,7 @@ namespace NORTATRO.HWG.Server.Common
             {
                 using (IDbConnection conn = GetConnection(sqlTyepe))
                 {
-                    T Model = conn.Get<T>(id);
-                    return Model;
+                    return conn.Get<T>(id);
                 }
             }
             catch (Exception ex)
