@@ -1016,12 +1016,12 @@ namespace NORTATRO.HWG.Server.Common
             {
                 // Raw 2 is returned as 0 and raw 3 as 1. Every other value, including -1 for a
                 // missing code, passes through, so callers never receive 2 or 3.
-                int i= GetIntConfig("1300005", DepId);
-                if (i == 2)
+                int hideName= GetIntConfig("1300005", DepId);
+                if (hideName == 2)
                     return 0;
-                else if (i == 3)
+                else if (hideName == 3)
                     return 1;
-                else return i;
+                else return hideName;
             }
             catch (Exception ex)
             {
@@ -1991,8 +1991,8 @@ namespace NORTATRO.HWG.Server.Common
             // A new ConfigsDal is created and asked on every call. Nothing is cached here, so each
             // getter call repeats the lookup.
             var configsDal = new ConfigsDal();
-            var cof = configsDal.GetConfigByParamCode(ParamCode);
-            if (cof.Count() == 0)
+            var configs = configsDal.GetConfigByParamCode(ParamCode);
+            if (configs.Count() == 0)
             {
                 return "-1";
             }
@@ -2002,23 +2002,23 @@ namespace NORTATRO.HWG.Server.Common
             {
                 // Matching is exact string equality. When several rows share the department, the
                 // first one wins.
-                var obj = cof.Where(a => a.DepartmentID == depId).ToList();
-                if (obj.Count() == 0)
+                var departmentConfigs = configs.Where(a => a.DepartmentID == depId).ToList();
+                if (departmentConfigs.Count() == 0)
                 {
                     // Each code needs a row with an empty DepartmentID. When the department has no
                     // row of its own and no shared row exists, [0] on the empty list throws
                     // ArgumentOutOfRangeException.
-                    conf = cof.Where(a => string.IsNullOrEmpty(a.DepartmentID)).ToList()[0];
+                    conf = configs.Where(a => string.IsNullOrEmpty(a.DepartmentID)).ToList()[0];
                 }
                 else
                 {
-                    conf = obj[0];
+                    conf = departmentConfigs[0];
                 }
             }
             else
             {
                 // The same shared-row requirement applies when no department is given.
-                conf = cof.Where(a => string.IsNullOrEmpty(a.DepartmentID)).ToList()[0];
+                conf = configs.Where(a => string.IsNullOrEmpty(a.DepartmentID)).ToList()[0];
             }
 
             if (conf != null)
