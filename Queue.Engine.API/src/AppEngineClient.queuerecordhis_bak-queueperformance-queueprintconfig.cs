@@ -38,10 +38,10 @@ namespace Queue.Engine.API
 		public decimal Countqueuerecordhis_baksByQueue(string input_Queue)
         {
 			string method = "Countqueuerecordhis_baksByQueue";
-			// The cast to object boxes value-type filters, so strings, numbers, bytes and dates
-			// all pass through the same GetOuterXml call.
+			// GetOuterXml takes object, so strings, numbers, bytes and dates all pass through the
+			// same call.
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_Queue),
+				XmlHelper.GetOuterXml(input_Queue),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -51,7 +51,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByWinID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_WinID),
+				XmlHelper.GetOuterXml(input_WinID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -61,7 +61,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByWinName";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_WinName),
+				XmlHelper.GetOuterXml(input_WinName),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -71,7 +71,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByUserID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_UserID),
+				XmlHelper.GetOuterXml(input_UserID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -81,7 +81,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByUserName";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_UserName),
+				XmlHelper.GetOuterXml(input_UserName),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -91,7 +91,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByTypeID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_TypeID),
+				XmlHelper.GetOuterXml(input_TypeID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -101,7 +101,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByTypeName";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_TypeName),
+				XmlHelper.GetOuterXml(input_TypeName),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -115,7 +115,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByCreateTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CreateTime),
+				XmlHelper.GetOuterXml(input_CreateTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -125,7 +125,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByStartTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_StartTime),
+				XmlHelper.GetOuterXml(input_StartTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -135,7 +135,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByEndTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_EndTime),
+				XmlHelper.GetOuterXml(input_EndTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -145,7 +145,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByWaitTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_WaitTime),
+				XmlHelper.GetOuterXml(input_WaitTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -155,7 +155,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByProcessTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_ProcessTime),
+				XmlHelper.GetOuterXml(input_ProcessTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -165,7 +165,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByCustomID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CustomID),
+				XmlHelper.GetOuterXml(input_CustomID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -175,7 +175,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByCustomIDCard";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CustomIDCard),
+				XmlHelper.GetOuterXml(input_CustomIDCard),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -185,7 +185,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByCustomName";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CustomName),
+				XmlHelper.GetOuterXml(input_CustomName),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -195,7 +195,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByCustomPhone";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CustomPhone),
+				XmlHelper.GetOuterXml(input_CustomPhone),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -209,7 +209,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByIsProcessed";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_IsProcessed),
+				XmlHelper.GetOuterXml(input_IsProcessed),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -219,7 +219,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByIsAdd";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_IsAdd),
+				XmlHelper.GetOuterXml(input_IsAdd),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -229,7 +229,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByIsCall";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_IsCall),
+				XmlHelper.GetOuterXml(input_IsCall),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -239,7 +239,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByCallTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CallTime),
+				XmlHelper.GetOuterXml(input_CallTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -249,7 +249,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByIsYY";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_IsYY),
+				XmlHelper.GetOuterXml(input_IsYY),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -259,7 +259,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByYYNumber";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_YYNumber),
+				XmlHelper.GetOuterXml(input_YYNumber),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -269,7 +269,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByCheckTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CheckTime),
+				XmlHelper.GetOuterXml(input_CheckTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -279,7 +279,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByIsFinish";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_IsFinish),
+				XmlHelper.GetOuterXml(input_IsFinish),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -289,7 +289,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByFinishTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_FinishTime),
+				XmlHelper.GetOuterXml(input_FinishTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -299,7 +299,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByEvaluation";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_Evaluation),
+				XmlHelper.GetOuterXml(input_Evaluation),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -309,7 +309,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByEvaluationTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_EvaluationTime),
+				XmlHelper.GetOuterXml(input_EvaluationTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -319,7 +319,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksBySorce";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_Sorce),
+				XmlHelper.GetOuterXml(input_Sorce),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -329,7 +329,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByQueueLevel";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_QueueLevel),
+				XmlHelper.GetOuterXml(input_QueueLevel),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -339,7 +339,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByRemark";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_Remark),
+				XmlHelper.GetOuterXml(input_Remark),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -349,7 +349,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByC1";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_C1),
+				XmlHelper.GetOuterXml(input_C1),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -359,7 +359,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByC2";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_C2),
+				XmlHelper.GetOuterXml(input_C2),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -369,7 +369,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByC3";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_C3),
+				XmlHelper.GetOuterXml(input_C3),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -383,7 +383,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByN1";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_N1),
+				XmlHelper.GetOuterXml(input_N1),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -393,7 +393,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByN2";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_N2),
+				XmlHelper.GetOuterXml(input_N2),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -403,7 +403,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByN3";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_N3),
+				XmlHelper.GetOuterXml(input_N3),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -413,7 +413,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByT1";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_T1),
+				XmlHelper.GetOuterXml(input_T1),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -423,7 +423,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByT2";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_T2),
+				XmlHelper.GetOuterXml(input_T2),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -433,7 +433,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByT3";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_T3),
+				XmlHelper.GetOuterXml(input_T3),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -443,7 +443,7 @@ namespace Queue.Engine.API
         {
 			string method = "Countqueuerecordhis_baksByOpenId";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_OpenId),
+				XmlHelper.GetOuterXml(input_OpenId),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<decimal>(output);
@@ -475,7 +475,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByQueue";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_Queue),
+				XmlHelper.GetOuterXml(input_Queue),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -485,7 +485,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByWinID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_WinID),
+				XmlHelper.GetOuterXml(input_WinID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -495,7 +495,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByWinName";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_WinName),
+				XmlHelper.GetOuterXml(input_WinName),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -505,7 +505,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByUserID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_UserID),
+				XmlHelper.GetOuterXml(input_UserID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -515,7 +515,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByUserName";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_UserName),
+				XmlHelper.GetOuterXml(input_UserName),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -525,7 +525,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByTypeID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_TypeID),
+				XmlHelper.GetOuterXml(input_TypeID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -535,7 +535,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByTypeName";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_TypeName),
+				XmlHelper.GetOuterXml(input_TypeName),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -545,7 +545,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByCreateTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CreateTime),
+				XmlHelper.GetOuterXml(input_CreateTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -555,7 +555,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByStartTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_StartTime),
+				XmlHelper.GetOuterXml(input_StartTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -565,7 +565,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByEndTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_EndTime),
+				XmlHelper.GetOuterXml(input_EndTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -575,7 +575,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByWaitTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_WaitTime),
+				XmlHelper.GetOuterXml(input_WaitTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -585,7 +585,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByProcessTime";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_ProcessTime),
+				XmlHelper.GetOuterXml(input_ProcessTime),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -595,7 +595,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByCustomID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CustomID),
+				XmlHelper.GetOuterXml(input_CustomID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -605,7 +605,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByCustomIDCard";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CustomIDCard),
+				XmlHelper.GetOuterXml(input_CustomIDCard),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -615,7 +615,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByCustomName";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CustomName),
+				XmlHelper.GetOuterXml(input_CustomName),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -625,7 +625,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByCustomPhone";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CustomPhone),
+				XmlHelper.GetOuterXml(input_CustomPhone),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -635,7 +635,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByIsProcessed";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_IsProcessed),
+				XmlHelper.GetOuterXml(input_IsProcessed),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -645,7 +645,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByIsAdd";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_IsAdd),
+				XmlHelper.GetOuterXml(input_IsAdd),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -655,7 +655,7 @@ namespace Queue.Engine.API
         {
 			string method = "Getqueuerecordhis_baksByIsCall";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_IsCall),
+				XmlHelper.GetOuterXml(input_IsCall),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queuerecordhis_bak>>(output);
@@ -671,7 +671,7 @@ namespace Queue.Engine.API
 		{
 			string method = "GetqueueperformancesByCalculatedScore";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_CalculatedScore),
+				XmlHelper.GetOuterXml(input_CalculatedScore),
 			};
 			// The reply is decoded as a list of queueperformance rather than archived tickets.
 			// Reusing this body for another table requires changing both the method string and the
@@ -684,7 +684,7 @@ namespace Queue.Engine.API
 		{
 			string method = "GetqueueperformancesByReceiveScore";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_ReceiveScore),
+				XmlHelper.GetOuterXml(input_ReceiveScore),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queueperformance>>(output);
@@ -694,7 +694,7 @@ namespace Queue.Engine.API
 		{
 			string method = "GetqueueperformancesByServiceScore";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_ServiceScore),
+				XmlHelper.GetOuterXml(input_ServiceScore),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queueperformance>>(output);
@@ -704,7 +704,7 @@ namespace Queue.Engine.API
 		{
 			string method = "GetqueueperformancesByAttendanceScore";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_AttendanceScore),
+				XmlHelper.GetOuterXml(input_AttendanceScore),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queueperformance>>(output);
@@ -714,7 +714,7 @@ namespace Queue.Engine.API
 		{
 			string method = "GetqueueperformancesByOtherScore";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_OtherScore),
+				XmlHelper.GetOuterXml(input_OtherScore),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queueperformance>>(output);
@@ -724,7 +724,7 @@ namespace Queue.Engine.API
 		{
 			string method = "GetqueueperformancesByTotalScore";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_TotalScore),
+				XmlHelper.GetOuterXml(input_TotalScore),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queueperformance>>(output);
@@ -737,7 +737,7 @@ namespace Queue.Engine.API
 		{
 			string method = "GetqueueperformancesByGroupId";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_GroupId),
+				XmlHelper.GetOuterXml(input_GroupId),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<List<queueperformance>>(output);
@@ -756,7 +756,7 @@ namespace Queue.Engine.API
 			// The request holds exactly one element, so the service receives all search criteria
 			// in a single serialized object and never as separate positional arguments.
 			string[] argsStr = {
-				XmlHelper.GetOuterXml((object)args),
+				XmlHelper.GetOuterXml(args),
 			};
 			string output = this.Exec(method, argsStr);
 			return XmlHelper.FromOuterXml<SearchModel<queueperformance>>(output);
@@ -772,7 +772,7 @@ namespace Queue.Engine.API
 		{
 			string method = "TryGetqueueprintconfigByID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_ID),
+				XmlHelper.GetOuterXml(input_ID),
 			};
 			string output  = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<queueprintconfig>(output);
@@ -786,7 +786,7 @@ namespace Queue.Engine.API
 		{
 			string method = "GetqueueprintconfigByID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)input_ID),
+				XmlHelper.GetOuterXml(input_ID),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<queueprintconfig>(output);
@@ -800,7 +800,7 @@ namespace Queue.Engine.API
 		{
 			string method = "Insertqueueprintconfig";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)obj),
+				XmlHelper.GetOuterXml(obj),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<int>(output);
@@ -814,7 +814,7 @@ namespace Queue.Engine.API
 		{
 			string method = "SavequeueprintconfigByID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)obj),
+				XmlHelper.GetOuterXml(obj),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<int>(output);
@@ -828,7 +828,7 @@ namespace Queue.Engine.API
 		{
 			string method = "UpdatequeueprintconfigByID";
 			string[] args = {
-				XmlHelper.GetOuterXml((object)obj),
+				XmlHelper.GetOuterXml(obj),
 			};
 			string output = this.Exec(method, args);
 			return XmlHelper.FromOuterXml<int>(output);
