@@ -16,12 +16,12 @@ namespace Queue.Engine.API {
             // Each argument travels as its own XML fragment, and the position in svcArgs is the
             // position the backend reads it from.
             svcArgs[0] = XmlHelper.GetOuterXml(input_N1);
-            // The reply is held in a variable named json, but it is parsed as XML by FromOuterXml,
-            // so the backend must answer with an XML fragment of the requested type.
-            string json = Exec(svcName, svcArgs);
+            // The reply is parsed as XML by FromOuterXml, so the backend must answer with an XML
+            // fragment of the requested type.
+            string xml = Exec(svcName, svcArgs);
             // The reply is read as a list of queuerecord; if the backend's element names or shape
             // drift from this type, deserialization will not produce the expected records.
-            return XmlHelper.FromOuterXml<List<queuerecord>>(json);
+            return XmlHelper.FromOuterXml<List<queuerecord>>(xml);
         }
 
 
@@ -31,8 +31,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueuerecordsByN2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N2);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queuerecord>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queuerecord>>(xml);
         }
 
 
@@ -42,8 +42,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueuerecordsByN3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N3);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queuerecord>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queuerecord>>(xml);
         }
 
 
@@ -53,8 +53,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueuerecordsByT1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T1);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queuerecord>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queuerecord>>(xml);
         }
 
 
@@ -64,8 +64,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueuerecordsByT2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T2);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queuerecord>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queuerecord>>(xml);
         }
 
 
@@ -75,8 +75,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueuerecordsByT3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T3);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queuerecord>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queuerecord>>(xml);
         }
 
 
@@ -86,8 +86,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueuerecordsByOpenId";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_OpenId);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queuerecord>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queuerecord>>(xml);
         }
 
 
@@ -99,10 +99,10 @@ namespace Queue.Engine.API {
             string svcName = "Searchqueuerecord";
             string[] svcArgs = new string[1];
             svcArgs[0]=XmlHelper.GetOuterXml(args);
-            string json = Exec(svcName, svcArgs);
+            string xml = Exec(svcName, svcArgs);
             // The result is wrapped in SearchModel rather than a bare list, so the backend reply
             // must carry the SearchModel shape around the records.
-            return XmlHelper.FromOuterXml<SearchModel<queuerecord>>(json);
+            return XmlHelper.FromOuterXml<SearchModel<queuerecord>>(xml);
         }
 
 		#endregion
@@ -117,10 +117,10 @@ namespace Queue.Engine.API {
             string svcName = "TryGetqueuerecordhisByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            string json = Exec(svcName, svcArgs);
+            string xml = Exec(svcName, svcArgs);
             // A single record is expected back; what arrives when no record matches depends on
             // what the backend writes and on how FromOuterXml reads it.
-            return XmlHelper.FromOuterXml<queuerecordhis>(json);
+            return XmlHelper.FromOuterXml<queuerecordhis>(xml);
         }
 
 
@@ -130,8 +130,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueuerecordhisByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<queuerecordhis>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<queuerecordhis>(xml);
         }
 
 
@@ -145,8 +145,8 @@ namespace Queue.Engine.API {
             // The whole record is serialized, including its ID, so the backend can decide from the
             // object alone which row is meant.
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -158,8 +158,8 @@ namespace Queue.Engine.API {
             string svcName = "SavequeuerecordhisByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -169,8 +169,8 @@ namespace Queue.Engine.API {
             string svcName = "UpdatequeuerecordhisByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -182,8 +182,8 @@ namespace Queue.Engine.API {
             string svcName = "DeletequeuerecordhisByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -194,10 +194,10 @@ namespace Queue.Engine.API {
             // call shape the same for Exec.
             string svcName = "Countqueuerecordhiss";
             string[] svcArgs = new string[0];
-            string json = Exec(svcName, svcArgs);
+            string xml = Exec(svcName, svcArgs);
             // Counts come back as decimal, not int, so callers comparing them with list lengths
             // must convert.
-            return XmlHelper.FromOuterXml<decimal>(json);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -207,8 +207,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByQueue";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Queue);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -218,8 +218,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByWinID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_WinID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -229,8 +229,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByWinName";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_WinName);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -240,8 +240,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByUserID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_UserID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -251,8 +251,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByUserName";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_UserName);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -262,8 +262,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByTypeID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_TypeID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -273,8 +273,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByTypeName";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_TypeName);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -284,8 +284,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByCreateTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CreateTime);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -295,8 +295,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByStartTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_StartTime);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -306,8 +306,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByEndTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_EndTime);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -319,8 +319,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByWaitTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_WaitTime);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -330,8 +330,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByProcessTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ProcessTime);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -341,8 +341,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByCustomID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CustomID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -352,8 +352,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByCustomIDCard";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CustomIDCard);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -363,8 +363,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByCustomName";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CustomName);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -374,8 +374,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByCustomPhone";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CustomPhone);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -387,8 +387,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByIsProcessed";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsProcessed);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -398,8 +398,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByIsAdd";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsAdd);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -409,8 +409,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByIsCall";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsCall);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -420,8 +420,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueuerecordhissByCallTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CallTime);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 		
 		/// <summary>
@@ -432,8 +432,8 @@ namespace Queue.Engine.API {
 			string svcName = "CountqueuerecordhissByIsYY";
 			string[] svcArgs = new string[1];
 			svcArgs[0] = XmlHelper.GetOuterXml(input_IsYY);
-			string json = Exec(svcName, svcArgs);
-			return XmlHelper.FromOuterXml<decimal>(json);
+			string xml = Exec(svcName, svcArgs);
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 
 		#endregion
@@ -448,8 +448,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationByDescription";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Description);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<queueevaluation>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<queueevaluation>(xml);
         }
 
 
@@ -459,8 +459,8 @@ namespace Queue.Engine.API {
             string svcName = "Insertqueueevaluation";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -470,8 +470,8 @@ namespace Queue.Engine.API {
             string svcName = "SavequeueevaluationByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -483,8 +483,8 @@ namespace Queue.Engine.API {
             string svcName = "SavequeueevaluationByDescription";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -494,8 +494,8 @@ namespace Queue.Engine.API {
             string svcName = "UpdatequeueevaluationByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -505,8 +505,8 @@ namespace Queue.Engine.API {
             string svcName = "UpdatequeueevaluationByDescription";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -516,8 +516,8 @@ namespace Queue.Engine.API {
             string svcName = "DeletequeueevaluationByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -529,8 +529,8 @@ namespace Queue.Engine.API {
             string svcName = "DeletequeueevaluationByDescription";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Description);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -539,8 +539,8 @@ namespace Queue.Engine.API {
         public decimal Countqueueevaluations() {
             string svcName = "Countqueueevaluations";
             string[] svcArgs = new string[0];
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -550,8 +550,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByScore";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Score);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -561,8 +561,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByC1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C1);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -572,8 +572,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByC2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C2);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -583,8 +583,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByC3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C3);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -594,8 +594,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByN1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N1);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -605,8 +605,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByN2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N2);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -616,8 +616,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByN3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N3);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -627,8 +627,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByT1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T1);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -638,8 +638,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByT2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T2);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -649,8 +649,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueevaluationsByT3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T3);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -661,8 +661,8 @@ namespace Queue.Engine.API {
             // is parsed in full in memory.
             string svcName = "Getqueueevaluations";
             string[] svcArgs = new string[0];
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -672,8 +672,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByScore";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Score);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -683,8 +683,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByC1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C1);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -694,8 +694,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByC2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C2);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -705,8 +705,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByC3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C3);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -716,8 +716,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByN1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N1);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -727,8 +727,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByN2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N2);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -738,8 +738,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByN3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N3);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -749,8 +749,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByT1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T1);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -760,8 +760,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByT2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T2);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -771,8 +771,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueevaluationsByT3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T3);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueevaluation>>(xml);
         }
 
 
@@ -782,8 +782,8 @@ namespace Queue.Engine.API {
             string svcName = "Searchqueueevaluation";
             string[] svcArgs = new string[1];
             svcArgs[0]=XmlHelper.GetOuterXml(args);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<SearchModel<queueevaluation>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<SearchModel<queueevaluation>>(xml);
         }
 
 		#endregion
@@ -798,8 +798,8 @@ namespace Queue.Engine.API {
             string svcName = "TryGetqueueholidayByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<queueholiday>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<queueholiday>(xml);
         }
 
 
@@ -809,8 +809,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueholidayByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<queueholiday>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<queueholiday>(xml);
         }
 
 
@@ -820,8 +820,8 @@ namespace Queue.Engine.API {
             string svcName = "Insertqueueholiday";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -831,8 +831,8 @@ namespace Queue.Engine.API {
             string svcName = "SavequeueholidayByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -842,8 +842,8 @@ namespace Queue.Engine.API {
             string svcName = "UpdatequeueholidayByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -853,8 +853,8 @@ namespace Queue.Engine.API {
             string svcName = "DeletequeueholidayByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<int>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<int>(xml);
         }
 
 
@@ -863,8 +863,8 @@ namespace Queue.Engine.API {
         public decimal Countqueueholidays() {
             string svcName = "Countqueueholidays";
             string[] svcArgs = new string[0];
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -877,8 +877,8 @@ namespace Queue.Engine.API {
             // date-only filter matches on the backend only if the time parts agree with stored
             // values.
             svcArgs[0] = XmlHelper.GetOuterXml(input_Date);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -889,8 +889,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueholidaysByRecord";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Record);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -900,8 +900,8 @@ namespace Queue.Engine.API {
             string svcName = "CountqueueholidaysByCreateTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CreateTime);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<decimal>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<decimal>(xml);
         }
 
 
@@ -912,8 +912,8 @@ namespace Queue.Engine.API {
             // Getqueueevaluations.
             string svcName = "Getqueueholidays";
             string[] svcArgs = new string[0];
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueholiday>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueholiday>>(xml);
         }
 
 
@@ -923,8 +923,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueholidaysByDate";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Date);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueholiday>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueholiday>>(xml);
         }
 
 
@@ -934,8 +934,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueholidaysByRecord";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Record);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueholiday>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueholiday>>(xml);
         }
 
 
@@ -945,8 +945,8 @@ namespace Queue.Engine.API {
             string svcName = "GetqueueholidaysByCreateTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CreateTime);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<List<queueholiday>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<List<queueholiday>>(xml);
         }
 
 
@@ -958,8 +958,8 @@ namespace Queue.Engine.API {
             string svcName = "Searchqueueholiday";
             string[] svcArgs = new string[1];
             svcArgs[0]=XmlHelper.GetOuterXml(args);
-            string json = Exec(svcName, svcArgs);
-            return XmlHelper.FromOuterXml<SearchModel<queueholiday>>(json);
+            string xml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<SearchModel<queueholiday>>(xml);
         }
 
 		#endregion

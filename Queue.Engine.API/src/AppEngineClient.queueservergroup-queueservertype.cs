@@ -18,15 +18,15 @@ namespace Queue.Engine.API
             // The operation name is sent as the key of the call, so it must match the service's
             // operation name exactly, including case. Renaming the C# method is harmless, but
             // editing this literal sends the call to a different operation or to none.
-            string s1001 = "Searchqueueservergroup";
+            string svcName = "Searchqueueservergroup";
             // The search arguments travel as one serialized object in a single slot. The array
             // length and slot order form the call signature the service reads.
-            string[] obj1001 = new string[] {XmlHelper.GetOuterXml(args)};
-            string result1001 = Exec(s1001, obj1001);
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(args)};
+            string returnXml = Exec(svcName, svcArgs);
             // The reply is read as the generic SearchModel of queueservergroup. If the service
             // returns a different shape, the mismatch surfaces here during deserialization, not
             // earlier.
-            return XmlHelper.FromOuterXml<SearchModel<Queue.Helper.queueservergroup>>(result1001);
+            return XmlHelper.FromOuterXml<SearchModel<Queue.Helper.queueservergroup>>(returnXml);
         }
 
         /// <summary>
@@ -38,10 +38,10 @@ namespace Queue.Engine.API
         {
             // The Try prefix is part of the operation name sent over the wire. It cannot be
             // dropped to merge this method with the Get variant.
-            string s1002 = "TryGetqueueservertypeByTypeID";
-            string[] obj1002 = new string[] {XmlHelper.GetOuterXml(input_TypeID)};
-            string result1002 = Exec(s1002, obj1002);
-            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(result1002);
+            string svcName = "TryGetqueueservertypeByTypeID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(returnXml);
         }
 
         /// <summary>
@@ -50,10 +50,10 @@ namespace Queue.Engine.API
         /// </summary>
         public Queue.Helper.queueservertype GetqueueservertypeByTypeID(System.String input_TypeID)
         {
-            string s1003 = "GetqueueservertypeByTypeID";
-            string[] obj1003 = new string[] {XmlHelper.GetOuterXml(input_TypeID)};
-            string result1003 = Exec(s1003, obj1003);
-            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(result1003);
+            string svcName = "GetqueueservertypeByTypeID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(returnXml);
         }
 
         /// <summary>
@@ -62,18 +62,18 @@ namespace Queue.Engine.API
         /// </summary>
         public Queue.Helper.queueservertype TryGetqueueservertypeByTypeCode(System.String input_TypeCode)
         {
-            string s1004 = "TryGetqueueservertypeByTypeCode";
-            string[] obj1004 = new string[] {XmlHelper.GetOuterXml(input_TypeCode)};
-            string result1004 = Exec(s1004, obj1004);
-            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(result1004);
+            string svcName = "TryGetqueueservertypeByTypeCode";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeCode)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(returnXml);
         }
 
         public Queue.Helper.queueservertype GetqueueservertypeByTypeCode(System.String input_TypeCode)
         {
-            string s1005 = "GetqueueservertypeByTypeCode";
-            string[] obj1005 = new string[] {XmlHelper.GetOuterXml(input_TypeCode)};
-            string result1005 = Exec(s1005, obj1005);
-            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(result1005);
+            string svcName = "GetqueueservertypeByTypeCode";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeCode)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(returnXml);
         }
 
         /// <summary>
@@ -82,18 +82,18 @@ namespace Queue.Engine.API
         /// </summary>
         public Queue.Helper.queueservertype TryGetqueueservertypeByTypeName(System.String input_TypeName)
         {
-            string s1006 = "TryGetqueueservertypeByTypeName";
-            string[] obj1006 = new string[] {XmlHelper.GetOuterXml(input_TypeName)};
-            string result1006 = Exec(s1006, obj1006);
-            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(result1006);
+            string svcName = "TryGetqueueservertypeByTypeName";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeName)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(returnXml);
         }
 
         public Queue.Helper.queueservertype GetqueueservertypeByTypeName(System.String input_TypeName)
         {
-            string s1007 = "GetqueueservertypeByTypeName";
-            string[] obj1007 = new string[] {XmlHelper.GetOuterXml(input_TypeName)};
-            string result1007 = Exec(s1007, obj1007);
-            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(result1007);
+            string svcName = "GetqueueservertypeByTypeName";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeName)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<Queue.Helper.queueservertype>(returnXml);
         }
 
         /// <summary>
@@ -102,10 +102,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Int32 Insertqueueservertype(Queue.Helper.queueservertype obj)
         {
-            string s1008 = "Insertqueueservertype";
-            string[] obj1008 = new string[] {XmlHelper.GetOuterXml(obj)};
-            string result1008 = Exec(s1008, obj1008);
-            return XmlHelper.FromOuterXml<System.Int32>(result1008);
+            string svcName = "Insertqueueservertype";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(obj)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         /// <summary>
@@ -115,10 +115,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Int32 SavequeueservertypeByTypeID(Queue.Helper.queueservertype obj)
         {
-            string s1009 = "SavequeueservertypeByTypeID";
-            string[] obj1009 = new string[] {XmlHelper.GetOuterXml(obj)};
-            string result1009 = Exec(s1009, obj1009);
-            return XmlHelper.FromOuterXml<System.Int32>(result1009);
+            string svcName = "SavequeueservertypeByTypeID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(obj)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         /// <summary>
@@ -126,10 +126,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Int32 SavequeueservertypeByTypeCode(Queue.Helper.queueservertype obj)
         {
-            string s1010 = "SavequeueservertypeByTypeCode";
-            string[] obj1010 = new string[] {XmlHelper.GetOuterXml(obj)};
-            string result1010 = Exec(s1010, obj1010);
-            return XmlHelper.FromOuterXml<System.Int32>(result1010);
+            string svcName = "SavequeueservertypeByTypeCode";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(obj)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         /// <summary>
@@ -137,10 +137,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Int32 SavequeueservertypeByTypeName(Queue.Helper.queueservertype obj)
         {
-            string s1011 = "SavequeueservertypeByTypeName";
-            string[] obj1011 = new string[] {XmlHelper.GetOuterXml(obj)};
-            string result1011 = Exec(s1011, obj1011);
-            return XmlHelper.FromOuterXml<System.Int32>(result1011);
+            string svcName = "SavequeueservertypeByTypeName";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(obj)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         /// <summary>
@@ -150,10 +150,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Int32 UpdatequeueservertypeByTypeID(Queue.Helper.queueservertype obj)
         {
-            string s1012 = "UpdatequeueservertypeByTypeID";
-            string[] obj1012 = new string[] {XmlHelper.GetOuterXml(obj)};
-            string result1012 = Exec(s1012, obj1012);
-            return XmlHelper.FromOuterXml<System.Int32>(result1012);
+            string svcName = "UpdatequeueservertypeByTypeID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(obj)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         /// <summary>
@@ -161,10 +161,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Int32 UpdatequeueservertypeByTypeCode(Queue.Helper.queueservertype obj)
         {
-            string s1013 = "UpdatequeueservertypeByTypeCode";
-            string[] obj1013 = new string[] {XmlHelper.GetOuterXml(obj)};
-            string result1013 = Exec(s1013, obj1013);
-            return XmlHelper.FromOuterXml<System.Int32>(result1013);
+            string svcName = "UpdatequeueservertypeByTypeCode";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(obj)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         /// <summary>
@@ -172,10 +172,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Int32 UpdatequeueservertypeByTypeName(Queue.Helper.queueservertype obj)
         {
-            string s1014 = "UpdatequeueservertypeByTypeName";
-            string[] obj1014 = new string[] {XmlHelper.GetOuterXml(obj)};
-            string result1014 = Exec(s1014, obj1014);
-            return XmlHelper.FromOuterXml<System.Int32>(result1014);
+            string svcName = "UpdatequeueservertypeByTypeName";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(obj)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         /// <summary>
@@ -184,26 +184,26 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Int32 DeletequeueservertypeByTypeID(System.String input_TypeID)
         {
-            string s1015 = "DeletequeueservertypeByTypeID";
-            string[] obj1015 = new string[] {XmlHelper.GetOuterXml(input_TypeID)};
-            string result1015 = Exec(s1015, obj1015);
-            return XmlHelper.FromOuterXml<System.Int32>(result1015);
+            string svcName = "DeletequeueservertypeByTypeID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         public System.Int32 DeletequeueservertypeByTypeCode(System.String input_TypeCode)
         {
-            string s1016 = "DeletequeueservertypeByTypeCode";
-            string[] obj1016 = new string[] {XmlHelper.GetOuterXml(input_TypeCode)};
-            string result1016 = Exec(s1016, obj1016);
-            return XmlHelper.FromOuterXml<System.Int32>(result1016);
+            string svcName = "DeletequeueservertypeByTypeCode";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeCode)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         public System.Int32 DeletequeueservertypeByTypeName(System.String input_TypeName)
         {
-            string s1017 = "DeletequeueservertypeByTypeName";
-            string[] obj1017 = new string[] {XmlHelper.GetOuterXml(input_TypeName)};
-            string result1017 = Exec(s1017, obj1017);
-            return XmlHelper.FromOuterXml<System.Int32>(result1017);
+            string svcName = "DeletequeueservertypeByTypeName";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeName)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Int32>(returnXml);
         }
 
         /// <summary>
@@ -212,12 +212,12 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Decimal Countqueueservertypes()
         {
-            string s1018 = "Countqueueservertypes";
+            string svcName = "Countqueueservertypes";
             // An empty array means the operation takes no arguments. It must stay empty rather
             // than null, because Exec receives this array as is.
-            string[] obj1018 = new string[] {};
-            string result1018 = Exec(s1018, obj1018);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1018);
+            string[] svcArgs = new string[] {};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         /// <summary>
@@ -226,82 +226,82 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Decimal CountqueueservertypesByGroupID(System.String input_GroupID)
         {
-            string s1019 = "CountqueueservertypesByGroupID";
-            string[] obj1019 = new string[] {XmlHelper.GetOuterXml(input_GroupID)};
-            string result1019 = Exec(s1019, obj1019);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1019);
+            string svcName = "CountqueueservertypesByGroupID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_GroupID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByGroupName(System.String input_GroupName)
         {
-            string s1020 = "CountqueueservertypesByGroupName";
-            string[] obj1020 = new string[] {XmlHelper.GetOuterXml(input_GroupName)};
-            string result1020 = Exec(s1020, obj1020);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1020);
+            string svcName = "CountqueueservertypesByGroupName";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_GroupName)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByCallPrev(System.String input_CallPrev)
         {
-            string s1021 = "CountqueueservertypesByCallPrev";
-            string[] obj1021 = new string[] {XmlHelper.GetOuterXml(input_CallPrev)};
-            string result1021 = Exec(s1021, obj1021);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1021);
+            string svcName = "CountqueueservertypesByCallPrev";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_CallPrev)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByCallNumS(System.String input_CallNumS)
         {
-            string s1022 = "CountqueueservertypesByCallNumS";
-            string[] obj1022 = new string[] {XmlHelper.GetOuterXml(input_CallNumS)};
-            string result1022 = Exec(s1022, obj1022);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1022);
+            string svcName = "CountqueueservertypesByCallNumS";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_CallNumS)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByCallNumE(System.String input_CallNumE)
         {
-            string s1023 = "CountqueueservertypesByCallNumE";
-            string[] obj1023 = new string[] {XmlHelper.GetOuterXml(input_CallNumE)};
-            string result1023 = Exec(s1023, obj1023);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1023);
+            string svcName = "CountqueueservertypesByCallNumE";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_CallNumE)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByYYType(System.String input_YYType)
         {
-            string s1024 = "CountqueueservertypesByYYType";
-            string[] obj1024 = new string[] {XmlHelper.GetOuterXml(input_YYType)};
-            string result1024 = Exec(s1024, obj1024);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1024);
+            string svcName = "CountqueueservertypesByYYType";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYType)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByYYPrev(System.String input_YYPrev)
         {
-            string s1025 = "CountqueueservertypesByYYPrev";
-            string[] obj1025 = new string[] {XmlHelper.GetOuterXml(input_YYPrev)};
-            string result1025 = Exec(s1025, obj1025);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1025);
+            string svcName = "CountqueueservertypesByYYPrev";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYPrev)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByYYNumS(System.String input_YYNumS)
         {
-            string s1026 = "CountqueueservertypesByYYNumS";
-            string[] obj1026 = new string[] {XmlHelper.GetOuterXml(input_YYNumS)};
-            string result1026 = Exec(s1026, obj1026);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1026);
+            string svcName = "CountqueueservertypesByYYNumS";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYNumS)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByYYNumE(System.String input_YYNumE)
         {
-            string s1027 = "CountqueueservertypesByYYNumE";
-            string[] obj1027 = new string[] {XmlHelper.GetOuterXml(input_YYNumE)};
-            string result1027 = Exec(s1027, obj1027);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1027);
+            string svcName = "CountqueueservertypesByYYNumE";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYNumE)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByPlayerID(System.String input_PlayerID)
         {
-            string s1028 = "CountqueueservertypesByPlayerID";
-            string[] obj1028 = new string[] {XmlHelper.GetOuterXml(input_PlayerID)};
-            string result1028 = Exec(s1028, obj1028);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1028);
+            string svcName = "CountqueueservertypesByPlayerID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_PlayerID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         /// <summary>
@@ -310,34 +310,34 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Decimal CountqueueservertypesByProcessTimeout(System.Int32 input_ProcessTimeout)
         {
-            string s1029 = "CountqueueservertypesByProcessTimeout";
-            string[] obj1029 = new string[] {XmlHelper.GetOuterXml(input_ProcessTimeout)};
-            string result1029 = Exec(s1029, obj1029);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1029);
+            string svcName = "CountqueueservertypesByProcessTimeout";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_ProcessTimeout)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByNextTypeID(System.String input_NextTypeID)
         {
-            string s1030 = "CountqueueservertypesByNextTypeID";
-            string[] obj1030 = new string[] {XmlHelper.GetOuterXml(input_NextTypeID)};
-            string result1030 = Exec(s1030, obj1030);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1030);
+            string svcName = "CountqueueservertypesByNextTypeID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_NextTypeID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByTypeLevel(System.Int32 input_TypeLevel)
         {
-            string s1031 = "CountqueueservertypesByTypeLevel";
-            string[] obj1031 = new string[] {XmlHelper.GetOuterXml(input_TypeLevel)};
-            string result1031 = Exec(s1031, obj1031);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1031);
+            string svcName = "CountqueueservertypesByTypeLevel";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TypeLevel)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByTakeTicketTime(System.String input_TakeTicketTime)
         {
-            string s1032 = "CountqueueservertypesByTakeTicketTime";
-            string[] obj1032 = new string[] {XmlHelper.GetOuterXml(input_TakeTicketTime)};
-            string result1032 = Exec(s1032, obj1032);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1032);
+            string svcName = "CountqueueservertypesByTakeTicketTime";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TakeTicketTime)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         /// <summary>
@@ -346,114 +346,114 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Decimal CountqueueservertypesByMonMorningCount(System.Int32 input_MonMorningCount)
         {
-            string s1033 = "CountqueueservertypesByMonMorningCount";
-            string[] obj1033 = new string[] {XmlHelper.GetOuterXml(input_MonMorningCount)};
-            string result1033 = Exec(s1033, obj1033);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1033);
+            string svcName = "CountqueueservertypesByMonMorningCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_MonMorningCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByMonAfternoonCount(System.Int32 input_MonAfternoonCount)
         {
-            string s1034 = "CountqueueservertypesByMonAfternoonCount";
-            string[] obj1034 = new string[] {XmlHelper.GetOuterXml(input_MonAfternoonCount)};
-            string result1034 = Exec(s1034, obj1034);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1034);
+            string svcName = "CountqueueservertypesByMonAfternoonCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_MonAfternoonCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByTueMorningCount(System.Int32 input_TueMorningCount)
         {
-            string s1035 = "CountqueueservertypesByTueMorningCount";
-            string[] obj1035 = new string[] {XmlHelper.GetOuterXml(input_TueMorningCount)};
-            string result1035 = Exec(s1035, obj1035);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1035);
+            string svcName = "CountqueueservertypesByTueMorningCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TueMorningCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByTueAfternoonCount(System.Int32 input_TueAfternoonCount)
         {
-            string s1036 = "CountqueueservertypesByTueAfternoonCount";
-            string[] obj1036 = new string[] {XmlHelper.GetOuterXml(input_TueAfternoonCount)};
-            string result1036 = Exec(s1036, obj1036);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1036);
+            string svcName = "CountqueueservertypesByTueAfternoonCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_TueAfternoonCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByWedMorningCount(System.Int32 input_WedMorningCount)
         {
-            string s1037 = "CountqueueservertypesByWedMorningCount";
-            string[] obj1037 = new string[] {XmlHelper.GetOuterXml(input_WedMorningCount)};
-            string result1037 = Exec(s1037, obj1037);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1037);
+            string svcName = "CountqueueservertypesByWedMorningCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_WedMorningCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByWedAfternoonCount(System.Int32 input_WedAfternoonCount)
         {
-            string s1038 = "CountqueueservertypesByWedAfternoonCount";
-            string[] obj1038 = new string[] {XmlHelper.GetOuterXml(input_WedAfternoonCount)};
-            string result1038 = Exec(s1038, obj1038);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1038);
+            string svcName = "CountqueueservertypesByWedAfternoonCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_WedAfternoonCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByThuMorningCount(System.Int32 input_ThuMorningCount)
         {
-            string s1039 = "CountqueueservertypesByThuMorningCount";
-            string[] obj1039 = new string[] {XmlHelper.GetOuterXml(input_ThuMorningCount)};
-            string result1039 = Exec(s1039, obj1039);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1039);
+            string svcName = "CountqueueservertypesByThuMorningCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_ThuMorningCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByThuAfternoonCount(System.Int32 input_ThuAfternoonCount)
         {
-            string s1040 = "CountqueueservertypesByThuAfternoonCount";
-            string[] obj1040 = new string[] {XmlHelper.GetOuterXml(input_ThuAfternoonCount)};
-            string result1040 = Exec(s1040, obj1040);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1040);
+            string svcName = "CountqueueservertypesByThuAfternoonCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_ThuAfternoonCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByFriMorningCount(System.Int32 input_FriMorningCount)
         {
-            string s1041 = "CountqueueservertypesByFriMorningCount";
-            string[] obj1041 = new string[] {XmlHelper.GetOuterXml(input_FriMorningCount)};
-            string result1041 = Exec(s1041, obj1041);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1041);
+            string svcName = "CountqueueservertypesByFriMorningCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_FriMorningCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByFriAfternoonCount(System.Int32 input_FriAfternoonCount)
         {
-            string s1042 = "CountqueueservertypesByFriAfternoonCount";
-            string[] obj1042 = new string[] {XmlHelper.GetOuterXml(input_FriAfternoonCount)};
-            string result1042 = Exec(s1042, obj1042);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1042);
+            string svcName = "CountqueueservertypesByFriAfternoonCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_FriAfternoonCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesBySatMorningCount(System.Int32 input_SatMorningCount)
         {
-            string s1043 = "CountqueueservertypesBySatMorningCount";
-            string[] obj1043 = new string[] {XmlHelper.GetOuterXml(input_SatMorningCount)};
-            string result1043 = Exec(s1043, obj1043);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1043);
+            string svcName = "CountqueueservertypesBySatMorningCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_SatMorningCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesBySatAfternoonCount(System.Int32 input_SatAfternoonCount)
         {
-            string s1044 = "CountqueueservertypesBySatAfternoonCount";
-            string[] obj1044 = new string[] {XmlHelper.GetOuterXml(input_SatAfternoonCount)};
-            string result1044 = Exec(s1044, obj1044);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1044);
+            string svcName = "CountqueueservertypesBySatAfternoonCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_SatAfternoonCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesBySunMorningCount(System.Int32 input_SunMorningCount)
         {
-            string s1045 = "CountqueueservertypesBySunMorningCount";
-            string[] obj1045 = new string[] {XmlHelper.GetOuterXml(input_SunMorningCount)};
-            string result1045 = Exec(s1045, obj1045);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1045);
+            string svcName = "CountqueueservertypesBySunMorningCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_SunMorningCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesBySunAfternoonCount(System.Int32 input_SunAfternoonCount)
         {
-            string s1046 = "CountqueueservertypesBySunAfternoonCount";
-            string[] obj1046 = new string[] {XmlHelper.GetOuterXml(input_SunAfternoonCount)};
-            string result1046 = Exec(s1046, obj1046);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1046);
+            string svcName = "CountqueueservertypesBySunAfternoonCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_SunAfternoonCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         /// <summary>
@@ -462,98 +462,98 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Decimal CountqueueservertypesByIsPassword(System.Byte input_IsPassword)
         {
-            string s1047 = "CountqueueservertypesByIsPassword";
-            string[] obj1047 = new string[] {XmlHelper.GetOuterXml(input_IsPassword)};
-            string result1047 = Exec(s1047, obj1047);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1047);
+            string svcName = "CountqueueservertypesByIsPassword";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_IsPassword)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByIsID(System.Byte input_IsID)
         {
-            string s1048 = "CountqueueservertypesByIsID";
-            string[] obj1048 = new string[] {XmlHelper.GetOuterXml(input_IsID)};
-            string result1048 = Exec(s1048, obj1048);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1048);
+            string svcName = "CountqueueservertypesByIsID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_IsID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByIsIC(System.Byte input_IsIC)
         {
-            string s1049 = "CountqueueservertypesByIsIC";
-            string[] obj1049 = new string[] {XmlHelper.GetOuterXml(input_IsIC)};
-            string result1049 = Exec(s1049, obj1049);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1049);
+            string svcName = "CountqueueservertypesByIsIC";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_IsIC)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByIsCard(System.Byte input_IsCard)
         {
-            string s1050 = "CountqueueservertypesByIsCard";
-            string[] obj1050 = new string[] {XmlHelper.GetOuterXml(input_IsCard)};
-            string result1050 = Exec(s1050, obj1050);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1050);
+            string svcName = "CountqueueservertypesByIsCard";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_IsCard)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByIsTerminated(System.Byte input_IsTerminated)
         {
-            string s1051 = "CountqueueservertypesByIsTerminated";
-            string[] obj1051 = new string[] {XmlHelper.GetOuterXml(input_IsTerminated)};
-            string result1051 = Exec(s1051, obj1051);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1051);
+            string svcName = "CountqueueservertypesByIsTerminated";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_IsTerminated)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByAllowCallCount(System.Int32 input_AllowCallCount)
         {
-            string s1052 = "CountqueueservertypesByAllowCallCount";
-            string[] obj1052 = new string[] {XmlHelper.GetOuterXml(input_AllowCallCount)};
-            string result1052 = Exec(s1052, obj1052);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1052);
+            string svcName = "CountqueueservertypesByAllowCallCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_AllowCallCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByRecallCount(System.Int32 input_RecallCount)
         {
-            string s1053 = "CountqueueservertypesByRecallCount";
-            string[] obj1053 = new string[] {XmlHelper.GetOuterXml(input_RecallCount)};
-            string result1053 = Exec(s1053, obj1053);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1053);
+            string svcName = "CountqueueservertypesByRecallCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_RecallCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByRemark(System.String input_Remark)
         {
-            string s1054 = "CountqueueservertypesByRemark";
-            string[] obj1054 = new string[] {XmlHelper.GetOuterXml(input_Remark)};
-            string result1054 = Exec(s1054, obj1054);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1054);
+            string svcName = "CountqueueservertypesByRemark";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_Remark)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByPrintConfigId(System.String input_PrintConfigId)
         {
-            string s1055 = "CountqueueservertypesByPrintConfigId";
-            string[] obj1055 = new string[] {XmlHelper.GetOuterXml(input_PrintConfigId)};
-            string result1055 = Exec(s1055, obj1055);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1055);
+            string svcName = "CountqueueservertypesByPrintConfigId";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_PrintConfigId)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByC1(System.String input_C1)
         {
-            string s1056 = "CountqueueservertypesByC1";
-            string[] obj1056 = new string[] {XmlHelper.GetOuterXml(input_C1)};
-            string result1056 = Exec(s1056, obj1056);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1056);
+            string svcName = "CountqueueservertypesByC1";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_C1)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByC2(System.String input_C2)
         {
-            string s1057 = "CountqueueservertypesByC2";
-            string[] obj1057 = new string[] {XmlHelper.GetOuterXml(input_C2)};
-            string result1057 = Exec(s1057, obj1057);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1057);
+            string svcName = "CountqueueservertypesByC2";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_C2)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByC3(System.String input_C3)
         {
-            string s1058 = "CountqueueservertypesByC3";
-            string[] obj1058 = new string[] {XmlHelper.GetOuterXml(input_C3)};
-            string result1058 = Exec(s1058, obj1058);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1058);
+            string svcName = "CountqueueservertypesByC3";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_C3)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         /// <summary>
@@ -562,26 +562,26 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Decimal CountqueueservertypesByN1(System.Decimal input_N1)
         {
-            string s1059 = "CountqueueservertypesByN1";
-            string[] obj1059 = new string[] {XmlHelper.GetOuterXml(input_N1)};
-            string result1059 = Exec(s1059, obj1059);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1059);
+            string svcName = "CountqueueservertypesByN1";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_N1)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByN2(System.Decimal input_N2)
         {
-            string s1060 = "CountqueueservertypesByN2";
-            string[] obj1060 = new string[] {XmlHelper.GetOuterXml(input_N2)};
-            string result1060 = Exec(s1060, obj1060);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1060);
+            string svcName = "CountqueueservertypesByN2";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_N2)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByN3(System.Decimal input_N3)
         {
-            string s1061 = "CountqueueservertypesByN3";
-            string[] obj1061 = new string[] {XmlHelper.GetOuterXml(input_N3)};
-            string result1061 = Exec(s1061, obj1061);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1061);
+            string svcName = "CountqueueservertypesByN3";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_N3)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         /// <summary>
@@ -590,66 +590,66 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Decimal CountqueueservertypesByT1(System.DateTime input_T1)
         {
-            string s1062 = "CountqueueservertypesByT1";
-            string[] obj1062 = new string[] {XmlHelper.GetOuterXml(input_T1)};
-            string result1062 = Exec(s1062, obj1062);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1062);
+            string svcName = "CountqueueservertypesByT1";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_T1)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByT2(System.DateTime input_T2)
         {
-            string s1063 = "CountqueueservertypesByT2";
-            string[] obj1063 = new string[] {XmlHelper.GetOuterXml(input_T2)};
-            string result1063 = Exec(s1063, obj1063);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1063);
+            string svcName = "CountqueueservertypesByT2";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_T2)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByT3(System.DateTime input_T3)
         {
-            string s1064 = "CountqueueservertypesByT3";
-            string[] obj1064 = new string[] {XmlHelper.GetOuterXml(input_T3)};
-            string result1064 = Exec(s1064, obj1064);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1064);
+            string svcName = "CountqueueservertypesByT3";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_T3)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByIsAutoYY(System.Byte input_IsAutoYY)
         {
-            string s1065 = "CountqueueservertypesByIsAutoYY";
-            string[] obj1065 = new string[] {XmlHelper.GetOuterXml(input_IsAutoYY)};
-            string result1065 = Exec(s1065, obj1065);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1065);
+            string svcName = "CountqueueservertypesByIsAutoYY";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_IsAutoYY)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByYYDay(System.Int32 input_YYDay)
         {
-            string s1066 = "CountqueueservertypesByYYDay";
-            string[] obj1066 = new string[] {XmlHelper.GetOuterXml(input_YYDay)};
-            string result1066 = Exec(s1066, obj1066);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1066);
+            string svcName = "CountqueueservertypesByYYDay";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYDay)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByIsbwUser(System.Byte input_IsbwUser)
         {
-            string s1067 = "CountqueueservertypesByIsbwUser";
-            string[] obj1067 = new string[] {XmlHelper.GetOuterXml(input_IsbwUser)};
-            string result1067 = Exec(s1067, obj1067);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1067);
+            string svcName = "CountqueueservertypesByIsbwUser";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_IsbwUser)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByAutoYYCount(System.Int32 input_AutoYYCount)
         {
-            string s1068 = "CountqueueservertypesByAutoYYCount";
-            string[] obj1068 = new string[] {XmlHelper.GetOuterXml(input_AutoYYCount)};
-            string result1068 = Exec(s1068, obj1068);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1068);
+            string svcName = "CountqueueservertypesByAutoYYCount";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_AutoYYCount)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         public System.Decimal CountqueueservertypesByVoiceConfiguration(System.String input_VoiceConfiguration)
         {
-            string s1069 = "CountqueueservertypesByVoiceConfiguration";
-            string[] obj1069 = new string[] {XmlHelper.GetOuterXml(input_VoiceConfiguration)};
-            string result1069 = Exec(s1069, obj1069);
-            return XmlHelper.FromOuterXml<System.Decimal>(result1069);
+            string svcName = "CountqueueservertypesByVoiceConfiguration";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_VoiceConfiguration)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Decimal>(returnXml);
         }
 
         /// <summary>
@@ -658,10 +658,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Collections.Generic.List<Queue.Helper.queueservertype> Getqueueservertypes()
         {
-            string s1070 = "Getqueueservertypes";
-            string[] obj1070 = new string[] {};
-            string result1070 = Exec(s1070, obj1070);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1070);
+            string svcName = "Getqueueservertypes";
+            string[] svcArgs = new string[] {};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         /// <summary>
@@ -670,82 +670,82 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByGroupID(System.String input_GroupID)
         {
-            string s1071 = "GetqueueservertypesByGroupID";
-            string[] obj1071 = new string[] {XmlHelper.GetOuterXml(input_GroupID)};
-            string result1071 = Exec(s1071, obj1071);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1071);
+            string svcName = "GetqueueservertypesByGroupID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_GroupID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByGroupName(System.String input_GroupName)
         {
-            string s1072 = "GetqueueservertypesByGroupName";
-            string[] obj1072 = new string[] {XmlHelper.GetOuterXml(input_GroupName)};
-            string result1072 = Exec(s1072, obj1072);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1072);
+            string svcName = "GetqueueservertypesByGroupName";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_GroupName)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByCallPrev(System.String input_CallPrev)
         {
-            string s1073 = "GetqueueservertypesByCallPrev";
-            string[] obj1073 = new string[] {XmlHelper.GetOuterXml(input_CallPrev)};
-            string result1073 = Exec(s1073, obj1073);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1073);
+            string svcName = "GetqueueservertypesByCallPrev";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_CallPrev)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByCallNumS(System.String input_CallNumS)
         {
-            string s1074 = "GetqueueservertypesByCallNumS";
-            string[] obj1074 = new string[] {XmlHelper.GetOuterXml(input_CallNumS)};
-            string result1074 = Exec(s1074, obj1074);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1074);
+            string svcName = "GetqueueservertypesByCallNumS";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_CallNumS)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByCallNumE(System.String input_CallNumE)
         {
-            string s1075 = "GetqueueservertypesByCallNumE";
-            string[] obj1075 = new string[] {XmlHelper.GetOuterXml(input_CallNumE)};
-            string result1075 = Exec(s1075, obj1075);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1075);
+            string svcName = "GetqueueservertypesByCallNumE";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_CallNumE)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByYYType(System.String input_YYType)
         {
-            string s1076 = "GetqueueservertypesByYYType";
-            string[] obj1076 = new string[] {XmlHelper.GetOuterXml(input_YYType)};
-            string result1076 = Exec(s1076, obj1076);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1076);
+            string svcName = "GetqueueservertypesByYYType";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYType)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByYYPrev(System.String input_YYPrev)
         {
-            string s1077 = "GetqueueservertypesByYYPrev";
-            string[] obj1077 = new string[] {XmlHelper.GetOuterXml(input_YYPrev)};
-            string result1077 = Exec(s1077, obj1077);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1077);
+            string svcName = "GetqueueservertypesByYYPrev";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYPrev)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByYYNumS(System.String input_YYNumS)
         {
-            string s1078 = "GetqueueservertypesByYYNumS";
-            string[] obj1078 = new string[] {XmlHelper.GetOuterXml(input_YYNumS)};
-            string result1078 = Exec(s1078, obj1078);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1078);
+            string svcName = "GetqueueservertypesByYYNumS";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYNumS)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByYYNumE(System.String input_YYNumE)
         {
-            string s1079 = "GetqueueservertypesByYYNumE";
-            string[] obj1079 = new string[] {XmlHelper.GetOuterXml(input_YYNumE)};
-            string result1079 = Exec(s1079, obj1079);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1079);
+            string svcName = "GetqueueservertypesByYYNumE";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_YYNumE)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByPlayerID(System.String input_PlayerID)
         {
-            string s1080 = "GetqueueservertypesByPlayerID";
-            string[] obj1080 = new string[] {XmlHelper.GetOuterXml(input_PlayerID)};
-            string result1080 = Exec(s1080, obj1080);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1080);
+            string svcName = "GetqueueservertypesByPlayerID";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_PlayerID)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
 
         /// <summary>
@@ -754,10 +754,10 @@ namespace Queue.Engine.API
         /// </summary>
         public System.Collections.Generic.List<Queue.Helper.queueservertype> GetqueueservertypesByProcessTimeout(System.Int32 input_ProcessTimeout)
         {
-            string s1081 = "GetqueueservertypesByProcessTimeout";
-            string[] obj1081 = new string[] {XmlHelper.GetOuterXml(input_ProcessTimeout)};
-            string result1081 = Exec(s1081, obj1081);
-            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(result1081);
+            string svcName = "GetqueueservertypesByProcessTimeout";
+            string[] svcArgs = new string[] {XmlHelper.GetOuterXml(input_ProcessTimeout)};
+            string returnXml = Exec(svcName, svcArgs);
+            return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueservertype>>(returnXml);
         }
     }
 }

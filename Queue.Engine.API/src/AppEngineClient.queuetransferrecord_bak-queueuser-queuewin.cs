@@ -174,11 +174,11 @@ namespace Queue.Engine.API
         public SearchModel<queuetransferrecord_bak> Searchqueuetransferrecord_bak(Search_queuetransferrecord_bak args)
         {
             string strFuncName = "Searchqueuetransferrecord_bak";
-            // The local array is named rags only because the parameter already holds the name
+            // The local array is named argsXml only because the parameter already holds the name
             // args. The whole search object goes out as a single serialized element, so paging and
             // filter settings travel inside it rather than as separate entries.
-            string[] rags = new string[] { XmlHelper.GetOuterXml(args) };
-            string returnValue = Exec(strFuncName, rags);
+            string[] argsXml = new string[] { XmlHelper.GetOuterXml(args) };
+            string returnValue = Exec(strFuncName, argsXml);
             // The reply is read as SearchModel of queuetransferrecord_bak. The element type must
             // stay in step with the type the remote operation returns, or deserialization will not
             // match the reply.
@@ -902,10 +902,10 @@ namespace Queue.Engine.API
         public SearchModel<queueuser> Searchqueueuser(Search_queueuser args)
         {
             string strFuncName = "Searchqueueuser";
-            // This follows the same pattern as the history search. The array is named rags because
+            // This follows the same pattern as the history search. The array is named argsXml because
             // args is the parameter, and the search object is sent as one serialized element.
-            string[] rags = new string[] { XmlHelper.GetOuterXml(args) };
-            string returnValue = Exec(strFuncName, rags);
+            string[] argsXml = new string[] { XmlHelper.GetOuterXml(args) };
+            string returnValue = Exec(strFuncName, argsXml);
             // The paged result comes back wrapped in SearchModel, not as a bare list. Callers get
             // the page through that wrapper.
             return XmlHelper.FromOuterXml<SearchModel<queueuser>>(returnValue);
