@@ -30,8 +30,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The type argument must match the type the server encodes for this operation.
                 // Counts come back as decimal here, not int.
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -48,8 +47,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // In calling code, an explicit int cast of this count throws OverflowException
                 // above 2,147,483,647. For example, a count of 2,147,483,648 does not fit.
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -64,8 +62,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -82,8 +79,7 @@ namespace Queue.Engine.API
                 // The list is returned exactly as decoded. No empty list is substituted, so
                 // whether an empty result arrives as an empty list or null depends on the reply
                 // and XmlHelper.
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -100,8 +96,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The element type in the list must stay queueevaluation. Otherwise the reply
                 // cannot be decoded into the declared return type.
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -116,8 +111,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -132,8 +126,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -146,8 +139,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -162,8 +154,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -178,8 +169,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -192,8 +182,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -208,8 +197,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -222,8 +210,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -236,8 +223,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -254,8 +240,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The result type pairs SearchModel with queueevaluation. It must match the entity
                 // named in the operation, or decoding the reply fails.
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.SearchModel<Queue.Helper.queueevaluation>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.SearchModel<Queue.Helper.queueevaluation>>(result);
             }
             
             /// <summary>
@@ -272,8 +257,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // Whatever the server returns for an absent ID is decoded as is. This method adds
                 // no null check and no default object.
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.queueholiday>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.queueholiday>(result);
             }
             
             /// <summary>
@@ -288,8 +272,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.queueholiday>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.queueholiday>(result);
             }
             
             /// <summary>
@@ -306,8 +289,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The int result is returned unchanged. A zero or negative value is handed to the
                 // caller, not raised as an error.
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -323,8 +305,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(obj);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -339,8 +320,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(obj);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -357,8 +337,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The result is returned as decoded. A zero is passed back to the caller rather
                 // than turned into an exception.
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -372,8 +351,7 @@ namespace Queue.Engine.API
                 string[] svcArgs = new string[0];
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -386,8 +364,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Date);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -403,8 +380,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Record);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -419,8 +395,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_CreateTime);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -435,8 +410,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The full list is decoded in one step. The whole reply is held in memory before
                 // it is returned.
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueholiday>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueholiday>>(result);
             }
             
             /// <summary>
@@ -451,8 +425,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Date);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueholiday>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueholiday>>(result);
             }
             
             /// <summary>
@@ -467,8 +440,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Record);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueholiday>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueholiday>>(result);
             }
             
             /// <summary>
@@ -481,8 +453,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_CreateTime);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueholiday>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueholiday>>(result);
             }
             
             /// <summary>
@@ -499,8 +470,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The result type must pair SearchModel with queueholiday to match this
                 // operation's reply.
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.SearchModel<Queue.Helper.queueholiday>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.SearchModel<Queue.Helper.queueholiday>>(result);
             }
             
             /// <summary>
@@ -517,8 +487,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The decoded object is returned without a null check. Callers get whatever the
                 // reply decodes to for an absent ID.
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.queueinterstitial>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.queueinterstitial>(result);
             }
             
             /// <summary>
@@ -531,8 +500,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.queueinterstitial>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.queueinterstitial>(result);
             }
             
             /// <summary>
@@ -547,8 +515,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(obj);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -563,8 +530,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(obj);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -577,8 +543,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(obj);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -592,8 +557,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -606,8 +570,7 @@ namespace Queue.Engine.API
                 string[] svcArgs = new string[0];
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
         
             /// <summary>
@@ -622,8 +585,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_DeviceId);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -636,8 +598,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_DeviceName);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -652,8 +613,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Content);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -668,8 +628,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_IsBold);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -682,8 +641,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_IsItalic);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -698,8 +656,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_IsUnderline);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -714,8 +671,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_IsDeleteline);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -732,8 +688,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The result type must pair SearchModel with queueclient, or the reply does not
                 // decode into the declared type.
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.SearchModel<Queue.Helper.queueclient>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.SearchModel<Queue.Helper.queueclient>>(result);
             }
             
             /// <summary>
@@ -748,8 +703,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.queueconfig>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.queueconfig>(result);
             }
             
             /// <summary>
@@ -762,8 +716,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.queueconfig>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.queueconfig>(result);
             }
             
             /// <summary>
@@ -778,8 +731,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(obj);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -794,8 +746,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(obj);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -810,8 +761,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(obj);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -825,8 +775,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<int>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<int>(result);
             }
             
             /// <summary>
@@ -839,8 +788,7 @@ namespace Queue.Engine.API
                 string[] svcArgs = new string[0];
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -855,8 +803,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Flag);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -869,8 +816,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_SysName);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -883,8 +829,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Remarks);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -899,8 +844,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_IsDisabled);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -913,8 +857,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_MoreInfo);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -927,8 +870,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -941,8 +883,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -955,8 +896,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -970,8 +910,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -984,8 +923,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -998,8 +936,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -1014,8 +951,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -1028,8 +964,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -1042,8 +977,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<decimal>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<decimal>(result);
             }
             
             /// <summary>
@@ -1057,8 +991,7 @@ namespace Queue.Engine.API
                 
                 var result = this.Exec(svcName,svcArgs);
                 // The list is returned as decoded. No empty list is substituted for a null result.
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1071,8 +1004,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Flag);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1085,8 +1017,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_SysName);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1099,8 +1030,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_Remarks);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1114,8 +1044,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_IsDisabled);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1128,8 +1057,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_MoreInfo);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1142,8 +1070,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1156,8 +1083,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1170,8 +1096,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_C3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1186,8 +1111,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1200,8 +1124,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1214,8 +1137,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_N3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1230,8 +1152,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T1);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1244,8 +1165,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T2);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1258,8 +1178,7 @@ namespace Queue.Engine.API
                 svcArgs[0] = XmlHelper.GetOuterXml(input_T3);
                 
                 var result = this.Exec(svcName,svcArgs);
-                var outputResult= XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<System.Collections.Generic.List<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1275,8 +1194,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The result type must pair SearchModel with queueconfig to match this operation's
                 // reply.
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.SearchModel<Queue.Helper.queueconfig>>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.SearchModel<Queue.Helper.queueconfig>>(result);
             }
             
             /// <summary>
@@ -1293,8 +1211,7 @@ namespace Queue.Engine.API
                 var result = this.Exec(svcName,svcArgs);
                 // The decoded customer is returned as is. This method adds no null check for a
                 // missing ID.
-                var outputResult= XmlHelper.FromOuterXml<Queue.Helper.queuecustomer>(result);
-                return outputResult;
+                return XmlHelper.FromOuterXml<Queue.Helper.queuecustomer>(result);
             }
             
     }

@@ -22,8 +22,7 @@ namespace Queue.Engine.API
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsTransparent);
             // The parsed value is returned as is, with no rounding or conversion to a whole
             // number.
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// FontColor and BackColor are plain strings, and no colour format is checked or normalised
@@ -34,16 +33,14 @@ namespace Queue.Engine.API
             string svcName = "CountqueueinterstitialsByFontColor";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_FontColor);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueinterstitialsByBackColor(string input_BackColor)
         {
             string svcName = "CountqueueinterstitialsByBackColor";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_BackColor);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// FontSize, Direction, Speed and Position are int keys sent unvalidated, so zero and
@@ -54,32 +51,28 @@ namespace Queue.Engine.API
             string svcName = "CountqueueinterstitialsByFontSize";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_FontSize);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueinterstitialsByDirection(int input_Direction)
         {
             string svcName = "CountqueueinterstitialsByDirection";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Direction);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueinterstitialsBySpeed(int input_Speed)
         {
             string svcName = "CountqueueinterstitialsBySpeed";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Speed);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueinterstitialsByPosition(int input_Position)
         {
             string svcName = "CountqueueinterstitialsByPosition";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Position);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// StartTime, EndTime and CreateTime counts send the exact DateTime given, and nothing here
@@ -90,24 +83,21 @@ namespace Queue.Engine.API
             string svcName = "CountqueueinterstitialsByStartTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_StartTime);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueinterstitialsByEndTime(DateTime input_EndTime)
         {
             string svcName = "CountqueueinterstitialsByEndTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_EndTime);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueinterstitialsByCreateTime(DateTime input_CreateTime)
         {
             string svcName = "CountqueueinterstitialsByCreateTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CreateTime);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// Record is a byte flag like IsTransparent, and any byte value is forwarded unchecked.
@@ -117,8 +107,7 @@ namespace Queue.Engine.API
             string svcName = "CountqueueinterstitialsByRecord";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Record);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
 
         /// <summary>
@@ -131,8 +120,7 @@ namespace Queue.Engine.API
             // The array has length zero rather than being null, so the call still goes through
             // Exec with an array.
             string[] svcArgs = new string[0];
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// Each lookup from here on pairs with a count above where one exists. It sends the same
@@ -144,24 +132,21 @@ namespace Queue.Engine.API
             string svcName = "GetqueueinterstitialsByDeviceId";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_DeviceId);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByDeviceName(string input_DeviceName)
         {
             string svcName = "GetqueueinterstitialsByDeviceName";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_DeviceName);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByContent(string input_Content)
         {
             string svcName = "GetqueueinterstitialsByContent";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Content);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// IsBold, IsItalic, IsUnderline, IsDeleteline and IsTransparent are byte flags, not bool.
@@ -172,40 +157,35 @@ namespace Queue.Engine.API
             string svcName = "GetqueueinterstitialsByIsBold";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsBold);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByIsItalic(byte input_IsItalic)
         {
             string svcName = "GetqueueinterstitialsByIsItalic";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsItalic);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByIsUnderline(byte input_IsUnderline)
         {
             string svcName = "GetqueueinterstitialsByIsUnderline";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsUnderline);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByIsDeleteline(byte input_IsDeleteline)
         {
             string svcName = "GetqueueinterstitialsByIsDeleteline";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsDeleteline);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByIsTransparent(byte input_IsTransparent)
         {
             string svcName = "GetqueueinterstitialsByIsTransparent";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsTransparent);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// The colour lookups, like the colour counts, match on the raw string the caller passes.
@@ -215,80 +195,70 @@ namespace Queue.Engine.API
             string svcName = "GetqueueinterstitialsByFontColor";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_FontColor);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByBackColor(string input_BackColor)
         {
             string svcName = "GetqueueinterstitialsByBackColor";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_BackColor);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByFontSize(int input_FontSize)
         {
             string svcName = "GetqueueinterstitialsByFontSize";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_FontSize);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByDirection(int input_Direction)
         {
             string svcName = "GetqueueinterstitialsByDirection";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Direction);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsBySpeed(int input_Speed)
         {
             string svcName = "GetqueueinterstitialsBySpeed";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Speed);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByPosition(int input_Position)
         {
             string svcName = "GetqueueinterstitialsByPosition";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Position);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByStartTime(DateTime input_StartTime)
         {
             string svcName = "GetqueueinterstitialsByStartTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_StartTime);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByEndTime(DateTime input_EndTime)
         {
             string svcName = "GetqueueinterstitialsByEndTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_EndTime);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByCreateTime(DateTime input_CreateTime)
         {
             string svcName = "GetqueueinterstitialsByCreateTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CreateTime);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
         public List<queueinterstitial> GetqueueinterstitialsByRecord(byte input_Record)
         {
             string svcName = "GetqueueinterstitialsByRecord";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Record);
-            List<queueinterstitial> result = XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
 
         /// <summary>
@@ -302,8 +272,7 @@ namespace Queue.Engine.API
             svcArgs[0] = XmlHelper.GetOuterXml(args);
             // The generic argument fixes the expected reply shape, so it has to stay
             // SearchModel<queueinterstitial> for this operation name.
-            SearchModel<queueinterstitial> result = XmlHelper.FromOuterXml<SearchModel<queueinterstitial>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<SearchModel<queueinterstitial>>(this.Exec(svcName, svcArgs));
         }
     }
 }

@@ -18,16 +18,14 @@ namespace Queue.Engine.API
             string svcName = "TryGetqueueperformanceById";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Id);
-            queueperformance result = XmlHelper.FromOuterXml<queueperformance>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<queueperformance>(this.Exec(svcName, svcArgs));
         }
         public queueperformance GetqueueperformanceById(string input_Id)
         {
             string svcName = "GetqueueperformanceById";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Id);
-            queueperformance result = XmlHelper.FromOuterXml<queueperformance>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<queueperformance>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// Insert, Save and Update send the whole record as one XML argument and return an int
@@ -38,8 +36,7 @@ namespace Queue.Engine.API
             string svcName = "Insertqueueperformance";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            int result = XmlHelper.FromOuterXml<int>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<int>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// Save and Update differ here only in the operation name sent, and both carry the full
@@ -50,16 +47,14 @@ namespace Queue.Engine.API
             string svcName = "SavequeueperformanceById";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            int result = XmlHelper.FromOuterXml<int>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<int>(this.Exec(svcName, svcArgs));
         }
         public int UpdatequeueperformanceById(queueperformance obj)
         {
             string svcName = "UpdatequeueperformanceById";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(obj);
-            int result = XmlHelper.FromOuterXml<int>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<int>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// Delete sends only the Id string, not the record, and returns the engine's int reply.
@@ -69,8 +64,7 @@ namespace Queue.Engine.API
             string svcName = "DeletequeueperformanceById";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Id);
-            int result = XmlHelper.FromOuterXml<int>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<int>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// Counts here return decimal while the write operations return int, so the two reply types
@@ -80,8 +74,7 @@ namespace Queue.Engine.API
         {
             string svcName = "Countqueueperformances";
             string[] svcArgs = new string[0];
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// Month is a string key, so its format is whatever the caller passes, with no parsing or
@@ -92,40 +85,35 @@ namespace Queue.Engine.API
             string svcName = "CountqueueperformancesByMonth";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Month);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueperformancesByAccount(string input_Account)
         {
             string svcName = "CountqueueperformancesByAccount";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Account);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueperformancesByName(string input_Name)
         {
             string svcName = "CountqueueperformancesByName";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Name);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueperformancesByCallCount(int input_CallCount)
         {
             string svcName = "CountqueueperformancesByCallCount";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CallCount);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueperformancesByNoBusinessVolume(int input_NoBusinessVolume)
         {
             string svcName = "CountqueueperformancesByNoBusinessVolume";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_NoBusinessVolume);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// NoBusinessScore is the only decimal filter among these counts; the others take int or
@@ -136,16 +124,14 @@ namespace Queue.Engine.API
             string svcName = "CountqueueperformancesByNoBusinessScore";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_NoBusinessScore);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
         public decimal CountqueueperformancesByBusinessVolume(int input_BusinessVolume)
         {
             string svcName = "CountqueueperformancesByBusinessVolume";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_BusinessVolume);
-            decimal result = XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<decimal>(this.Exec(svcName, svcArgs));
         }
     }
 }

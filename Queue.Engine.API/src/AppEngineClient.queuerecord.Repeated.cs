@@ -27,32 +27,28 @@ namespace Queue.Engine.API
             // The reply is parsed as List<queuerecord>, so the named operation must return that
             // shape. Whatever FromOuterXml yields is handed to the caller unchanged, with no extra
             // null or empty handling here.
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByWinNumber(string input_WinNumber)
         {
             string svcName = "GetqueuerecordsByWinNumber";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_WinNumber);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByTypeID(string input_TypeID)
         {
             string svcName = "GetqueuerecordsByTypeID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_TypeID);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByTypeName(string input_TypeName)
         {
             string svcName = "GetqueuerecordsByTypeName";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_TypeName);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// The DateTime is sent without truncation. Whether it matches an exact instant or a wider
@@ -63,40 +59,35 @@ namespace Queue.Engine.API
             string svcName = "GetqueuerecordsByCreateTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CreateTime);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByCustomID(string input_CustomID)
         {
             string svcName = "GetqueuerecordsByCustomID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CustomID);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByCustomIDCard(string input_CustomIDCard)
         {
             string svcName = "GetqueuerecordsByCustomIDCard";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CustomIDCard);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByCustomName(string input_CustomName)
         {
             string svcName = "GetqueuerecordsByCustomName";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CustomName);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByCustomPhone(string input_CustomPhone)
         {
             string svcName = "GetqueuerecordsByCustomPhone";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CustomPhone);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// IsYY is a byte, not a bool, so callers pass the numeric flag value; any byte from 0 to
@@ -107,16 +98,14 @@ namespace Queue.Engine.API
             string svcName = "GetqueuerecordsByIsYY";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsYY);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByYYNumber(string input_YYNumber)
         {
             string svcName = "GetqueuerecordsByYYNumber";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_YYNumber);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// Like IsYY, Check is a raw byte and is forwarded without range checks.
@@ -126,16 +115,14 @@ namespace Queue.Engine.API
             string svcName = "GetqueuerecordsByCheck";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Check);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByCheckTime(DateTime input_CheckTime)
         {
             string svcName = "GetqueuerecordsByCheckTime";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_CheckTime);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// QueueLevel is an int sent as given, so zero and negative values are not rejected here.
@@ -145,16 +132,14 @@ namespace Queue.Engine.API
             string svcName = "GetqueuerecordsByQueueLevel";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_QueueLevel);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByIsAdd(byte input_IsAdd)
         {
             string svcName = "GetqueuerecordsByIsAdd";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsAdd);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// IsCall is an int, unlike the byte flags IsYY, Check and IsAdd, so its value set cannot
@@ -165,40 +150,35 @@ namespace Queue.Engine.API
             string svcName = "GetqueuerecordsByIsCall";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_IsCall);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByRemark(string input_Remark)
         {
             string svcName = "GetqueuerecordsByRemark";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_Remark);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByC1(string input_C1)
         {
             string svcName = "GetqueuerecordsByC1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C1);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByC2(string input_C2)
         {
             string svcName = "GetqueuerecordsByC2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C2);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByC3(string input_C3)
         {
             string svcName = "GetqueuerecordsByC3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_C3);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// N1, N2 and N3 take decimal keys, and nothing is rounded before the value is sent.
@@ -208,24 +188,21 @@ namespace Queue.Engine.API
             string svcName = "GetqueuerecordsByN1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N1);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByN2(decimal input_N2)
         {
             string svcName = "GetqueuerecordsByN2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N2);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByN3(decimal input_N3)
         {
             string svcName = "GetqueuerecordsByN3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_N3);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// T1 to T3 take DateTime keys like CreateTime and CheckTime, and the value is sent without
@@ -236,24 +213,21 @@ namespace Queue.Engine.API
             string svcName = "GetqueuerecordsByT1";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T1);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByT2(DateTime input_T2)
         {
             string svcName = "GetqueuerecordsByT2";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T2);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         public List<queuerecord> GetqueuerecordsByT3(DateTime input_T3)
         {
             string svcName = "GetqueuerecordsByT3";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_T3);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
         /// <summary>
         /// OpenId is a plain string key; empty or null values are passed to XmlHelper without a
@@ -264,8 +238,7 @@ namespace Queue.Engine.API
             string svcName = "GetqueuerecordsByOpenId";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_OpenId);
-            List<queuerecord> result = XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<List<queuerecord>>(this.Exec(svcName, svcArgs));
         }
 
         /// <summary>
@@ -280,8 +253,7 @@ namespace Queue.Engine.API
             // All filter and paging fields ride in this single XML argument, so a new criterion
             // changes Search_queuerecord rather than the argument count.
             svcArgs[0] = XmlHelper.GetOuterXml(args);
-            SearchModel<queuerecord> result = XmlHelper.FromOuterXml<SearchModel<queuerecord>>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<SearchModel<queuerecord>>(this.Exec(svcName, svcArgs));
         }
     }
 }

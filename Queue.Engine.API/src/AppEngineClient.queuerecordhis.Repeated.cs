@@ -18,16 +18,14 @@ namespace Queue.Engine.API
             string svcName = "TryGetqueuerecordhisByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            queuerecordhis result = XmlHelper.FromOuterXml<queuerecordhis>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<queuerecordhis>(this.Exec(svcName, svcArgs));
         }
         public queuerecordhis GetqueuerecordhisByID(string input_ID)
         {
             string svcName = "GetqueuerecordhisByID";
             string[] svcArgs = new string[1];
             svcArgs[0] = XmlHelper.GetOuterXml(input_ID);
-            queuerecordhis result = XmlHelper.FromOuterXml<queuerecordhis>(this.Exec(svcName, svcArgs));
-            return result;
+            return XmlHelper.FromOuterXml<queuerecordhis>(this.Exec(svcName, svcArgs));
         }
     }
 }

@@ -23,8 +23,7 @@ namespace Queue.Engine.API
             // Exec returns the reply string directly, so this method does not return until that
             // call completes.
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace Queue.Engine.API
             string op = @"Deletequeuewin2usersByWinID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_WinID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int Deletequeuewin2usersByUserID(string input_UserID)
@@ -45,8 +43,7 @@ namespace Queue.Engine.API
             string op = @"Deletequeuewin2usersByUserID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_UserID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int Deletequeuewin2userByWinID_UserID(string input_WinID, string input_UserID)
@@ -57,8 +54,7 @@ namespace Queue.Engine.API
             // place without any compile-time error, since both are strings.
             string[] args = new string[] { XmlHelper.GetOuterXml(input_WinID), XmlHelper.GetOuterXml(input_UserID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         /// <summary>
@@ -73,8 +69,7 @@ namespace Queue.Engine.API
             // receives an array on every call.
             string[] args = new string[] {  };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal Countqueuewin2usersByWinID(string input_WinID)
@@ -82,8 +77,7 @@ namespace Queue.Engine.API
             string op = @"Countqueuewin2usersByWinID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_WinID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal Countqueuewin2usersByUserID(string input_UserID)
@@ -91,8 +85,7 @@ namespace Queue.Engine.API
             string op = @"Countqueuewin2usersByUserID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_UserID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public List<queuewin2user> Getqueuewin2users()
@@ -100,8 +93,7 @@ namespace Queue.Engine.API
             string op = @"Getqueuewin2users";
             string[] args = new string[] {  };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queuewin2user>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queuewin2user>>(retval_str);
         }
 
         public List<queuewin2user> Getqueuewin2usersByWinID(string input_WinID)
@@ -109,8 +101,7 @@ namespace Queue.Engine.API
             string op = @"Getqueuewin2usersByWinID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_WinID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queuewin2user>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queuewin2user>>(retval_str);
         }
 
         public List<queuewin2user> Getqueuewin2usersByUserID(string input_UserID)
@@ -118,8 +109,7 @@ namespace Queue.Engine.API
             string op = @"Getqueuewin2usersByUserID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_UserID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queuewin2user>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queuewin2user>>(retval_str);
         }
 
         public SearchModel<queuewin2user> Searchqueuewin2user(Search_queuewin2user args)
@@ -131,8 +121,7 @@ namespace Queue.Engine.API
             string retval_str = Exec(op, opargs);
             // The search reply is decoded as SearchModel of the entity type, not as a bare list.
             // Any extra data the model carries comes from the same reply string.
-            var retval = XmlHelper.FromOuterXml<SearchModel<queuewin2user>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<SearchModel<queuewin2user>>(retval_str);
         }
 		
 		/// <summary>
@@ -144,8 +133,7 @@ namespace Queue.Engine.API
             string op = @"TryGetqueuewxmanagerById";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Id) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<queuewxmanager>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<queuewxmanager>(retval_str);
         }
 
         public queuewxmanager GetqueuewxmanagerById(string input_Id)
@@ -153,8 +141,7 @@ namespace Queue.Engine.API
             string op = @"GetqueuewxmanagerById";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Id) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<queuewxmanager>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<queuewxmanager>(retval_str);
         }
 
         /// <summary>
@@ -169,8 +156,7 @@ namespace Queue.Engine.API
             string retval_str = Exec(op, args);
             // The Int32 reply is passed back unchanged; this client does not check or interpret
             // it.
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int SavequeuewxmanagerById(queuewxmanager obj)
@@ -178,8 +164,7 @@ namespace Queue.Engine.API
             string op = @"SavequeuewxmanagerById";
             string[] args = new string[] { XmlHelper.GetOuterXml(obj) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int UpdatequeuewxmanagerById(queuewxmanager obj)
@@ -187,8 +172,7 @@ namespace Queue.Engine.API
             string op = @"UpdatequeuewxmanagerById";
             string[] args = new string[] { XmlHelper.GetOuterXml(obj) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int DeletequeuewxmanagerById(string input_Id)
@@ -196,8 +180,7 @@ namespace Queue.Engine.API
             string op = @"DeletequeuewxmanagerById";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Id) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public decimal Countqueuewxmanagers()
@@ -205,8 +188,7 @@ namespace Queue.Engine.API
             string op = @"Countqueuewxmanagers";
             string[] args = new string[] {  };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueuewxmanagersByName(string input_Name)
@@ -214,8 +196,7 @@ namespace Queue.Engine.API
             string op = @"CountqueuewxmanagersByName";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Name) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueuewxmanagersByIcon(string input_Icon)
@@ -223,8 +204,7 @@ namespace Queue.Engine.API
             string op = @"CountqueuewxmanagersByIcon";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Icon) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueuewxmanagersByUrl(string input_Url)
@@ -232,8 +212,7 @@ namespace Queue.Engine.API
             string op = @"CountqueuewxmanagersByUrl";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Url) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         /// <summary>
@@ -245,8 +224,7 @@ namespace Queue.Engine.API
             string op = @"CountqueuewxmanagersByRecord";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Record) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public List<queuewxmanager> Getqueuewxmanagers()
@@ -254,8 +232,7 @@ namespace Queue.Engine.API
             string op = @"Getqueuewxmanagers";
             string[] args = new string[] {  };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
         }
 
         public List<queuewxmanager> GetqueuewxmanagersByName(string input_Name)
@@ -263,8 +240,7 @@ namespace Queue.Engine.API
             string op = @"GetqueuewxmanagersByName";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Name) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
         }
 
         public List<queuewxmanager> GetqueuewxmanagersByIcon(string input_Icon)
@@ -272,8 +248,7 @@ namespace Queue.Engine.API
             string op = @"GetqueuewxmanagersByIcon";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Icon) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
         }
 
         public List<queuewxmanager> GetqueuewxmanagersByUrl(string input_Url)
@@ -281,8 +256,7 @@ namespace Queue.Engine.API
             string op = @"GetqueuewxmanagersByUrl";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Url) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
         }
 
         public List<queuewxmanager> GetqueuewxmanagersByRecord(byte input_Record)
@@ -290,8 +264,7 @@ namespace Queue.Engine.API
             string op = @"GetqueuewxmanagersByRecord";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Record) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queuewxmanager>>(retval_str);
         }
 
         public SearchModel<queuewxmanager> Searchqueuewxmanager(Search_queuewxmanager args)
@@ -299,8 +272,7 @@ namespace Queue.Engine.API
             string op = @"Searchqueuewxmanager";
             string[] opargs = new string[] { XmlHelper.GetOuterXml(args) };
             string retval_str = Exec(op, opargs);
-            var retval = XmlHelper.FromOuterXml<SearchModel<queuewxmanager>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<SearchModel<queuewxmanager>>(retval_str);
         }
 		
 		/// <summary>
@@ -312,8 +284,7 @@ namespace Queue.Engine.API
             string op = @"TryGetqueueyyByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<queueyy>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<queueyy>(retval_str);
         }
 
         public queueyy GetqueueyyByYYID(string input_YYID)
@@ -321,8 +292,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyyByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<queueyy>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<queueyy>(retval_str);
         }
 
         public int Insertqueueyy(queueyy obj)
@@ -330,8 +300,7 @@ namespace Queue.Engine.API
             string op = @"Insertqueueyy";
             string[] args = new string[] { XmlHelper.GetOuterXml(obj) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         /// <summary>
@@ -343,8 +312,7 @@ namespace Queue.Engine.API
             string op = @"SavequeueyyByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(obj) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int UpdatequeueyyByYYID(queueyy obj)
@@ -352,8 +320,7 @@ namespace Queue.Engine.API
             string op = @"UpdatequeueyyByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(obj) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int DeletequeueyyByYYID(string input_YYID)
@@ -361,8 +328,7 @@ namespace Queue.Engine.API
             string op = @"DeletequeueyyByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public decimal Countqueueyys()
@@ -370,8 +336,7 @@ namespace Queue.Engine.API
             string op = @"Countqueueyys";
             string[] args = new string[] {  };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         /// <summary>
@@ -384,8 +349,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByCreateTime";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_CreateTime) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByTypeID(string input_TypeID)
@@ -393,8 +357,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByTypeID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_TypeID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByTimeID(string input_TimeID)
@@ -402,8 +365,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByTimeID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_TimeID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         /// <summary>
@@ -416,8 +378,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByAllMax";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_AllMax) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByHasCount(int input_HasCount)
@@ -425,8 +386,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByHasCount";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_HasCount) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByYYTimeout(int input_YYTimeout)
@@ -434,8 +394,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByYYTimeout";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYTimeout) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByC1(string input_C1)
@@ -443,8 +402,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByC1";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_C1) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByC2(string input_C2)
@@ -452,8 +410,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByC2";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_C2) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByC3(string input_C3)
@@ -461,8 +418,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByC3";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_C3) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         /// <summary>
@@ -474,8 +430,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByN1";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_N1) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByN2(decimal input_N2)
@@ -483,8 +438,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByN2";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_N2) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByN3(decimal input_N3)
@@ -492,8 +446,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByN3";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_N3) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         /// <summary>
@@ -505,8 +458,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByT1";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_T1) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByT2(DateTime input_T2)
@@ -514,8 +466,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByT2";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_T2) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyysByT3(DateTime input_T3)
@@ -523,8 +474,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyysByT3";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_T3) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         /// <summary>
@@ -536,8 +486,7 @@ namespace Queue.Engine.API
             string op = @"Getqueueyys";
             string[] args = new string[] {  };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByCreateTime(DateTime input_CreateTime)
@@ -545,8 +494,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByCreateTime";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_CreateTime) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByTypeID(string input_TypeID)
@@ -554,8 +502,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByTypeID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_TypeID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByTimeID(string input_TimeID)
@@ -563,8 +510,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByTimeID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_TimeID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByAllMax(int input_AllMax)
@@ -572,8 +518,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByAllMax";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_AllMax) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByHasCount(int input_HasCount)
@@ -581,8 +526,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByHasCount";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_HasCount) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByYYTimeout(int input_YYTimeout)
@@ -590,8 +534,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByYYTimeout";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYTimeout) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByC1(string input_C1)
@@ -599,8 +542,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByC1";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_C1) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByC2(string input_C2)
@@ -608,8 +550,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByC2";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_C2) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByC3(string input_C3)
@@ -617,8 +558,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByC3";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_C3) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByN1(decimal input_N1)
@@ -626,8 +566,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByN1";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_N1) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByN2(decimal input_N2)
@@ -635,8 +574,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByN2";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_N2) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByN3(decimal input_N3)
@@ -644,8 +582,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByN3";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_N3) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByT1(DateTime input_T1)
@@ -653,8 +590,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByT1";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_T1) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByT2(DateTime input_T2)
@@ -662,8 +598,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByT2";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_T2) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         public List<queueyy> GetqueueyysByT3(DateTime input_T3)
@@ -671,8 +606,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyysByT3";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_T3) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueyy>>(retval_str);
         }
 
         /// <summary>
@@ -685,8 +619,7 @@ namespace Queue.Engine.API
             string op = @"Searchqueueyy";
             string[] opargs = new string[] { XmlHelper.GetOuterXml(args) };
             string retval_str = Exec(op, opargs);
-            var retval = XmlHelper.FromOuterXml<SearchModel<queueyy>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<SearchModel<queueyy>>(retval_str);
         }
 		
 		/// <summary>
@@ -699,8 +632,7 @@ namespace Queue.Engine.API
             string op = @"TryGetqueueyyinfoByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<queueyyinfo>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<queueyyinfo>(retval_str);
         }
 
         public queueyyinfo GetqueueyyinfoByYYID(string input_YYID)
@@ -708,8 +640,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueyyinfoByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<queueyyinfo>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<queueyyinfo>(retval_str);
         }
 
         /// <summary>
@@ -721,8 +652,7 @@ namespace Queue.Engine.API
             string op = @"Insertqueueyyinfo";
             string[] args = new string[] { XmlHelper.GetOuterXml(obj) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int SavequeueyyinfoByYYID(queueyyinfo obj)
@@ -730,8 +660,7 @@ namespace Queue.Engine.API
             string op = @"SavequeueyyinfoByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(obj) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int UpdatequeueyyinfoByYYID(queueyyinfo obj)
@@ -739,8 +668,7 @@ namespace Queue.Engine.API
             string op = @"UpdatequeueyyinfoByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(obj) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public int DeletequeueyyinfoByYYID(string input_YYID)
@@ -748,8 +676,7 @@ namespace Queue.Engine.API
             string op = @"DeletequeueyyinfoByYYID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Int32>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Int32>(retval_str);
         }
 
         public decimal Countqueueyyinfos()
@@ -757,8 +684,7 @@ namespace Queue.Engine.API
             string op = @"Countqueueyyinfos";
             string[] args = new string[] {  };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         /// <summary>
@@ -770,8 +696,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyyinfosByYYNumber";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_YYNumber) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueyyinfosByCreateTime(DateTime input_CreateTime)
@@ -779,8 +704,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueyyinfosByCreateTime";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_CreateTime) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 		
 		/// <summary>
@@ -792,8 +716,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueusersByT2";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_T2) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         public decimal CountqueueusersByT3(DateTime input_T3)
@@ -801,8 +724,7 @@ namespace Queue.Engine.API
             string op = @"CountqueueusersByT3";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_T3) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<Decimal>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<Decimal>(retval_str);
         }
 
         /// <summary>
@@ -814,8 +736,7 @@ namespace Queue.Engine.API
             string op = @"Getqueueusers";
             string[] args = new string[] {  };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
         }
 
         /// <summary>
@@ -827,8 +748,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueusersByPassword";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Password) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
         }
 
         public List<queueuser> GetqueueusersByUserName(string input_UserName)
@@ -836,8 +756,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueusersByUserName";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_UserName) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
         }
 
         public List<queueuser> GetqueueusersBySex(string input_Sex)
@@ -845,8 +764,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueusersBySex";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Sex) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
         }
 
         /// <summary>
@@ -858,8 +776,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueusersByGroupID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_GroupID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
         }
 
         public List<queueuser> GetqueueusersByJob(string input_Job)
@@ -867,8 +784,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueusersByJob";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_Job) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
         }
 
         public List<queueuser> GetqueueusersByPowerID(string input_PowerID)
@@ -876,8 +792,7 @@ namespace Queue.Engine.API
             string op = @"GetqueueusersByPowerID";
             string[] args = new string[] { XmlHelper.GetOuterXml(input_PowerID) };
             string retval_str = Exec(op, args);
-            var retval = XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
-            return retval;
+            return XmlHelper.FromOuterXml<List<queueuser>>(retval_str);
         }
 
     }

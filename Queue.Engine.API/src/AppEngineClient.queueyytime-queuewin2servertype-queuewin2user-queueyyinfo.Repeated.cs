@@ -177,8 +177,7 @@ namespace Queue.Engine.API
 			string xml = Exec(cmdText, args);
 			// Counts come back as decimal. An explicit conversion to int throws OverflowException
 			// above Int32.MaxValue (2147483647), so check the range before narrowing.
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象的计数。
@@ -194,8 +193,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Date)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象的计数。
@@ -211,8 +209,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_StartTime)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象的计数。
@@ -226,8 +223,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_EndTime)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象的计数。
@@ -241,8 +237,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_TypeId)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象的计数。
@@ -258,8 +253,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_MaxCount)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象的计数。
@@ -273,8 +267,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_HasCount)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象的计数。
@@ -288,8 +281,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Record)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象列表。
@@ -304,8 +296,7 @@ namespace Queue.Engine.API
 			string xml = Exec(cmdText, args);
 			// The list is returned as deserialized, with no null check, so callers should allow
 			// for null as well as an empty list.
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象列表。
@@ -319,8 +310,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Date)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象列表。
@@ -334,8 +324,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_StartTime)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象列表。
@@ -349,8 +338,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_EndTime)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象列表。
@@ -364,8 +352,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_TypeId)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象列表。
@@ -379,8 +366,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_MaxCount)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象列表。
@@ -394,8 +380,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_HasCount)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 et_queueyytime 列表的服务，返回 et_queueyytime 的对象列表。
@@ -409,8 +394,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Record)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyytime>>(xml);
 		}
 		/// <summary>
 		/// 分页查询：对 et_queueyytime 进行列表分页查询。
@@ -450,8 +434,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_TypeID)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queuewin2servertype>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queuewin2servertype>>(xml);
 		}
 
 		/// <summary>
@@ -467,8 +450,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Priority)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queuewin2servertype>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queuewin2servertype>>(xml);
 		}
 
         /// <summary>
@@ -628,8 +610,7 @@ namespace Queue.Engine.API
 			string xml = Exec(cmdText, args);
 			// The reply is read as decimal, the same as the queueyytime counts. Changing the type
 			// here without changing the engine's reply type breaks deserialization.
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -642,8 +623,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_TimeID)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -656,8 +636,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_YYStartTime)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -670,8 +649,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_YYEndTime)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -686,8 +664,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_IdCardNo)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -702,8 +679,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Phone)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -716,8 +692,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Name)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -731,8 +706,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_OpenID)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -745,8 +719,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_UserId)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -761,8 +734,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_PushState)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -775,8 +747,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Record)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -789,8 +760,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_C1)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -803,8 +773,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_C2)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -817,8 +786,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_C3)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -833,8 +801,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_N1)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -847,8 +814,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_N2)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -861,8 +827,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_N3)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -877,8 +842,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_T1)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -891,8 +855,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_T2)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -905,8 +868,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_T3)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象的计数。
@@ -919,8 +881,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_TypeName)
 			};
 			string xml = Exec(cmdText, args);
-			decimal oValue = XmlHelper.FromOuterXml<decimal>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<decimal>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -934,8 +895,7 @@ namespace Queue.Engine.API
 			string xml = Exec(cmdText, args);
 			// The result is passed straight through with no null check, so callers should be ready
 			// for null or an empty list.
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -950,8 +910,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_YYNumber)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -966,8 +925,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_CreateTime)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -980,8 +938,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_TypeID)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -994,8 +951,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_TimeID)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1008,8 +964,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_YYStartTime)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1022,8 +977,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_YYEndTime)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1036,8 +990,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_IdCardNo)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1050,8 +1003,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Phone)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1064,8 +1016,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Name)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1078,8 +1029,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_OpenID)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1092,8 +1042,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_UserId)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1107,8 +1056,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_PushState)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1123,8 +1071,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_Record)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1137,8 +1084,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_C1)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1151,8 +1097,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_C2)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1165,8 +1110,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_C3)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1179,8 +1123,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_N1)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1193,8 +1136,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_N2)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1207,8 +1149,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_N3)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1222,8 +1163,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_T1)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1236,8 +1176,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_T2)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1250,8 +1189,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_T3)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		/// <summary>
 		/// 按多个字段组合查询 queueyyinfo 列表的服务，返回 queueyyinfo 的对象列表。
@@ -1264,8 +1202,7 @@ namespace Queue.Engine.API
 				XmlHelper.GetOuterXml(input_TypeName)
 			};
 			string xml = Exec(cmdText, args);
-			var oValue = XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
-			return oValue;
+			return XmlHelper.FromOuterXml<List<Queue.Helper.queueyyinfo>>(xml);
 		}
 		#endregion
 	}
