@@ -16,19 +16,19 @@ namespace Queue.Engine
         [STAThread]
         private static void Main(string[] args)
         {
-            bool flag = false;
+            bool runAsService = false;
             if (args != null)
             {
                 foreach (string str in args)
                 {
                     if (str.ToUpper() == "-S")
                     {
-                        flag = true;
+                        runAsService = true;
                         break;
                     }
                 }
             }
-            if (flag)
+            if (runAsService)
             {
                 ServiceBase.Run(new ServiceBase[] { new WindowsService() });
             }

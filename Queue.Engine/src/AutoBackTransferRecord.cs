@@ -7,8 +7,8 @@ namespace Queue.Engine
     public static class AutoBackTransferRecord
     {
         private static object lckThread = new object();
-        private static bool tmpThreadRunning = false;
-        private static Thread tmpThread;
+        private static bool workerRunning = false;
+        private static Thread workerThread;
 
         private static void CB_Thread(object obj)
         {
@@ -36,9 +36,9 @@ namespace Queue.Engine
             catch (ThreadAbortException)
             {
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                NTrace.LogError(exception2);
+                NTrace.LogError(exception);
             }
             finally
             {
@@ -47,7 +47,7 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoBackTransferRecord.lckThread, ref lockTaken);
-                    tmpThreadRunning = false;
+                    workerRunning = false;
                 }
                 finally
                 {
@@ -72,7 +72,7 @@ namespace Queue.Engine
         {
             get
             {
-                return (tmpThreadRunning && tmpThread.IsAlive);
+                return (workerRunning && workerThread.IsAlive);
             }
         }
 
@@ -85,11 +85,11 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoBackTransferRecord.lckThread, ref lockTaken);
-                    if (tmpThreadRunning)
+                    if (workerRunning)
                     {
                         throw new ExSys("Thread is running!", new object[0]);
                     }
-                    tmpThreadRunning = true;
+                    workerRunning = true;
                 }
                 finally
                 {
@@ -99,10 +99,10 @@ namespace Queue.Engine
                     }
                 }
                 NTrace.LogMessage("{0} is starting...", new object[] { "AutoBackTransferRecord" });
-                tmpThread = new Thread(new ParameterizedThreadStart(AutoBackTransferRecord.CB_Thread));
-                tmpThread.SetApartmentState(ApartmentState.STA);
-                tmpThread.IsBackground = true;
-                tmpThread.Start();
+                workerThread = new Thread(new ParameterizedThreadStart(AutoBackTransferRecord.CB_Thread));
+                workerThread.SetApartmentState(ApartmentState.STA);
+                workerThread.IsBackground = true;
+                workerThread.Start();
             }
             catch (Exception exception)
             {
@@ -119,7 +119,7 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoBackTransferRecord.lckThread, ref lockTaken);
-                    if (!tmpThreadRunning)
+                    if (!workerRunning)
                     {
                         return;
                     }
@@ -132,8 +132,8 @@ namespace Queue.Engine
                     }
                 }
                 NTrace.LogMessage("{0} is stopping...", new object[] { "AutoBackTransferRecord" });
-                tmpThread.Abort();
-                tmpThread.Join();
+                workerThread.Abort();
+                workerThread.Join();
             }
             catch (Exception exception)
             {

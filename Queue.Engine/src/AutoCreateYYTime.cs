@@ -8,8 +8,8 @@ namespace Queue.Engine
     public static class AutoCreateYYTime
     {
         private static object lckThread = new object();
-        private static bool tmpThreadRunning = false;
-        private static Thread tmpThread;
+        private static bool workerRunning = false;
+        private static Thread workerThread;
 
         private static void CB_Thread(object obj)
         {
@@ -37,9 +37,9 @@ namespace Queue.Engine
             catch (ThreadAbortException)
             {
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                NTrace.LogError(exception2);
+                NTrace.LogError(exception);
             }
             finally
             {
@@ -48,7 +48,7 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoCreateYYTime.lckThread, ref lockTaken);
-                    tmpThreadRunning = false;
+                    workerRunning = false;
                 }
                 finally
                 {
@@ -63,23 +63,23 @@ namespace Queue.Engine
 
         private static void Dowork()
         {
-            string str = ConfigurationManager.AppSettings["MorningStartTime"];
+            string morningStartTime = ConfigurationManager.AppSettings["MorningStartTime"];
             foreach (queueservertype type in AppEngineExec.GetqueueservertypesByIsAutoYY(1))
             {
                 for (int i = 1; i <= 30; i++)
                 {
                     DateTime date = DateTime.Now.AddDays((double) i);
-                    string str2 = date.DayOfWeek.ToString();
-                    if ((str2 != "Saturday") && (str2 != "Sunday"))
+                    string dayOfWeek = date.DayOfWeek.ToString();
+                    if ((dayOfWeek != "Saturday") && (dayOfWeek != "Sunday"))
                     {
                         if (AppEngineExec.QueueYYTimeService_GetByDate(type.TypeID, date).Count == 0)
                         {
-                            AppEngineExec.Savequeueyytimesbydate(type.TypeID, str, date, 0, type.AutoYYCount.ToString());
+                            AppEngineExec.Savequeueyytimesbydate(type.TypeID, morningStartTime, date, 0, type.AutoYYCount.ToString());
                         }
                     }
                     else if (AppEngineExec.QueueYYTimeService_GetByDate(type.TypeID, date).Count == 0)
                     {
-                        AppEngineExec.Savequeueyytimesbydate(type.TypeID, str, date, 1, type.AutoYYCount.ToString());
+                        AppEngineExec.Savequeueyytimesbydate(type.TypeID, morningStartTime, date, 1, type.AutoYYCount.ToString());
                     }
                 }
             }
@@ -89,7 +89,7 @@ namespace Queue.Engine
         {
             get
             {
-                return (tmpThreadRunning && tmpThread.IsAlive);
+                return (workerRunning && workerThread.IsAlive);
             }
         }
 
@@ -102,11 +102,11 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoCreateYYTime.lckThread, ref lockTaken);
-                    if (tmpThreadRunning)
+                    if (workerRunning)
                     {
                         throw new ExSys("Thread is running!", new object[0]);
                     }
-                    tmpThreadRunning = true;
+                    workerRunning = true;
                 }
                 finally
                 {
@@ -116,10 +116,10 @@ namespace Queue.Engine
                     }
                 }
                 NTrace.LogMessage("{0} is starting...", new object[] { "AutoCreateYYTime" });
-                tmpThread = new Thread(new ParameterizedThreadStart(AutoCreateYYTime.CB_Thread));
-                tmpThread.SetApartmentState(ApartmentState.STA);
-                tmpThread.IsBackground = true;
-                tmpThread.Start();
+                workerThread = new Thread(new ParameterizedThreadStart(AutoCreateYYTime.CB_Thread));
+                workerThread.SetApartmentState(ApartmentState.STA);
+                workerThread.IsBackground = true;
+                workerThread.Start();
             }
             catch (Exception exception)
             {
@@ -136,7 +136,7 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoCreateYYTime.lckThread, ref lockTaken);
-                    if (!tmpThreadRunning)
+                    if (!workerRunning)
                     {
                         return;
                     }
@@ -149,8 +149,8 @@ namespace Queue.Engine
                     }
                 }
                 NTrace.LogMessage("{0} is stopping...", new object[] { "AutoCreateYYTime" });
-                tmpThread.Abort();
-                tmpThread.Join();
+                workerThread.Abort();
+                workerThread.Join();
             }
             catch (Exception exception)
             {

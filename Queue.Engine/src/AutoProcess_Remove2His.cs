@@ -8,9 +8,9 @@ namespace Queue.Engine
     public static class AutoProcess_Remove2His
     {
         private static object lckThread = new object();
-        private static bool tmpThreadRunning = false;
+        private static bool workerRunning = false;
         private static DateTime Expire = DateTime.Now.AddDays(-1.0);
-        private static Thread tmpThread;
+        private static Thread workerThread;
 
         public static void CB_Thread(object args)
         {
@@ -38,9 +38,9 @@ namespace Queue.Engine
             catch (ThreadAbortException)
             {
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                NTrace.LogError(exception2);
+                NTrace.LogError(exception);
             }
             finally
             {
@@ -49,7 +49,7 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoProcess_Remove2His.lckThread, ref lockTaken);
-                    tmpThreadRunning = false;
+                    workerRunning = false;
                 }
                 finally
                 {
@@ -138,20 +138,20 @@ namespace Queue.Engine
 
         public static List<queuerecord> SearchRecords()
         {
-            Search_queuerecord record = new Search_queuerecord();
-            record.Info.PageIndex = 0;
-            record.Info.PageSize = 0xc350;
+            Search_queuerecord search = new Search_queuerecord();
+            search.Info.PageIndex = 0;
+            search.Info.PageSize = 0xc350;
             DateTime now = DateTime.Now;
             now = now.AddDays(-1.0);
-            record.CreateTimeTo = new DateTime?(new DateTime(now.Year, now.Month, now.Day, 0x17, 0x3b, 0x3b));
-            return AppEngineExec.Searchqueuerecord(record).Objs;
+            search.CreateTimeTo = new DateTime?(new DateTime(now.Year, now.Month, now.Day, 0x17, 0x3b, 0x3b));
+            return AppEngineExec.Searchqueuerecord(search).Objs;
         }
 
         public static bool IsRunning
         {
             get
             {
-                return (tmpThreadRunning && tmpThread.IsAlive);
+                return (workerRunning && workerThread.IsAlive);
             }
         }
 
@@ -164,11 +164,11 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoProcess_Remove2His.lckThread, ref lockTaken);
-                    if (tmpThreadRunning)
+                    if (workerRunning)
                     {
                         throw new ExSys("Thread is running!", new object[0]);
                     }
-                    tmpThreadRunning = true;
+                    workerRunning = true;
                 }
                 finally
                 {
@@ -178,10 +178,10 @@ namespace Queue.Engine
                     }
                 }
                 NTrace.LogMessage("{0} is starting...", new object[] { "AutoProcess_Remove2His" });
-                tmpThread = new Thread(new ParameterizedThreadStart(AutoProcess_Remove2His.CB_Thread));
-                tmpThread.SetApartmentState(ApartmentState.STA);
-                tmpThread.IsBackground = true;
-                tmpThread.Start();
+                workerThread = new Thread(new ParameterizedThreadStart(AutoProcess_Remove2His.CB_Thread));
+                workerThread.SetApartmentState(ApartmentState.STA);
+                workerThread.IsBackground = true;
+                workerThread.Start();
             }
             catch (Exception exception)
             {
@@ -198,7 +198,7 @@ namespace Queue.Engine
                 try
                 {
                     Monitor.Enter(lckThread = AutoProcess_Remove2His.lckThread, ref lockTaken);
-                    if (!tmpThreadRunning)
+                    if (!workerRunning)
                     {
                         return;
                     }
@@ -211,8 +211,8 @@ namespace Queue.Engine
                     }
                 }
                 NTrace.LogMessage("{0} is stopping...", new object[] { "AutoProcess_Remove2His" });
-                tmpThread.Abort();
-                tmpThread.Join();
+                workerThread.Abort();
+                workerThread.Join();
             }
             catch (Exception exception)
             {

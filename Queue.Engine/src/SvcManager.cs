@@ -34,9 +34,9 @@ namespace Queue.Engine
                     SvcServer.AddServiceEndpoint(typeof(AppEngineContract), binding, App.AppEngine);
                     if (SvcServer.Description.Behaviors.Find<ServiceDebugBehavior>() == null)
                     {
-                        ServiceDebugBehavior item = new ServiceDebugBehavior();
-                        item.IncludeExceptionDetailInFaults = true;
-                        SvcServer.Description.Behaviors.Add(item);
+                        ServiceDebugBehavior debugBehavior = new ServiceDebugBehavior();
+                        debugBehavior.IncludeExceptionDetailInFaults = true;
+                        SvcServer.Description.Behaviors.Add(debugBehavior);
                     }
                     else
                     {
@@ -44,10 +44,10 @@ namespace Queue.Engine
                     }
                     if (SvcServer.Description.Behaviors.Find<ServiceMetadataBehavior>() == null)
                     {
-                        ServiceMetadataBehavior behavior2 = new ServiceMetadataBehavior();
-                        behavior2.HttpGetEnabled = true;
-                        behavior2.HttpGetUrl = new Uri("http://localhost:10501/AppEngine");
-                        SvcServer.Description.Behaviors.Add(behavior2);
+                        ServiceMetadataBehavior metadataBehavior = new ServiceMetadataBehavior();
+                        metadataBehavior.HttpGetEnabled = true;
+                        metadataBehavior.HttpGetUrl = new Uri("http://localhost:10501/AppEngine");
+                        SvcServer.Description.Behaviors.Add(metadataBehavior);
                     }
                     SvcServer.Open();
                     NTrace.LogMessage("Queue Engine v{0} started.", new object[] { App.Ver });
@@ -66,7 +66,7 @@ namespace Queue.Engine
         {
             if (SvcServer != null)
             {
-                bool flag = false;
+                bool closeFailed = false;
                 try
                 {
                     NTrace.LogMessage("Queue Engine v{0} is stopping...", new object[] { App.Ver });
@@ -75,22 +75,22 @@ namespace Queue.Engine
                 }
                 catch (Exception exception)
                 {
-                    flag = true;
+                    closeFailed = true;
                     NTrace.LogError(exception);
                 }
                 finally
                 {
                     try
                     {
-                        if (flag)
+                        if (closeFailed)
                         {
                             SvcServer.Abort();
                             NTrace.LogMessage("Queue Engine v{0} stopped.", new object[] { App.Ver });
                         }
                     }
-                    catch (Exception exception2)
+                    catch (Exception exception)
                     {
-                        NTrace.LogError(exception2);
+                        NTrace.LogError(exception);
                     }
                     SvcServer = null;
                 }

@@ -12,8 +12,8 @@ namespace Queue.Engine
     {
         private IContainer components;
         private ContextMenuStrip contextMenuStrip;
-        private FormWindowState tmpFormState;
-        private bool tmpNotifyExit;
+        private FormWindowState restoreWindowState;
+        private bool exitRequested;
         private TextBox txtLogs;
         private ToolStripMenuItem mnuExit;
         private ToolStripMenuItem mnuDisplay;
@@ -30,7 +30,7 @@ namespace Queue.Engine
             {
                 base.ShowInTaskbar = true;
                 this.Visible = true;
-                base.WindowState = this.tmpFormState;
+                base.WindowState = this.restoreWindowState;
                 base.Activate();
             }
             catch (Exception exception)
@@ -44,7 +44,7 @@ namespace Queue.Engine
         {
             try
             {
-                this.tmpNotifyExit = true;
+                this.exitRequested = true;
                 base.Close();
             }
             catch (Exception exception)
@@ -59,7 +59,7 @@ namespace Queue.Engine
             this.mnuDisplay_Click(sender, e);
         }
 
-        private void WidnowsApplication_FormClosing(object sender, FormClosingEventArgs e)
+        private void WindowsApplication_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -67,7 +67,7 @@ namespace Queue.Engine
                 {
                     SvcManager.Stop();
                 }
-                else if (this.tmpNotifyExit)
+                else if (this.exitRequested)
                 {
                     SvcManager.Stop();
                 }
@@ -86,7 +86,7 @@ namespace Queue.Engine
             }
         }
 
-        private void WidnowsApplication_Load(object sender, EventArgs e)
+        private void WindowsApplication_Load(object sender, EventArgs e)
         {
             try
             {
@@ -95,11 +95,11 @@ namespace Queue.Engine
                 NTrace.AddTextBoxListeners(this.txtLogs);
                 base.Text = base.Text + " v" + App.Ver;
                 this.notifyIcon.Text = this.notifyIcon.Text + " v" + App.Ver;
-                this.tmpFormState = base.WindowState;
-                this.tmpNotifyExit = false;
-                if (this.tmpFormState == FormWindowState.Minimized)
+                this.restoreWindowState = base.WindowState;
+                this.exitRequested = false;
+                if (this.restoreWindowState == FormWindowState.Minimized)
                 {
-                    this.tmpFormState = FormWindowState.Normal;
+                    this.restoreWindowState = FormWindowState.Normal;
                 }
                 SvcManager.Start();
                 Application.DoEvents();
@@ -118,7 +118,7 @@ namespace Queue.Engine
             {
                 if (base.WindowState != FormWindowState.Minimized)
                 {
-                    this.tmpFormState = base.WindowState;
+                    this.restoreWindowState = base.WindowState;
                 }
             }
             catch (Exception exception)
@@ -182,8 +182,8 @@ namespace Queue.Engine
             base.Icon = (Icon) resources.GetObject("$this.Icon");
             base.Name = "WindowsApplication";
             this.Text = "Queue Engine";
-            base.FormClosing += new FormClosingEventHandler(this.WidnowsApplication_FormClosing);
-            base.Load += new EventHandler(this.WidnowsApplication_Load);
+            base.FormClosing += new FormClosingEventHandler(this.WindowsApplication_FormClosing);
+            base.Load += new EventHandler(this.WindowsApplication_Load);
             base.ClientSizeChanged += new EventHandler(this.WindowsApplication_ClientSizeChanged);
             this.contextMenuStrip.ResumeLayout(false);
             base.ResumeLayout(false);
