@@ -68,7 +68,7 @@ namespace Queue.Engine
             {
                 for (int i = 1; i <= 30; i++)
                 {
-                    DateTime date = DateTime.Now.AddDays((double) i);
+                    DateTime date = DateTime.Now.AddDays(i);
                     string dayOfWeek = date.DayOfWeek.ToString();
                     if ((dayOfWeek != "Saturday") && (dayOfWeek != "Sunday"))
                     {

@@ -143,7 +143,7 @@ namespace Queue.Engine
             search.Info.PageSize = 0xc350;
             DateTime now = DateTime.Now;
             now = now.AddDays(-1.0);
-            search.CreateTimeTo = new DateTime?(new DateTime(now.Year, now.Month, now.Day, 0x17, 0x3b, 0x3b));
+            search.CreateTimeTo = new DateTime(now.Year, now.Month, now.Day, 0x17, 0x3b, 0x3b);
             return AppEngineExec.Searchqueuerecord(search).Objs;
         }
 
