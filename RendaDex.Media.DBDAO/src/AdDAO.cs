@@ -480,9 +480,9 @@ namespace RendaDex.Media.DBDAO
                 // gets its own suffix: 0, 1, 2 and so on. Adding the parameter first would shift
                 // every name by one and leave them out of step with the SQL.
                 string name = "@contentPattern" + pms.Count;
-                string temp = string.Format(" UNION ALL select DISTINCT deviceId from program_send where checkstate='checked' and programId in (select DISTINCT programId from program_content where content like {0})  ", name);
+                string branchSql = string.Format(" UNION ALL select DISTINCT deviceId from program_send where checkstate='checked' and programId in (select DISTINCT programId from program_content where content like {0})  ", name);
                 pms.Add(DbHelper.MakeInParameter(name, DbType.String, 256, "%adListId=\"" + ad.AdListId + "\"%"));
-                sql += temp;
+                sql += branchSql;
             }
             // The string is empty when no ad was found, and Substring would then throw. The early
             // return at 406 prevents that. Each branch starts with " UNION ALL " (11 characters),
@@ -494,19 +494,19 @@ namespace RendaDex.Media.DBDAO
             {
                 while (read.Read())
                 {
-                    string temp=read["deviceId"].ToString();
-                    if (string.IsNullOrEmpty(temp))
+                    string deviceId=read["deviceId"].ToString();
+                    if (string.IsNullOrEmpty(deviceId))
                     {
                         continue;
                     }
                     // UNION ALL keeps duplicates, and ads from the same list produce identical
                     // branches. Repeated device ids are therefore dropped here, keeping the first
                     // one in read order.
-                    if (result.Contains(temp))
+                    if (result.Contains(deviceId))
                     {
                         continue;
                     }
-                    result.Add(temp);
+                    result.Add(deviceId);
                 }
             }
 

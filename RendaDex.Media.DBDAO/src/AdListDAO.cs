@@ -200,9 +200,9 @@ namespace RendaDex.Media.DBDAO
             };
 
             // ExecuteScalar gives null when no row has this id.
-            object timeTemp = DbHelper.ExecuteScalar(connection, CommandType.Text, sqlStr, prms);
-            if (timeTemp != null)
-                return DateTime.Parse(timeTemp.ToString());
+            object modifyTime = DbHelper.ExecuteScalar(connection, CommandType.Text, sqlStr, prms);
+            if (modifyTime != null)
+                return DateTime.Parse(modifyTime.ToString());
 
             // DateTime.MinValue marks an unknown list, so any real time compares later than it.
             return DateTime.MinValue;

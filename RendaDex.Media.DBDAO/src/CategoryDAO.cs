@@ -84,7 +84,7 @@ namespace RendaDex.Media.DBDAO
         /// </summary>
         public bool Modify(CategoryModel model, DbConnection connection)
         {
-            string meodifySql = "update category set name=@name, type=@type,remark=@remark where id=@id";
+            string modifySql = "update category set name=@name, type=@type,remark=@remark where id=@id";
 
             DbParameter[] paras = {
                                      DbHelper.MakeInParameter("@id", DbType.String, 64, model.Id),
@@ -93,7 +93,7 @@ namespace RendaDex.Media.DBDAO
                                      DbHelper.MakeInParameter("@remark", DbType.String, 64, model.Remark)
                                   };
 
-            return 1 == DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(meodifySql), paras);
+            return 1 == DbHelper.ExecuteNonQuery(connection, CommandType.Text, PrepareSql(modifySql), paras);
         }
 
         /// <summary>

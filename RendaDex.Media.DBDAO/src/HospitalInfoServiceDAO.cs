@@ -417,7 +417,7 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
         /// </summary>
         public List<WmResourceModel> GetWmHospitalInfoItemById(List<string> ids, DbConnection conn)
         {
-            List<WmResourceModel> nfr = new List<WmResourceModel>();
+            List<WmResourceModel> resources = new List<WmResourceModel>();
             StringBuilder sb = new StringBuilder();
             // Collects the files of items in the listed categories and their direct children. Call
             // this before DeleteCategory, because afterwards the category subquery returns
@@ -432,12 +432,12 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
                 hospitalResource.RescourceId = Convert.IsDBNull(dr["resource_id"]) ? "" : dr["resource_id"].ToString();
                 hospitalResource.Path = Convert.IsDBNull(dr["path"]) ? "" : dr["path"].ToString();
                 hospitalResource.Extension = Convert.IsDBNull(dr["extension"]) ? "" : dr["extension"].ToString();
-                nfr.Add(hospitalResource);
+                resources.Add(hospitalResource);
             }
             // The reader is closed before returning, so the shared connection can run further
             // commands.
             dr.Close();
-            return nfr;
+            return resources;
         }
 
         /// <summary>

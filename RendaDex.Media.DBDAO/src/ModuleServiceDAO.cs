@@ -57,7 +57,7 @@ namespace RendaDex.Media.DBDAO
                 {
                     // NULL columns become "", 0 or the current time. The dates are re-parsed from
                     // the reader's string form with DateTime.Parse.
-                    WmTvModuleModel ai = new WmTvModuleModel
+                    WmTvModuleModel module = new WmTvModuleModel
                     {
                         Id = Convert.IsDBNull(dr["id"]) ? "" : dr["id"].ToString(),
                         ModuleCode = Convert.IsDBNull(dr["Module_code"]) ? "" : dr["Module_code"].ToString(),
@@ -71,7 +71,7 @@ namespace RendaDex.Media.DBDAO
                         ModifyId = Convert.IsDBNull(dr["Modify_id"]) ? "" : dr["Modify_id"].ToString(),
                         ModifyTime = Convert.IsDBNull(dr["modify_time"]) ? DateTime.Now : DateTime.Parse(dr["modify_time"].ToString()),
                     };
-                    resultlist.Add(ai);
+                    resultlist.Add(module);
                 }
             }
             return resultlist;
@@ -132,7 +132,7 @@ namespace RendaDex.Media.DBDAO
             {
                 while (dr.Read())
                 {
-                    WmTvModuleGroupModel ai = new WmTvModuleGroupModel
+                    WmTvModuleGroupModel moduleGroup = new WmTvModuleGroupModel
                     {
                         Id = Convert.IsDBNull(dr["id"]) ? "" : dr["id"].ToString(),
                         Name = Convert.IsDBNull(dr["name"]) ? "" : dr["name"].ToString(),
@@ -145,7 +145,7 @@ namespace RendaDex.Media.DBDAO
                         ModifyId = Convert.IsDBNull(dr["modify_id"]) ? "" : dr["modify_id"].ToString(),
                         ModifyTime = Convert.IsDBNull(dr["modify_time"]) ? DateTime.Now : DateTime.Parse(dr["modify_time"].ToString()),
                     };
-                    resultlist.Add(ai);
+                    resultlist.Add(moduleGroup);
                 }
             }
             return resultlist;
@@ -181,21 +181,21 @@ namespace RendaDex.Media.DBDAO
         /// </summary>
         public List<ModuleInfoModel> GetModuleCanSelectedChannel(string groupId, DbConnection conneciton)
         {
-            List<ModuleInfoModel> ims = new List<ModuleInfoModel>();
+            List<ModuleInfoModel> modules = new List<ModuleInfoModel>();
             StringBuilder builder = new StringBuilder();
             builder.AppendFormat("select distinct WMC.id,WMC.module_name from wm_tv_module WMC left outer join wm_tv_module_group_detail WMCGD on WMC.module_code=WMCGD.module_code where WMC.module_code not in(select module_code from wm_tv_module_group_detail where module_group_id = '{0}') or WMCGD.module_group_id is null order by WMC.order_no,WMC.module_name", EscapeSql(groupId));
             using (DbDataReader dr = DbHelper.ExecuteReader(conneciton, System.Data.CommandType.Text, builder.ToString()))
             {
                 while (dr.Read())
                 {
-                    ims.Add(new ModuleInfoModel()
+                    modules.Add(new ModuleInfoModel()
                     {
                         Id = Convert.IsDBNull(dr["id"]) ? "" : dr["id"].ToString(),
                         ModuleName = Convert.IsDBNull(dr["module_name"]) ? "" : dr["module_name"].ToString(),
                     });
                 }
             }
-            return ims;
+            return modules;
         }
 
         /// <summary>
@@ -204,21 +204,21 @@ namespace RendaDex.Media.DBDAO
         /// </summary>
         public List<ModuleInfoModel> GetModuleAlreadySelectedChannel(string groupId, DbConnection conneciton)
         {
-            List<ModuleInfoModel> ims = new List<ModuleInfoModel>();
+            List<ModuleInfoModel> modules = new List<ModuleInfoModel>();
             StringBuilder builder = new StringBuilder();
             builder.AppendFormat("select WMC.id,WMC.Module_name from wm_tv_module WMC left outer join wm_tv_module_group_detail WMCGD on WMC.module_code=WMCGD.module_code where WMCGD.module_group_id = '{0}' order by WMCGD.order_no,WMC.module_name", EscapeSql(groupId));
             using (DbDataReader dr = DbHelper.ExecuteReader(conneciton, System.Data.CommandType.Text, builder.ToString()))
             {
                 while (dr.Read())
                 {
-                    ims.Add(new ModuleInfoModel()
+                    modules.Add(new ModuleInfoModel()
                     {
                         Id = Convert.IsDBNull(dr["id"]) ? "" : dr["id"].ToString(),
                         ModuleName = Convert.IsDBNull(dr["Module_name"]) ? "" : dr["Module_name"].ToString(),
                     });
                 }
             }
-            return ims;
+            return modules;
         }
 
         /// <summary>
@@ -344,40 +344,40 @@ namespace RendaDex.Media.DBDAO
         /// </summary>
         public List<PlayerModel> GetModuleCanSelectedTelevision(DbConnection conneciton)
         {
-            List<PlayerModel> ims = new List<PlayerModel>();
+            List<PlayerModel> players = new List<PlayerModel>();
             StringBuilder builder = new StringBuilder();
             builder.Append("select P.id,P.`name` from player P where P.id not in(select playerId from wm_tv_module_ref WMTLR) order by P.name");
             using (DbDataReader dr = DbHelper.ExecuteReader(conneciton, System.Data.CommandType.Text, builder.ToString()))
             {
                 while (dr.Read())
                 {
-                    ims.Add(new PlayerModel()
+                    players.Add(new PlayerModel()
                     {
                         Id = Convert.IsDBNull(dr["id"]) ? "" : dr["id"].ToString(),
                         Name = Convert.IsDBNull(dr["name"]) ? "" : dr["name"].ToString(),
                     });
                 }
             }
-            return ims;
+            return players;
         }
 
         public List<PlayerModel> GetModuleAlreadySelectedTelevision(string groupId, DbConnection conneciton)
         {
-            List<PlayerModel> ims = new List<PlayerModel>();
+            List<PlayerModel> players = new List<PlayerModel>();
             StringBuilder builder = new StringBuilder();
             builder.AppendFormat("select P.id,P.`name` from player P where P.id in(select playerId from wm_tv_module_ref WMTLR where WMTLR.module_group_id='{0}')  order by P.name", EscapeSql(groupId));
             using (DbDataReader dr = DbHelper.ExecuteReader(conneciton, System.Data.CommandType.Text, builder.ToString()))
             {
                 while (dr.Read())
                 {
-                    ims.Add(new PlayerModel()
+                    players.Add(new PlayerModel()
                     {
                         Id = Convert.IsDBNull(dr["id"]) ? "" : dr["id"].ToString(),
                         Name = Convert.IsDBNull(dr["name"]) ? "" : dr["name"].ToString(),
                     });
                 }
             }
-            return ims;
+            return players;
         }
 
         /// <summary>

@@ -21,12 +21,12 @@ namespace RendaDex.Media.DBDAO
             // true.
             for (int i = 0; i < content.Length; i=i+this.content_Block)
             {
-                int leng = this.content_Block;
+                int length = this.content_Block;
                 if (i+this.content_Block>content.Length)
                 {
-                    leng = content.Length - i;
+                    length = content.Length - i;
                 }
-                blocks.Add(content.Substring(i, leng));
+                blocks.Add(content.Substring(i, length));
             }
             bool result = true;
             // Existing chunks for this programId are not removed. Replacing content needs Delete

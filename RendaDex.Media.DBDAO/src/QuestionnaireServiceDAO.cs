@@ -325,25 +325,25 @@ namespace RendaDex.Media.DBDAO
                 strSql.Clear();
 
                 //删除提问视图
-                List<string> quiestionid = new List<string>();
+                List<string> questionIds = new List<string>();
                 // New questions add a null or empty id here. BuildInParameters binds those as "",
                 // which no stored id is expected to match.
                 for (var n = 0; n < model.questionaireQuestions.Count; n++)
                 {
-                    quiestionid.Add(model.questionaireQuestions[n].questionId);
+                    questionIds.Add(model.questionaireQuestions[n].questionId);
                 }
                 List<DbParameter> selectParms = new List<DbParameter>();
                 selectParms.Add(DbHelper.MakeInParameter("@questionaireId", DbType.String, 64, model.questionaireId));
                 // This finds stored questions that are missing from the submitted model. If the
                 // model has no questions, the list becomes NOT IN (''), which selects every
                 // question of the questionnaire.
-                strSql.AppendFormat("SELECT id from  wm_questionaire_question where questionaire_id=@questionaireId and id not in ({0})", BuildInParameters(quiestionid, "qid", selectParms));
+                strSql.AppendFormat("SELECT id from  wm_questionaire_question where questionaire_id=@questionaireId and id not in ({0})", BuildInParameters(questionIds, "qid", selectParms));
 
-                List<string> quiestionidlist = new List<string>();
+                List<string> removedQuestionIds = new List<string>();
                 DbDataReader reader3 = DbHelper.ExecuteReader(conn, CommandType.Text, strSql.ToString(), selectParms.ToArray());
                 while (reader3.Read())
                 {
-                    quiestionidlist.Add(Convert.IsDBNull(reader3["id"]) ? "" : reader3["id"].ToString());
+                    removedQuestionIds.Add(Convert.IsDBNull(reader3["id"]) ? "" : reader3["id"].ToString());
                 }
                 reader3.Close();
                 strSql.Clear();
@@ -353,13 +353,13 @@ namespace RendaDex.Media.DBDAO
                 // empty list becomes IN (''), which disables nothing.
                 List<DbParameter> disableParms = new List<DbParameter>();
                 disableParms.Add(DbHelper.MakeInParameter("@questionaireId", DbType.String, 64, model.questionaireId));
-                strSql.AppendFormat("update  wm_questionaire_question set `enable`=3 where id in({0}) and questionaire_id=@questionaireId", BuildInParameters(quiestionidlist, "qid", disableParms));
+                strSql.AppendFormat("update  wm_questionaire_question set `enable`=3 where id in({0}) and questionaire_id=@questionaireId", BuildInParameters(removedQuestionIds, "qid", disableParms));
                 DbHelper.ExecuteNonQuery(conn, CommandType.Text, strSql.ToString(), disableParms.ToArray());
                 strSql.Clear();
                 List<DbParameter> disableOptionParms = new List<DbParameter>();
                 // Options are disabled only for removed questions. Options left out of a kept
                 // question are not touched.
-                strSql.AppendFormat("update wm_question_option set `enable`=3 where question_id in ({0})", BuildInParameters(quiestionidlist, "qid", disableOptionParms));
+                strSql.AppendFormat("update wm_question_option set `enable`=3 where question_id in ({0})", BuildInParameters(removedQuestionIds, "qid", disableOptionParms));
                 DbHelper.ExecuteNonQuery(conn, CommandType.Text, strSql.ToString(), disableOptionParms.ToArray());
 
                 strSql.Clear();
@@ -453,13 +453,13 @@ namespace RendaDex.Media.DBDAO
             DbDataReader reader2 = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@id", DbType.String, 64, questionaireinfoId));
             while (reader2.Read())
             {
-                QuestionaireQuestionModel cc = new QuestionaireQuestionModel();
-                cc.questionId = Convert.IsDBNull(reader2["id"]) ? "" : reader2["id"].ToString();
-                cc.questionaireId = Convert.IsDBNull(reader2["questionaire_id"]) ? "" : reader2["questionaire_id"].ToString();
-                cc.question = Convert.IsDBNull(reader2["question"]) ? "" : reader2["question"].ToString();
-                cc.optionType = Convert.ToInt32(Convert.IsDBNull(reader2["option_type"]) ? "" : reader2["option_type"].ToString());
-                cc.questionOptions = new List<QuestionOptionModel>();
-                questionnaireQuestionLists.Add(cc);
+                QuestionaireQuestionModel questionModel = new QuestionaireQuestionModel();
+                questionModel.questionId = Convert.IsDBNull(reader2["id"]) ? "" : reader2["id"].ToString();
+                questionModel.questionaireId = Convert.IsDBNull(reader2["questionaire_id"]) ? "" : reader2["questionaire_id"].ToString();
+                questionModel.question = Convert.IsDBNull(reader2["question"]) ? "" : reader2["question"].ToString();
+                questionModel.optionType = Convert.ToInt32(Convert.IsDBNull(reader2["option_type"]) ? "" : reader2["option_type"].ToString());
+                questionModel.questionOptions = new List<QuestionOptionModel>();
+                questionnaireQuestionLists.Add(questionModel);
             }
             reader2.Close();
             strSql.Clear();
@@ -472,11 +472,11 @@ namespace RendaDex.Media.DBDAO
                 DbDataReader reader3 = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@questionId", DbType.String, 64, questionnaireQuestionLists[i].questionId));
                 while (reader3.Read())
                 {
-                    QuestionOptionModel qq = new QuestionOptionModel();
-                    qq.Id = Convert.IsDBNull(reader3["id"]) ? "" : reader3["id"].ToString();
-                    qq.questionId = Convert.IsDBNull(reader3["question_id"]) ? "" : reader3["question_id"].ToString();
-                    qq.questionOption = Convert.IsDBNull(reader3["question_option"]) ? "" : reader3["question_option"].ToString();
-                    quesionOptionList.Add(qq);
+                    QuestionOptionModel optionModel = new QuestionOptionModel();
+                    optionModel.Id = Convert.IsDBNull(reader3["id"]) ? "" : reader3["id"].ToString();
+                    optionModel.questionId = Convert.IsDBNull(reader3["question_id"]) ? "" : reader3["question_id"].ToString();
+                    optionModel.questionOption = Convert.IsDBNull(reader3["question_option"]) ? "" : reader3["question_option"].ToString();
+                    quesionOptionList.Add(optionModel);
                 }
                 // AddRange copies the option references, so clearing the shared list afterwards
                 // does not empty the question's list.
@@ -517,11 +517,11 @@ namespace RendaDex.Media.DBDAO
             DbDataReader reader2 = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@id", DbType.String, 64, questionaireinfoId));
             while (reader2.Read())
             {
-                QuestionaireQuestionModel cc = new QuestionaireQuestionModel();
-                cc.questionId = Convert.IsDBNull(reader2["id"]) ? "" : reader2["id"].ToString();
-                cc.question = Convert.IsDBNull(reader2["question"]) ? "" : reader2["question"].ToString();
-                cc.questionOptions = new List<QuestionOptionModel>();
-                questionnaireQuestionLists.Add(cc);
+                QuestionaireQuestionModel questionModel = new QuestionaireQuestionModel();
+                questionModel.questionId = Convert.IsDBNull(reader2["id"]) ? "" : reader2["id"].ToString();
+                questionModel.question = Convert.IsDBNull(reader2["question"]) ? "" : reader2["question"].ToString();
+                questionModel.questionOptions = new List<QuestionOptionModel>();
+                questionnaireQuestionLists.Add(questionModel);
             }
             reader2.Close();
             strSql.Clear();
@@ -558,11 +558,11 @@ namespace RendaDex.Media.DBDAO
                 DbDataReader reader3 = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(strSql), parms);
                 while (reader3.Read())
                 {
-                    QuestionOptionModel qq = new QuestionOptionModel();
-                    qq.number = Convert.ToInt32((reader3["number"]).ToString());
+                    QuestionOptionModel optionModel = new QuestionOptionModel();
+                    optionModel.number = Convert.ToInt32((reader3["number"]).ToString());
                     sum += Convert.ToInt32((reader3["number"]));
-                    qq.questionOption = Convert.IsDBNull(reader3["question_option"]) ? "" : reader3["question_option"].ToString();
-                    quesionOptionList.Add(qq);
+                    optionModel.questionOption = Convert.IsDBNull(reader3["question_option"]) ? "" : reader3["question_option"].ToString();
+                    quesionOptionList.Add(optionModel);
                 }
                 // A question's countNumber is the sum of its option counts. Options with 3, 5 and
                 // 0 answers give 8. sum is reset to 0 for the next question.

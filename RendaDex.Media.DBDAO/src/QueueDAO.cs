@@ -273,12 +273,12 @@ namespace RendaDex.Media.DBDAO
             return SetUpdateBusinessCountN(ids, businessCount, connection);
         }
 
-        private bool SetUpdateBusinessCountN(List<string> ids, int v, DbConnection connection)
+        private bool SetUpdateBusinessCountN(List<string> ids, int businessCount, DbConnection connection)
         {
             StringBuilder sql = new StringBuilder();
             List<DbParameter> parameters = new List<DbParameter>();
 
-            sql.Append(string.Format("update queue_send set businessCount = {0} ", v));
+            sql.Append(string.Format("update queue_send set businessCount = {0} ", businessCount));
             sql.Append("where id in ( ");
             sql.Append(BuildIdList(ids, parameters));
             sql.Append(")");

@@ -326,10 +326,10 @@ namespace RendaDex.Media.DBDAO
                     if (arr.Length == 2)
                     {
                         string proId = arr[0];
-                        string item0 = arr[1];
+                        string itemValue = arr[1];
                         strSql.AppendFormat("or (programId=@programId{0} and item=@item{0})", index);
                         resourcePrams.Add(DbHelper.MakeInParameter("@programId" + index, DbType.String, 0, proId));
-                        resourcePrams.Add(DbHelper.MakeInParameter("@item" + index, DbType.String, 0, item0));
+                        resourcePrams.Add(DbHelper.MakeInParameter("@item" + index, DbType.String, 0, itemValue));
                         index++;
                     }
                 }
@@ -375,10 +375,10 @@ namespace RendaDex.Media.DBDAO
                     if (arr.Length == 2)
                     {
                         string proId = arr[0];
-                        string item0 = arr[1];
+                        string itemValue = arr[1];
                         strSql.AppendFormat("or (programId=@programId{0} and item=@item{0})", index);
                         resourcePrams.Add(DbHelper.MakeInParameter("@programId" + index, DbType.String, 0, proId));
-                        resourcePrams.Add(DbHelper.MakeInParameter("@item" + index, DbType.String, 0, item0));
+                        resourcePrams.Add(DbHelper.MakeInParameter("@item" + index, DbType.String, 0, itemValue));
                         index++;
                     }
                 }
@@ -444,10 +444,10 @@ namespace RendaDex.Media.DBDAO
                     if (arr.Length == 2)
                     {
                         string proId = arr[0];
-                        string item0 = arr[1];
+                        string itemValue = arr[1];
                         strSql.AppendFormat("or (programId=@programId{0} and item=@item{0})", index);
                         resourcePrams.Add(DbHelper.MakeInParameter("@programId" + index, DbType.String, 0, proId));
-                        resourcePrams.Add(DbHelper.MakeInParameter("@item" + index, DbType.String, 0, item0));
+                        resourcePrams.Add(DbHelper.MakeInParameter("@item" + index, DbType.String, 0, itemValue));
                         index++;
                     }
                 }

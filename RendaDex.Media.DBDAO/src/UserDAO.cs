@@ -858,22 +858,22 @@ namespace RendaDex.Media.DBDAO
         }
 
 
-        private List<string> FindIdByRole(IList<RoleModel> groups, DbConnection con)
+        private List<string> FindIdByRole(IList<RoleModel> roles, DbConnection con)
         {
             List<string> userIds = new List<string>();
 
-            if (groups.Count < 1)
+            if (roles.Count < 1)
                 return userIds;
 
             string sql = "select UserId from role_user_ref where roleId in";
 
             List<DbParameter> parameters = new List<DbParameter>();
             StringBuilder strids = new StringBuilder("(");
-            foreach (RoleModel group in groups)
+            foreach (RoleModel role in roles)
             {
                 string paramName = "@roleId" + parameters.Count;
                 strids.AppendFormat("{0},", paramName);
-                parameters.Add(DbHelper.MakeInParameter(paramName, DbType.String, 64, group.Id));
+                parameters.Add(DbHelper.MakeInParameter(paramName, DbType.String, 64, role.Id));
             }
             strids.Remove(strids.Length - 1, 1);
             strids.Append(")");

@@ -138,14 +138,14 @@ namespace RendaDex.Media.DBDAO
         public bool AddWmWardRel(int i, string WmDeptIds, string WmWardId, string userId, DbConnection connection)
         {
 
-            StringBuilder sqlaBuilder = new StringBuilder();
+            StringBuilder sqlBuilder = new StringBuilder();
             var id = NewID();
 
             // Both codes come from subqueries on the ids, and an id with no match makes its
             // subquery NULL. userId fills both create_id and modify_id through the repeated {3}.
-            sqlaBuilder.AppendFormat("insert into wm_ward_dept_ref (id,ward_code,dept_code,create_id,create_time,modify_id,modify_time) values('{0}',(select ward_code from wm_ward where id='{1}'),(select dept_code from wm_dept where id='{2}'),'{3}',NOW(),'{3}',NOW())",
+            sqlBuilder.AppendFormat("insert into wm_ward_dept_ref (id,ward_code,dept_code,create_id,create_time,modify_id,modify_time) values('{0}',(select ward_code from wm_ward where id='{1}'),(select dept_code from wm_dept where id='{2}'),'{3}',NOW(),'{3}',NOW())",
                 id, SqlText(WmWardId), SqlText(WmDeptIds), SqlText(userId), i);
-            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sqlaBuilder.ToString()) > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sqlBuilder.ToString()) > 0;
         }
 
 
@@ -169,13 +169,13 @@ namespace RendaDex.Media.DBDAO
         public bool AddWmDeptRel(int i, string WmWardIds, string WmDeptId, string userId, DbConnection connection)
         {
 
-            StringBuilder sqlaBuilder = new StringBuilder();
+            StringBuilder sqlBuilder = new StringBuilder();
             var id = NewID();
 
             // Same insert as AddWmWardRel, with the arguments taken in ward, department order.
-            sqlaBuilder.AppendFormat("insert into wm_ward_dept_ref (id,ward_code,dept_code,create_id,create_time,modify_id,modify_time) values('{0}',(select ward_code from wm_ward where id='{1}'),(select dept_code from wm_dept where id='{2}'),'{3}',NOW(),'{3}',NOW())",
+            sqlBuilder.AppendFormat("insert into wm_ward_dept_ref (id,ward_code,dept_code,create_id,create_time,modify_id,modify_time) values('{0}',(select ward_code from wm_ward where id='{1}'),(select dept_code from wm_dept where id='{2}'),'{3}',NOW(),'{3}',NOW())",
                 id, SqlText(WmWardIds), SqlText(WmDeptId), SqlText(userId), i);
-            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sqlaBuilder.ToString()) > 0;
+            return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sqlBuilder.ToString()) > 0;
         }
 
         /// <summary>

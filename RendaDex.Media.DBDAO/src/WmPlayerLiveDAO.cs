@@ -22,19 +22,19 @@ namespace RendaDex.Media.DBDAO
 
 
             sql.AppendFormat("select distinct A.id from wm_channel_group A , wm_player_ward_ref  B  where A.ward_code = B.ward_code  and B.deviceId = '{0}'",Escape(deviceId));
-            List<RendaDex.Media.Model.DB.WM.Player.Channel> theForms = new List<Channel>();
-            List<Channel> grappids = new List<Channel>();
+            List<RendaDex.Media.Model.DB.WM.Player.Channel> channels = new List<Channel>();
+            List<Channel> channelGroups = new List<Channel>();
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, sql.ToString()))
             {
                 while (reader.Read())
                 {
-                    Channel _Grp = new Channel();
-                    _Grp.ChannelId = reader["id"].ToString();
-                    grappids.Add(_Grp);
+                    Channel channelGroup = new Channel();
+                    channelGroup.ChannelId = reader["id"].ToString();
+                    channelGroups.Add(channelGroup);
                 }
             }
            
-            if (grappids.Count == 0 || grappids == null)
+            if (channelGroups.Count == 0 || channelGroups == null)
             {
                 sql = sql.Clear();
                 sql.AppendFormat("select A.id from wm_channel_group A where A.belong = 0 and A.is_default = '1'");
@@ -42,13 +42,13 @@ namespace RendaDex.Media.DBDAO
                 {
                     while (reader.Read())
                     {
-                        Channel _Grp = new Channel();
-                        _Grp.ChannelId = reader["id"].ToString();
-                        grappids.Add(_Grp);
+                        Channel channelGroup = new Channel();
+                        channelGroup.ChannelId = reader["id"].ToString();
+                        channelGroups.Add(channelGroup);
                     }
                 }
             }
-            foreach (var grp in grappids)
+            foreach (var grp in channelGroups)
             {
                 sql = sql.Clear();
                 sql.AppendFormat(@"select A.id,A.channel_name,C.order_no channel_order, B.name cate_name, B.order_no cate_order from wm_channel A ,
@@ -57,17 +57,17 @@ namespace RendaDex.Media.DBDAO
                 {
                     while (reader.Read())
                     {
-                        Channel theForm = new Channel();
-                        theForm.ChannelId = reader["id"].ToString();
-                        theForm.ChannelName = reader["channel_name"].ToString();
-                        theForm.ChannelOrder = Convert.ToInt32(reader["channel_order"].ToString());
-                        theForm.CateName = reader["cate_name"].ToString();
-                        theForm.CateOrder = Convert.ToInt32(reader["cate_order"].ToString());
-                        theForms.Add(theForm);
+                        Channel channel = new Channel();
+                        channel.ChannelId = reader["id"].ToString();
+                        channel.ChannelName = reader["channel_name"].ToString();
+                        channel.ChannelOrder = Convert.ToInt32(reader["channel_order"].ToString());
+                        channel.CateName = reader["cate_name"].ToString();
+                        channel.CateOrder = Convert.ToInt32(reader["cate_order"].ToString());
+                        channels.Add(channel);
                     }
                 }
             }
-            return theForms;
+            return channels;
         }
         public Channel GetChannelUrl(DbConnection connection, string ChannelId, string deviceId)
         {
@@ -77,15 +77,15 @@ namespace RendaDex.Media.DBDAO
             sql.AppendFormat("SELECT a.ip,a.port,a.protocol,a.publish_path,b.id,b.channel_name,b.service_name  from wm_server A,wm_channel B where a.id=b.server_id and b.id='{0}'",Escape(ChannelId));
             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, sql.ToString()))
             {
-                Channel theForm = null ;
+                Channel channel = null ;
                 while (reader.Read())
                 {
-                    theForm = new Channel();
-                    theForm.ChannelId = reader["id"].ToString();
-                    theForm.ChannelUrl = reader["protocol"].ToString()+"://"+ reader["ip"].ToString() + ":"+ reader["port"].ToString()+"/"+ reader["publish_path"].ToString()+"/"+reader["service_name"].ToString();
-                    theForm.ChannelName = reader["channel_name"].ToString();
+                    channel = new Channel();
+                    channel.ChannelId = reader["id"].ToString();
+                    channel.ChannelUrl = reader["protocol"].ToString()+"://"+ reader["ip"].ToString() + ":"+ reader["port"].ToString()+"/"+ reader["publish_path"].ToString()+"/"+reader["service_name"].ToString();
+                    channel.ChannelName = reader["channel_name"].ToString();
                 }
-                return theForm;
+                return channel;
             }
         }
     }

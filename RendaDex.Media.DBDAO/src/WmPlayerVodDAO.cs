@@ -76,7 +76,7 @@ namespace RendaDex.Media.DBDAO
             int _Limit=_CurPage*_Pagesize;
             if(VodCateId=="vod_latest")
             {
-                List<WmVodCateGroupModel> Groupvodcate = new List<WmVodCateGroupModel>();
+                List<WmVodCateGroupModel> vodCateGroups = new List<WmVodCateGroupModel>();
                 sql.AppendFormat("select distinct A.id from wm_vod_cate_group A ,wm_player_ward_ref B where A.ward_code = B.ward_code and B.deviceId = '{0}';",Escape(DeviceId));
                 using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, sql.ToString()))
                 {
@@ -84,11 +84,11 @@ namespace RendaDex.Media.DBDAO
                     {
                         WmVodCateGroupModel model = new WmVodCateGroupModel();
                         model.Id = Convert.IsDBNull(reader["id"]) ? "" : (reader["id"].ToString());
-                        Groupvodcate.Add(model);          
+                        vodCateGroups.Add(model);          
                     }
                 }
 
-                if (Groupvodcate == null || Groupvodcate.Count == 0)
+                if (vodCateGroups == null || vodCateGroups.Count == 0)
                 {
                     sql = sql.Clear();
                     sql.AppendFormat("select A.id from wm_vod_cate_group A where is_default = '1'");
@@ -98,10 +98,10 @@ namespace RendaDex.Media.DBDAO
                         {
                             WmVodCateGroupModel model = new WmVodCateGroupModel();
                             model.Id = Convert.IsDBNull(reader["id"]) ? "" : (reader["id"].ToString());
-                            Groupvodcate.Add(model);
+                            vodCateGroups.Add(model);
                         }
                     }
-                    if (Groupvodcate == null || Groupvodcate.Count == 0)
+                    if (vodCateGroups == null || vodCateGroups.Count == 0)
                     {
                         sql = sql.Clear();
                         sql.AppendFormat("select a.* from wm_vod_category A where A.belong= 0 or (A.belong=1 and A.ward_code in (SELECT ward_code from wm_player_ward_ref where DeviceId = '{0}')) order by  A.belong ,A.order_no", Escape(DeviceId));
@@ -115,10 +115,10 @@ namespace RendaDex.Media.DBDAO
                     }
                     else
                     {
-                        foreach (var _vodcateGrpoup in Groupvodcate)
+                        foreach (var vodCateGroup in vodCateGroups)
                         {
                             sql = sql.Clear();
-                            sql.AppendFormat("select A.id, A.`name` from wm_vod_category A ,wm_vod_cate_group_detail C where A.id = C.vod_cate_id and C.vod_cate_group_id = '{0}' order by A.belong ,C.order_no;", Escape(_vodcateGrpoup.Id));
+                            sql.AppendFormat("select A.id, A.`name` from wm_vod_category A ,wm_vod_cate_group_detail C where A.id = C.vod_cate_id and C.vod_cate_group_id = '{0}' order by A.belong ,C.order_no;", Escape(vodCateGroup.Id));
                             using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, sql.ToString()))
                             {
                                 while (reader.Read())
@@ -131,10 +131,10 @@ namespace RendaDex.Media.DBDAO
                 }
                 else
                 {
-                    foreach (var _vodcateGrpoup in Groupvodcate)
+                    foreach (var vodCateGroup in vodCateGroups)
                     {
                         sql = sql.Clear();
-                        sql.AppendFormat("select A.id, A.`name` from wm_vod_category A ,wm_vod_cate_group_detail C where A.id = C.vod_cate_id and C.vod_cate_group_id = '{0}' order by C.order_no;", Escape(_vodcateGrpoup.Id));
+                        sql.AppendFormat("select A.id, A.`name` from wm_vod_category A ,wm_vod_cate_group_detail C where A.id = C.vod_cate_id and C.vod_cate_group_id = '{0}' order by C.order_no;", Escape(vodCateGroup.Id));
                         using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, sql.ToString()))
                         {
                             while (reader.Read())
