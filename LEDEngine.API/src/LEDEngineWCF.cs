@@ -14,8 +14,8 @@ namespace LEDEngineAPI{
             binding.Security.Mode = System.ServiceModel.SecurityMode.None;
             // 傳輸資訊大小
             binding.MaxBufferSize = int.MaxValue;
-            binding.MaxBufferPoolSize = 2147483647;
-            binding.MaxReceivedMessageSize = 2147483647;
+            binding.MaxBufferPoolSize = int.MaxValue;
+            binding.MaxReceivedMessageSize = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
             binding.ReaderQuotas.MaxDepth = int.MaxValue;

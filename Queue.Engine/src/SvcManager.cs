@@ -23,14 +23,14 @@ namespace Queue.Engine
                     NetTcpBinding binding = new NetTcpBinding();
                     binding.MaxConnections = App.AppEngineTCPPoolSize;
                     binding.Security.Mode = SecurityMode.None;
-                    binding.MaxBufferSize = 0x7fffffff;
-                    binding.MaxBufferPoolSize = 0x7fffffffL;
-                    binding.MaxReceivedMessageSize = 0x7fffffffL;
-                    binding.ReaderQuotas.MaxArrayLength = 0x7fffffff;
-                    binding.ReaderQuotas.MaxBytesPerRead = 0x7fffffff;
-                    binding.ReaderQuotas.MaxDepth = 0x7fffffff;
-                    binding.ReaderQuotas.MaxNameTableCharCount = 0x7fffffff;
-                    binding.ReaderQuotas.MaxStringContentLength = 0x7fffffff;
+                    binding.MaxBufferSize = int.MaxValue;
+                    binding.MaxBufferPoolSize = int.MaxValue;
+                    binding.MaxReceivedMessageSize = int.MaxValue;
+                    binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+                    binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
+                    binding.ReaderQuotas.MaxDepth = int.MaxValue;
+                    binding.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
+                    binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
                     SvcServer.AddServiceEndpoint(typeof(AppEngineContract), binding, App.AppEngine);
                     if (SvcServer.Description.Behaviors.Find<ServiceDebugBehavior>() == null)
                     {

@@ -12,10 +12,10 @@ namespace LEDEngine
             ServiceHost host = new ServiceHost(typeof(LEDEngineContract), new Uri[0]);
             NetTcpBinding binding = new NetTcpBinding();
             binding.Security.Mode = SecurityMode.None;
-            binding.MaxBufferSize = 0x7fffffff;
-            binding.MaxReceivedMessageSize = 0x7fffffffL;
-            binding.ReaderQuotas.MaxArrayLength = 0x7fffffff;
-            binding.ReaderQuotas.MaxStringContentLength = 0x7fffffff;
+            binding.MaxBufferSize = int.MaxValue;
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             host.AddServiceEndpoint(typeof(ILEDEngineContract), binding, address);
             host.Open();
             return host;
