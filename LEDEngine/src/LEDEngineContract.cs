@@ -659,7 +659,7 @@ namespace LEDEngine
             {
                 // Deleting first clears any screen 1 left by an earlier call, so AddScreen does
                 // not meet an existing entry. The delete result is only logged.
-                iRetVal = LED_Yangbang.DeleteScreen((int)_ScreenNo);
+                iRetVal = LED_Yangbang.DeleteScreen(_ScreenNo);
                 NTrace.LogAppMessage("Server", "DeleteScreen:{0}", LED_Yangbang.GetErrorMessage(iRetVal));
 
                 iRetVal = AddScreen(ledXml);
@@ -670,12 +670,12 @@ namespace LEDEngine
                 }
 
                 // The second argument, 2, is passed straight through to the status request.
-                iRetVal = LED_Yangbang.GetScreenStatus((int)_ScreenNo, 2);
+                iRetVal = LED_Yangbang.GetScreenStatus(_ScreenNo, 2);
                 NTrace.LogAppMessage("Server", "SendScreenInfo:{0}", LED_Yangbang.GetErrorMessage(iRetVal));
 
                 // The cleanup delete's return value is discarded so that iRetVal still holds the
                 // status result checked below.
-                LED_Yangbang.DeleteScreen((int)_ScreenNo);
+                LED_Yangbang.DeleteScreen(_ScreenNo);
 
                 if (iRetVal != 0)
                 {
@@ -710,7 +710,7 @@ namespace LEDEngine
 
             try
             {
-                iRetVal = LED_Yangbang.DeleteScreen((int)_ScreenNo);
+                iRetVal = LED_Yangbang.DeleteScreen(_ScreenNo);
                 NTrace.LogAppMessage("Server", "DeleteScreen:{0}", LED_Yangbang.GetErrorMessage(iRetVal));
 
                 iRetVal = AddScreen(ledXml);
@@ -720,11 +720,11 @@ namespace LEDEngine
                     return false;
                 }
 
-                iRetVal = LED_Yangbang.SendScreenInfo((int)_ScreenNo, 0xA1FF, 0);
+                iRetVal = LED_Yangbang.SendScreenInfo(_ScreenNo, 0xA1FF, 0);
                 NTrace.LogAppMessage("Server", "SendScreenInfo:{0}", LED_Yangbang.GetErrorMessage(iRetVal));
 
                 // The cleanup delete's result is ignored, so the check below reflects the send.
-                LED_Yangbang.DeleteScreen((int)_ScreenNo);
+                LED_Yangbang.DeleteScreen(_ScreenNo);
 
                 if (iRetVal != 0)
                 {
@@ -857,7 +857,7 @@ namespace LEDEngine
 
             try
             {
-                iRetVal = LED_Yangbang.DeleteScreen((int)_ScreenNo);
+                iRetVal = LED_Yangbang.DeleteScreen(_ScreenNo);
                 NTrace.LogAppMessage("Server", "DeleteScreen:{0}", LED_Yangbang.GetErrorMessage(iRetVal));
 
                 iRetVal = AddScreen(ledXml);
@@ -867,10 +867,10 @@ namespace LEDEngine
                     return false;
                 }
 
-                iRetVal = LED_Yangbang.SendScreenInfo((int)_ScreenNo, 0xA2FB, 0);
+                iRetVal = LED_Yangbang.SendScreenInfo(_ScreenNo, 0xA2FB, 0);
                 NTrace.LogAppMessage("Server", "ResizeTime:{0}", LED_Yangbang.GetErrorMessage(iRetVal));
 
-                LED_Yangbang.DeleteScreen((int)_ScreenNo);
+                LED_Yangbang.DeleteScreen(_ScreenNo);
 
                 if (iRetVal != 0)
                 {
@@ -1089,7 +1089,7 @@ namespace LEDEngine
             // The serial-port and unused fields are filled with zeros, empty strings and 9600. The
             // connection is made by IP and port, and status is kept in ScreenStatus.ini next to
             // the assembly.
-            iRetVal = LED_Yangbang.AddScreen(nModel, (int)_ScreenNo, (int)_ScreenNo + 1, width, height,
+            iRetVal = LED_Yangbang.AddScreen(nModel, _ScreenNo, _ScreenNo + 1, width, height,
                               screentype, pixelMode, datada, dataoe, roworder, 0, 0, "", 9600, ip, remotePort, 0, 0, "", "", "", 0, "", "", "", 0, "", 0, "", iniFileScreenStatus);
             NTrace.LogAppMessage("Server", "AddScreen:{0}", LED_Yangbang.GetErrorMessage(iRetVal));
             
