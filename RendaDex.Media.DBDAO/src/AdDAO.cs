@@ -485,7 +485,7 @@ namespace RendaDex.Media.DBDAO
                 sql += branchSql;
             }
             // The string is empty when no ad was found, and Substring would then throw. The early
-            // return at 406 prevents that. Each branch starts with " UNION ALL " (11 characters),
+            // return above prevents that. Each branch starts with " UNION ALL " (11 characters),
             // so cutting that prefix off the first branch leaves a valid union. With two ads this
             // gives "select ... like @contentPattern0 UNION ALL select ... like @contentPattern1".
             sql = sql.Substring(" UNION ALL ".Length);

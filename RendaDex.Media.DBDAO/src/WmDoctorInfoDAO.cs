@@ -121,7 +121,7 @@ namespace RendaDex.Media.DBDAO
             // when it is empty does IsAdmin decide the scope.
             if (!string.IsNullOrEmpty(wardCode))
             {
-                // The count wraps the same subquery as the page query at 167, so the filters
+                // The count wraps the same subquery as the page query below, so the filters
                 // appended later see the same alias f and the total matches what paging walks
                 // through. Keep the two texts in step.
                 sbSql.AppendFormat("select count(*)  from (SELECT distinct h.*,j.name wardName,j.order_no ward_order_no,j.type ward_type,i.dept_name deptName, i.order_no dept_order_no  from wm_doctor_info h   left join wm_dept i on h.dept_code = i.dept_code left join wm_ward j on h.ward_code = j.ward_code where  h.ward_code = '{0}' )as f  where 1=1", EscapeSql(wardCode));
@@ -174,7 +174,8 @@ namespace RendaDex.Media.DBDAO
             
             //创建SQL语句
             sbSql.Clear();
-            // This repeats the branching at 124 so that the page holds the rows the count counted.
+            // This repeats the count query's branching above so that the page holds the rows the
+            // count counted.
             if (!string.IsNullOrEmpty(wardCode))
             {
                 sbSql.AppendFormat("select *  from (SELECT distinct h.*,j.name wardName,j.order_no ward_order_no,j.type ward_type,i.dept_name deptName, i.order_no dept_order_no  from wm_doctor_info h   left join wm_dept i on h.dept_code = i.dept_code left join wm_ward j on h.ward_code = j.ward_code where  h.ward_code = '{0}' )as f  where 1=1", EscapeSql(wardCode));
@@ -192,8 +193,8 @@ namespace RendaDex.Media.DBDAO
                 }
             }
 
-            // These must stay identical to the filters at 142-156, or the total and the pages
-            // disagree.
+            // These must stay identical to the count query's filters above, or the total and the
+            // pages disagree.
             if (!string.IsNullOrEmpty(doctorName))
             {
                 sbSql.AppendFormat(" and doctor_name like '%{0}%'", EscapeSql(doctorName));
