@@ -76,12 +76,12 @@ namespace RendaDex.DBUtility
             // A null or empty table comes back as itself, not as a clone.
             if (table == null || table.Rows.Count == 0)
                 return table;
-            DataTable temp = table.Clone();
+            DataTable fetched = table.Clone();
             int start = 0;
             int end = 0;
             if (startIndex >= table.Rows.Count)
             {
-                return temp;
+                return fetched;
             }
             // With a negative startIndex, start and end both stay 0, so only the first row moves.
             if (startIndex >= 0)
@@ -97,12 +97,12 @@ namespace RendaDex.DBUtility
             // inserting at 0 restores the original order.
             for (int i = end; i >= start; i--)
             {
-                newRow = temp.NewRow();
+                newRow = fetched.NewRow();
                 table.Rows[i].Clone(ref newRow, table.Columns.Count);
                 table.Rows.RemoveAt(i);
-                temp.Rows.InsertAt(newRow, 0);
+                fetched.Rows.InsertAt(newRow, 0);
             }
-            return temp;
+            return fetched;
         }
         /// <summary>
         /// Copies by column position and does nothing when either row is null or the source's
