@@ -211,8 +211,7 @@ namespace RendaDex.DBUtility
         public static bool ExistTable(DbConnection connection, string tableName)
         {
             string sql = string.Format("select count(*) from information_schema.tables where table_schema = database() and table_name = {0}name", Provider.ParameterPrefix);
-            object count = ExecuteScalar(connection, CommandType.Text, sql, MakeInParameter("@name", DbType.String, 128, tableName));
-            return Convert.ToInt64(count) > 0;
+            return Convert.ToInt64(ExecuteScalar(connection, CommandType.Text, sql, MakeInParameter("@name", DbType.String, 128, tableName))) > 0;
         }
 
         /// <summary>
