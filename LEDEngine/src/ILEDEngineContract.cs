@@ -6,7 +6,7 @@ namespace LEDEngine
 {
     /// <summary>
     /// The LED engine's service contract (written for this build: LEDEngineContract implements it
-    /// and no file defines it). Names, actions and the tempuri namespace are those of 007's
+    /// and no file defines it). Names, actions and the tempuri namespace are those of LEDEngine.API's
     /// ServiceReference1 proxy, so the two meet on the wire; AddProgram6X2 is served only here.
     /// </summary>
     [ServiceContract(Namespace = "http://tempuri.org/")]

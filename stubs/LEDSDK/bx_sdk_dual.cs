@@ -1,5 +1,5 @@
 // Stands in for the LED panel maker's native SDK (bx_sdk_dual, native DLLs on Windows): the calls
-// 010's LEDEngineContract makes. A program is built in memory (program, areas, text, picture,
+// LEDEngine's LEDEngineContract makes. A program is built in memory (program, areas, text, picture,
 // clock) and the send puts it on the panel's record; ping, power, clock and timed on/off act on the
 // recorded panel at that address (see LEDSDK.Panels). Nothing goes on the network.
 using System.Collections.Generic;

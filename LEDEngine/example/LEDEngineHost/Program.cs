@@ -1,5 +1,5 @@
 // Example host written for this build: opens a ServiceHost for LEDEngineContract on net.tcp, as
-// 011's SvcManager hosts AppEngine. Start: mono LEDEngineHost.exe [net.tcp://localhost:10510/LEDEngine]
+// Queue.Engine's SvcManager hosts AppEngine. Start: mono LEDEngineHost.exe [net.tcp://localhost:10510/LEDEngine]
 using System;
 using System.ServiceModel;
 
