@@ -51,9 +51,9 @@ namespace RendaDex.Media.FileDAO
                 // Add writes into day subfolders (y-M-d), so those are scanned, not the LoginLog
                 // folder beside them; GetTableDirectory creates the table folder if needed.
                 string dir = GetTableDirectory();
-                string[] arr = Directory.GetDirectories(dir, "*-*-*").SelectMany(d => Directory.GetFiles(d)).ToArray();
+                string[] files = Directory.GetDirectories(dir, "*-*-*").SelectMany(d => Directory.GetFiles(d)).ToArray();
                 List<ActionLogModel> list = new List<ActionLogModel>();
-                foreach (string f in arr)
+                foreach (string f in files)
                 {
                     // A file that cannot be read or parsed is skipped without notice.
                     try
@@ -95,8 +95,8 @@ namespace RendaDex.Media.FileDAO
                     {
                         continue;
                     }
-                    string[] arr = Directory.GetFiles(day, "*", SearchOption.TopDirectoryOnly);
-                    foreach (string f in arr)
+                    string[] files = Directory.GetFiles(day, "*", SearchOption.TopDirectoryOnly);
+                    foreach (string f in files)
                     {
                         try
                         {
@@ -121,8 +121,8 @@ namespace RendaDex.Media.FileDAO
                     {
                         continue;
                     }
-                    string[] arr = Directory.GetFiles(day, "*", SearchOption.TopDirectoryOnly);
-                    foreach (string f in arr)
+                    string[] files = Directory.GetFiles(day, "*", SearchOption.TopDirectoryOnly);
+                    foreach (string f in files)
                     {
                         try
                         {
@@ -157,8 +157,8 @@ namespace RendaDex.Media.FileDAO
                     {
                         continue;
                     }
-                    string[] arr = Directory.GetFiles(day, "*", SearchOption.TopDirectoryOnly);
-                    foreach (string f in arr)
+                    string[] files = Directory.GetFiles(day, "*", SearchOption.TopDirectoryOnly);
+                    foreach (string f in files)
                     {
                         try
                         {
@@ -179,8 +179,8 @@ namespace RendaDex.Media.FileDAO
                     {
                         continue;
                     }
-                    string[] arr = Directory.GetFiles(day, "*", SearchOption.TopDirectoryOnly);
-                    foreach (string f in arr)
+                    string[] files = Directory.GetFiles(day, "*", SearchOption.TopDirectoryOnly);
+                    foreach (string f in files)
                     {
                         try
                         {

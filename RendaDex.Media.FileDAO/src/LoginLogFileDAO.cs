@@ -36,9 +36,9 @@ namespace RendaDex.Media.FileDAO
         public List<LoginLogModel> FindByUserName(string userName)
         {
             string dir = GetTableDirectory();
-            string[] arr = Directory.GetFiles(dir);
+            string[] files = Directory.GetFiles(dir);
             List<LoginLogModel> list = new List<LoginLogModel>();
-            foreach (string f in arr)
+            foreach (string f in files)
             {
                 try
                 {
