@@ -12,31 +12,31 @@ namespace Queue.Engine.API
         public AppEngineWCF(string svcAddress)
         {
 
-            NetTcpBinding b = new NetTcpBinding();
-            b.Security.Mode = SecurityMode.None;
-            b.MaxBufferSize = Int32.MaxValue;
-            b.MaxBufferPoolSize = Int32.MaxValue;
-            b.MaxReceivedMessageSize = Int32.MaxValue;
-            b.ReaderQuotas.MaxArrayLength = Int32.MaxValue;
-            b.ReaderQuotas.MaxBytesPerRead = Int32.MaxValue;
-            b.ReaderQuotas.MaxDepth = Int32.MaxValue;
-            b.ReaderQuotas.MaxNameTableCharCount = Int32.MaxValue;
-            b.ReaderQuotas.MaxStringContentLength = Int32.MaxValue;
-            b.OpenTimeout = new TimeSpan(0, 1, 0);
-            b.CloseTimeout = new TimeSpan(0, 1, 0);
-            b.ReceiveTimeout = new TimeSpan(0, 10, 0);
-            b.SendTimeout = new TimeSpan(0, 10, 0);
-            b.TransactionFlow = false;
-            b.TransferMode = TransferMode.Buffered;
-            b.TransactionProtocol = TransactionProtocol.OleTransactions;
-            b.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
-            b.ListenBacklog = 10;
-            b.MaxConnections = 10;
-            b.ReliableSession?.Ordered = true;
-            b.ReliableSession?.InactivityTimeout = new TimeSpan(0, 10, 0);
-            b.ReliableSession?.Enabled = false;
+            NetTcpBinding binding = new NetTcpBinding();
+            binding.Security.Mode = SecurityMode.None;
+            binding.MaxBufferSize = Int32.MaxValue;
+            binding.MaxBufferPoolSize = Int32.MaxValue;
+            binding.MaxReceivedMessageSize = Int32.MaxValue;
+            binding.ReaderQuotas.MaxArrayLength = Int32.MaxValue;
+            binding.ReaderQuotas.MaxBytesPerRead = Int32.MaxValue;
+            binding.ReaderQuotas.MaxDepth = Int32.MaxValue;
+            binding.ReaderQuotas.MaxNameTableCharCount = Int32.MaxValue;
+            binding.ReaderQuotas.MaxStringContentLength = Int32.MaxValue;
+            binding.OpenTimeout = new TimeSpan(0, 1, 0);
+            binding.CloseTimeout = new TimeSpan(0, 1, 0);
+            binding.ReceiveTimeout = new TimeSpan(0, 10, 0);
+            binding.SendTimeout = new TimeSpan(0, 10, 0);
+            binding.TransactionFlow = false;
+            binding.TransferMode = TransferMode.Buffered;
+            binding.TransactionProtocol = TransactionProtocol.OleTransactions;
+            binding.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
+            binding.ListenBacklog = 10;
+            binding.MaxConnections = 10;
+            binding.ReliableSession?.Ordered = true;
+            binding.ReliableSession?.InactivityTimeout = new TimeSpan(0, 10, 0);
+            binding.ReliableSession?.Enabled = false;
 
-            this.SvcClient = new AppEngineReference.AppEngineContractClient(b, new EndpointAddress(svcAddress));
+            this.SvcClient = new AppEngineReference.AppEngineContractClient(binding, new EndpointAddress(svcAddress));
             this.SvcClient.Open();
         }
         public override void Dispose()
