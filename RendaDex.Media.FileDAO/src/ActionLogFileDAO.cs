@@ -162,8 +162,7 @@ namespace RendaDex.Media.FileDAO
                     {
                         try
                         {
-                            var model = Read<ActionLogModel>(f);
-                            list.Add(model);
+                            list.Add(Read<ActionLogModel>(f));
                         }
                         catch { }
                     }

@@ -42,10 +42,9 @@ namespace RendaDex.Media.FileDAO
             string dir = Path.GetDirectoryName(file);
             if (!Directory.Exists(dir))
                 Directory.CreateDirectory(dir);
-            string s = JsonHelper.SerializeObject(model, false);
             // This appends, so a second write to the same path would leave two JSON texts that
             // Read cannot parse; new Ids keep each path written once.
-            File.AppendAllText(file, s);
+            File.AppendAllText(file, JsonHelper.SerializeObject(model, false));
         }
         protected T Read<T>(string file)
         {
