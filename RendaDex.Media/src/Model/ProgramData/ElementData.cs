@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace RendaDex.Media.Model.ProgramData
 {
     /// <summary>
-    /// One element of a program's XML (written for this build: 010's LEDEngineContract reads it and
+    /// One element of a program's XML (written for this build: LEDEngine's LEDEngineContract reads it and
     /// no file defines it): its attributes by name and its child elements in order.
     /// </summary>
     public class ElementData
