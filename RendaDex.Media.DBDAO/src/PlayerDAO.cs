@@ -152,16 +152,16 @@ namespace RendaDex.Media.DBDAO
 
         public PlayerModel FindByDeviceId(string deviceId, DbConnection connection)
         {
-            StringBuilder sqlBulder = new StringBuilder();
-            sqlBulder.Append("select * ");
-            sqlBulder.Append(" from player");
-            sqlBulder.Append(" where upper(deviceId)=@deviceId");
-            DbParameter[] paramters = { 
+            StringBuilder sqlBuilder = new StringBuilder();
+            sqlBuilder.Append("select * ");
+            sqlBuilder.Append(" from player");
+            sqlBuilder.Append(" where upper(deviceId)=@deviceId");
+            DbParameter[] parameters = { 
                 DbHelper.MakeInParameter("@deviceId",DbType.String,64,deviceId.ToUpper())
                                       };
             PlayerModel player = null;
             #region 查找玩家
-            using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(sqlBulder), paramters))
+            using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(sqlBuilder), parameters))
             {
                 if (reader.Read())
                 {
@@ -307,10 +307,10 @@ namespace RendaDex.Media.DBDAO
                 #endregion
 
                 #region 查找玩家属性信息
-                StringBuilder sqlAttibute = new StringBuilder();
-                sqlAttibute.Append("select * from player_attribute");
-                sqlAttibute.Append(" where playerId=@playerId");
-                using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(sqlAttibute), parameter))
+                StringBuilder sqlAttribute = new StringBuilder();
+                sqlAttribute.Append("select * from player_attribute");
+                sqlAttribute.Append(" where playerId=@playerId");
+                using (DbDataReader reader = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(sqlAttribute), parameter))
                 {
                     List<PlayerAttributeModel> attList = new List<PlayerAttributeModel>();
                     while (reader.Read())

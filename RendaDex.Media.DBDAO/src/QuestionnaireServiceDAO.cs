@@ -463,7 +463,7 @@ namespace RendaDex.Media.DBDAO
             }
             reader2.Close();
             strSql.Clear();
-            List<QuestionOptionModel> quesionOptionList = new List<QuestionOptionModel>();
+            List<QuestionOptionModel> questionOptionList = new List<QuestionOptionModel>();
             for (var i = 0; i < questionnaireQuestionLists.Count; i++)
             {
                 // Options are not filtered on enable. In this class, options are disabled only
@@ -476,12 +476,12 @@ namespace RendaDex.Media.DBDAO
                     optionModel.Id = Convert.IsDBNull(reader3["id"]) ? "" : reader3["id"].ToString();
                     optionModel.questionId = Convert.IsDBNull(reader3["question_id"]) ? "" : reader3["question_id"].ToString();
                     optionModel.questionOption = Convert.IsDBNull(reader3["question_option"]) ? "" : reader3["question_option"].ToString();
-                    quesionOptionList.Add(optionModel);
+                    questionOptionList.Add(optionModel);
                 }
                 // AddRange copies the option references, so clearing the shared list afterwards
                 // does not empty the question's list.
-                questionnaireQuestionLists[i].questionOptions.AddRange(quesionOptionList);
-                quesionOptionList.Clear();
+                questionnaireQuestionLists[i].questionOptions.AddRange(questionOptionList);
+                questionOptionList.Clear();
                 reader3.Close();
                 strSql.Clear();
             }
@@ -526,7 +526,7 @@ namespace RendaDex.Media.DBDAO
             reader2.Close();
             strSql.Clear();
             int sum = 0;//总次数
-            List<QuestionOptionModel> quesionOptionList = new List<QuestionOptionModel>();
+            List<QuestionOptionModel> questionOptionList = new List<QuestionOptionModel>();
             for (var i = 0; i < questionnaireQuestionLists.Count; i++)
             {
                 // m lists the enabled options of one question. n counts answer rows per option.
@@ -562,14 +562,14 @@ namespace RendaDex.Media.DBDAO
                     optionModel.number = Convert.ToInt32((reader3["number"]).ToString());
                     sum += Convert.ToInt32((reader3["number"]));
                     optionModel.questionOption = Convert.IsDBNull(reader3["question_option"]) ? "" : reader3["question_option"].ToString();
-                    quesionOptionList.Add(optionModel);
+                    questionOptionList.Add(optionModel);
                 }
                 // A question's countNumber is the sum of its option counts. Options with 3, 5 and
                 // 0 answers give 8. sum is reset to 0 for the next question.
                 questionnaireQuestionLists[i].countNumber = sum;
                 sum = 0;
-                questionnaireQuestionLists[i].questionOptions.AddRange(quesionOptionList);
-                quesionOptionList.Clear();
+                questionnaireQuestionLists[i].questionOptions.AddRange(questionOptionList);
+                questionOptionList.Clear();
                 reader3.Close();
                 strSql.Clear();
             }

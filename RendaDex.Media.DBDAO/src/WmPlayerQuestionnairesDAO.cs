@@ -179,7 +179,7 @@ namespace RendaDex.Media.DBDAO
         {
             StringBuilder sbSql = new StringBuilder();
 
-            var uuidHosInfo = NewID();
+            var answerId = NewID();
             sbSql.Append("INSERT INTO wm_questionaire_answer ");
             sbSql.Append("(id,questionaire_id,question_id,option_id,batch,ward_code,deviceId,"
             + "create_id,create_time,modify_id,modify_time) ");
@@ -194,7 +194,7 @@ namespace RendaDex.Media.DBDAO
                 + "FROM wm_question_option a,  wm_questionaire_question b  WHERE  "
                 + "a.question_id =  b.id and a.id = @option_id LIMIT 0,1");
             DbParameter[] dbParameters = {
-                DbHelper.MakeInParameter("@id",DbType.String,50,uuidHosInfo),
+                DbHelper.MakeInParameter("@id",DbType.String,50,answerId),
                 DbHelper.MakeInParameter("@option_id",DbType.String,50,optionId),
                 DbHelper.MakeInParameter("@batch",DbType.String,50,batch),
                 DbHelper.MakeInParameter("@ward_code",DbType.String,50,wardCode),
