@@ -158,9 +158,8 @@ namespace RendaDex.Media.DBDAO
                 };
                 int count = 0;
                 //判断此ID是否存在（存在返回1）
-                object n = DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sqlex), parEx);
                 // If the scalar text is not an integer, count stays 0 and the item is inserted.
-                int.TryParse(n.ToString(), out count);
+                int.TryParse(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sqlex), parEx).ToString(), out count);
                 // One existing row is updated in place. @cid appears in both SET and WHERE and is
                 // bound once to the same value.
                 if (count == 1)

@@ -171,12 +171,10 @@ namespace RendaDex.Media.DBDAO
             }
 
 
-            var obj = DbHelper.ExecuteScalar(connection,
-                        CommandType.Text, PrepareSql(sbSQL), parms);
-
             // The provider may return COUNT(*) as a 64-bit or other integer type. Going through
             // its text form lets one parse handle any of them.
-            return int.Parse(obj.ToString() )> 0;
+            return int.Parse(DbHelper.ExecuteScalar(connection,
+                        CommandType.Text, PrepareSql(sbSQL), parms).ToString() )> 0;
         }
 
         /// <summary>

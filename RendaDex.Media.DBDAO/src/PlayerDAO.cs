@@ -449,8 +449,7 @@ namespace RendaDex.Media.DBDAO
 					DbHelper.MakeInParameter("@value",DbType.String,50,key)
 			    };
 
-            object objCount = DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sqlCountBuilder), parameters);
-            int resultCount = Convert.ToInt32(objCount);
+            int resultCount = Convert.ToInt32(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sqlCountBuilder), parameters));
 
             int result = 0;
             if (resultCount > 0)
@@ -458,8 +457,7 @@ namespace RendaDex.Media.DBDAO
             else
             {
                 string sqlPlayerId = "select id from player where deviceId=@deviceId";
-                object objId = DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sqlPlayerId), parameters);
-                string playerId = Convert.ToString(objId);
+                string playerId = Convert.ToString(DbHelper.ExecuteScalar(connection, CommandType.Text, PrepareSql(sqlPlayerId), parameters));
                 DbParameter[] paramIn ={
 					DbHelper.MakeInParameter("@id",DbType.String,50,NewID()),
 					DbHelper.MakeInParameter("@name",DbType.String,50,"registercode"),

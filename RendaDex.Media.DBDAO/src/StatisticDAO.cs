@@ -31,7 +31,7 @@ namespace RendaDex.Media.DBDAO
                                   DbHelper.MakeInParameter("?end_time",DbType.DateTime,0,end),
                                   DbHelper.MakeOutParameter("?effect_count",DbType.Int32,0)                                  
                                  };
-            object obj = DbHelper.ExecuteScalar(connection, CommandType.StoredProcedure, proc, ref prams);
+            DbHelper.ExecuteScalar(connection, CommandType.StoredProcedure, proc, ref prams);
             // The output count is the third parameter. A value that does not parse as an int
             // leaves the result at 0.
             int.TryParse(prams[2].Value.ToString(), out effect_count);
@@ -51,7 +51,7 @@ namespace RendaDex.Media.DBDAO
                                   DbHelper.MakeInParameter("?end_time",DbType.DateTime,0,end),
                                   DbHelper.MakeOutParameter("?effect_count",DbType.Int32,0)                                  
                                  };
-            object obj = DbHelper.ExecuteScalar(connection, CommandType.StoredProcedure, proc, ref prams);
+            DbHelper.ExecuteScalar(connection, CommandType.StoredProcedure, proc, ref prams);
             int.TryParse(prams[2].Value.ToString(), out effect_count);
             return effect_count;
         }
