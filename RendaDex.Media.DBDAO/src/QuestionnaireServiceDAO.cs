@@ -340,12 +340,12 @@ namespace RendaDex.Media.DBDAO
                 strSql.AppendFormat("SELECT id from  wm_questionaire_question where questionaire_id=@questionaireId and id not in ({0})", BuildInParameters(questionIds, "qid", selectParms));
 
                 List<string> removedQuestionIds = new List<string>();
-                DbDataReader reader3 = DbHelper.ExecuteReader(conn, CommandType.Text, strSql.ToString(), selectParms.ToArray());
-                while (reader3.Read())
+                DbDataReader questionReader = DbHelper.ExecuteReader(conn, CommandType.Text, strSql.ToString(), selectParms.ToArray());
+                while (questionReader.Read())
                 {
-                    removedQuestionIds.Add(Convert.IsDBNull(reader3["id"]) ? "" : reader3["id"].ToString());
+                    removedQuestionIds.Add(Convert.IsDBNull(questionReader["id"]) ? "" : questionReader["id"].ToString());
                 }
-                reader3.Close();
+                questionReader.Close();
                 strSql.Clear();
 
                 // Disabling has to run before the insert loop below gives new questions their ids.
@@ -450,18 +450,18 @@ namespace RendaDex.Media.DBDAO
             // Questions with enable 3 are left out, so questions removed by updateQuestionaireinfo
             // do not show.
             strSql.AppendFormat("select * from wm_questionaire_question where questionaire_id=@id and `enable`!=3 order by order_no");
-            DbDataReader reader2 = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@id", DbType.String, 64, questionaireinfoId));
-            while (reader2.Read())
+            DbDataReader questionReader = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@id", DbType.String, 64, questionaireinfoId));
+            while (questionReader.Read())
             {
                 QuestionaireQuestionModel questionModel = new QuestionaireQuestionModel();
-                questionModel.questionId = Convert.IsDBNull(reader2["id"]) ? "" : reader2["id"].ToString();
-                questionModel.questionaireId = Convert.IsDBNull(reader2["questionaire_id"]) ? "" : reader2["questionaire_id"].ToString();
-                questionModel.question = Convert.IsDBNull(reader2["question"]) ? "" : reader2["question"].ToString();
-                questionModel.optionType = Convert.ToInt32(Convert.IsDBNull(reader2["option_type"]) ? "" : reader2["option_type"].ToString());
+                questionModel.questionId = Convert.IsDBNull(questionReader["id"]) ? "" : questionReader["id"].ToString();
+                questionModel.questionaireId = Convert.IsDBNull(questionReader["questionaire_id"]) ? "" : questionReader["questionaire_id"].ToString();
+                questionModel.question = Convert.IsDBNull(questionReader["question"]) ? "" : questionReader["question"].ToString();
+                questionModel.optionType = Convert.ToInt32(Convert.IsDBNull(questionReader["option_type"]) ? "" : questionReader["option_type"].ToString());
                 questionModel.questionOptions = new List<QuestionOptionModel>();
                 questionnaireQuestionLists.Add(questionModel);
             }
-            reader2.Close();
+            questionReader.Close();
             strSql.Clear();
             List<QuestionOptionModel> questionOptionList = new List<QuestionOptionModel>();
             for (var i = 0; i < questionnaireQuestionLists.Count; i++)
@@ -469,20 +469,20 @@ namespace RendaDex.Media.DBDAO
                 // Options are not filtered on enable. In this class, options are disabled only
                 // together with their question, which the query above already drops.
                 strSql.AppendFormat("SELECT * from wm_question_option  where question_id=@questionId order by order_no");
-                DbDataReader reader3 = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@questionId", DbType.String, 64, questionnaireQuestionLists[i].questionId));
-                while (reader3.Read())
+                DbDataReader optionReader = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@questionId", DbType.String, 64, questionnaireQuestionLists[i].questionId));
+                while (optionReader.Read())
                 {
                     QuestionOptionModel optionModel = new QuestionOptionModel();
-                    optionModel.Id = Convert.IsDBNull(reader3["id"]) ? "" : reader3["id"].ToString();
-                    optionModel.questionId = Convert.IsDBNull(reader3["question_id"]) ? "" : reader3["question_id"].ToString();
-                    optionModel.questionOption = Convert.IsDBNull(reader3["question_option"]) ? "" : reader3["question_option"].ToString();
+                    optionModel.Id = Convert.IsDBNull(optionReader["id"]) ? "" : optionReader["id"].ToString();
+                    optionModel.questionId = Convert.IsDBNull(optionReader["question_id"]) ? "" : optionReader["question_id"].ToString();
+                    optionModel.questionOption = Convert.IsDBNull(optionReader["question_option"]) ? "" : optionReader["question_option"].ToString();
                     questionOptionList.Add(optionModel);
                 }
                 // AddRange copies the option references, so clearing the shared list afterwards
                 // does not empty the question's list.
                 questionnaireQuestionLists[i].questionOptions.AddRange(questionOptionList);
                 questionOptionList.Clear();
-                reader3.Close();
+                optionReader.Close();
                 strSql.Clear();
             }
             model.questionaireQuestions.AddRange(questionnaireQuestionLists);
@@ -514,16 +514,16 @@ namespace RendaDex.Media.DBDAO
             strSql.Clear();
             List<QuestionaireQuestionModel> questionnaireQuestionLists = new List<QuestionaireQuestionModel>();
             strSql.AppendFormat("select * from wm_questionaire_question where questionaire_id=@id and `enable`!=3 order by order_no");
-            DbDataReader reader2 = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@id", DbType.String, 64, questionaireinfoId));
-            while (reader2.Read())
+            DbDataReader questionReader = DbHelper.ExecuteReader(connection, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@id", DbType.String, 64, questionaireinfoId));
+            while (questionReader.Read())
             {
                 QuestionaireQuestionModel questionModel = new QuestionaireQuestionModel();
-                questionModel.questionId = Convert.IsDBNull(reader2["id"]) ? "" : reader2["id"].ToString();
-                questionModel.question = Convert.IsDBNull(reader2["question"]) ? "" : reader2["question"].ToString();
+                questionModel.questionId = Convert.IsDBNull(questionReader["id"]) ? "" : questionReader["id"].ToString();
+                questionModel.question = Convert.IsDBNull(questionReader["question"]) ? "" : questionReader["question"].ToString();
                 questionModel.questionOptions = new List<QuestionOptionModel>();
                 questionnaireQuestionLists.Add(questionModel);
             }
-            reader2.Close();
+            questionReader.Close();
             strSql.Clear();
             int sum = 0;//总次数
             List<QuestionOptionModel> questionOptionList = new List<QuestionOptionModel>();
@@ -555,13 +555,13 @@ namespace RendaDex.Media.DBDAO
                           DbHelper.MakeInParameter("@endTime",DbType.String,64, endTime)
 
                      };
-                DbDataReader reader3 = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(strSql), parms);
-                while (reader3.Read())
+                DbDataReader optionReader = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(strSql), parms);
+                while (optionReader.Read())
                 {
                     QuestionOptionModel optionModel = new QuestionOptionModel();
-                    optionModel.number = Convert.ToInt32((reader3["number"]).ToString());
-                    sum += Convert.ToInt32((reader3["number"]));
-                    optionModel.questionOption = Convert.IsDBNull(reader3["question_option"]) ? "" : reader3["question_option"].ToString();
+                    optionModel.number = Convert.ToInt32((optionReader["number"]).ToString());
+                    sum += Convert.ToInt32((optionReader["number"]));
+                    optionModel.questionOption = Convert.IsDBNull(optionReader["question_option"]) ? "" : optionReader["question_option"].ToString();
                     questionOptionList.Add(optionModel);
                 }
                 // A question's countNumber is the sum of its option counts. Options with 3, 5 and
@@ -570,7 +570,7 @@ namespace RendaDex.Media.DBDAO
                 sum = 0;
                 questionnaireQuestionLists[i].questionOptions.AddRange(questionOptionList);
                 questionOptionList.Clear();
-                reader3.Close();
+                optionReader.Close();
                 strSql.Clear();
             }
             model.questionaireQuestions.AddRange(questionnaireQuestionLists);
@@ -616,12 +616,12 @@ namespace RendaDex.Media.DBDAO
             StringBuilder strSql = new StringBuilder();
             strSql.AppendFormat(" SELECT check_word from wm_questionaire where id=@id");
 
-            DbDataReader reader2 = DbHelper.ExecuteReader(conn, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@id", DbType.String, 64, questionaireinfoId));
-            while (reader2.Read())
+            DbDataReader reader = DbHelper.ExecuteReader(conn, CommandType.Text, strSql.ToString(), DbHelper.MakeInParameter("@id", DbType.String, 64, questionaireinfoId));
+            while (reader.Read())
             {
-                model.CheckWord = Convert.IsDBNull(reader2["check_word"]) ? "" : reader2["check_word"].ToString();
+                model.CheckWord = Convert.IsDBNull(reader["check_word"]) ? "" : reader["check_word"].ToString();
             }
-            reader2.Close();
+            reader.Close();
             return model;
         }
 

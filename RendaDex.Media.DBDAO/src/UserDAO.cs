@@ -36,13 +36,13 @@ namespace RendaDex.Media.DBDAO
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("insert into role_user_ref(id,userId, roleId )");
             sbSql.Append(" values(@id,@userId,@roleId )");
-            DbParameter[] params1 ={
+            DbParameter[] parameters ={
                                    DbHelper.MakeInParameter("@id", DbType.String, 64, NewID()),
                                    DbHelper.MakeInParameter("@userId", DbType.String, 64, userId),
                                    DbHelper.MakeInParameter("@roleId", DbType.String, 64, roleId)
 		                      };
 
-            return 1 == DbHelper.ExecuteNonQuery(conn, CommandType.Text, PrepareSql(sbSql), params1);
+            return 1 == DbHelper.ExecuteNonQuery(conn, CommandType.Text, PrepareSql(sbSql), parameters);
         }
 
         /// <summary>
@@ -121,13 +121,13 @@ namespace RendaDex.Media.DBDAO
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("insert into wm_ward_user_ref(id,userId, ward_code )");
             sbSql.Append(" values(@id,@userId,@wardCode )");
-            DbParameter[] params1 ={
+            DbParameter[] parameters ={
                                    DbHelper.MakeInParameter("@id", DbType.String, 64, NewID()),
                                    DbHelper.MakeInParameter("@userId", DbType.String, 64, userId),
                                    DbHelper.MakeInParameter("@wardCode", DbType.String, 64, wardCode)
 		                      };
 
-            return 1 == DbHelper.ExecuteNonQuery(conn, CommandType.Text, PrepareSql(sbSql), params1);
+            return 1 == DbHelper.ExecuteNonQuery(conn, CommandType.Text, PrepareSql(sbSql), parameters);
         }
 
         //分配工作组
@@ -150,13 +150,13 @@ namespace RendaDex.Media.DBDAO
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("insert into group_user_ref(id,userId, groupId )");
             sbSql.Append(" values(@id,@userId,@groupId )");
-            DbParameter[] params1 ={
+            DbParameter[] parameters ={
                                    DbHelper.MakeInParameter("@id", DbType.String, 64, NewID()),
                                    DbHelper.MakeInParameter("@userId", DbType.String, 64, userId),
                                    DbHelper.MakeInParameter("@groupId", DbType.String, 64, groupId)
 		                      };
 
-            return 1 == DbHelper.ExecuteNonQuery(conn, CommandType.Text, PrepareSql(sbSql), params1);
+            return 1 == DbHelper.ExecuteNonQuery(conn, CommandType.Text, PrepareSql(sbSql), parameters);
         }
 
         /// <summary>
