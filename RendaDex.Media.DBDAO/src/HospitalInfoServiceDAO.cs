@@ -461,23 +461,23 @@ SELECT c.id,c.parent_id,c.id as v_parent_id,c.name,c.belong,c.ward_code,c.order_
             }
 
             count = int.Parse(DbHelper.ExecuteScalar(conn, CommandType.Text, sb.ToString()).ToString());
-            StringBuilder sb1 = new StringBuilder();
-            sb1.Append(@"select a.*, WMW.name ward_name, WMW.order_no,WMW.type  from wm_hospital_info_group a  LEFT OUTER JOIN wm_ward WMW ON a.ward_code = WMW.ward_code where 1=1");
+            StringBuilder pageSql = new StringBuilder();
+            pageSql.Append(@"select a.*, WMW.name ward_name, WMW.order_no,WMW.type  from wm_hospital_info_group a  LEFT OUTER JOIN wm_ward WMW ON a.ward_code = WMW.ward_code where 1=1");
             if (!user.IsAdmin)
             {
-                sb1.AppendFormat(" and a.ward_code in ('{0}')", JoinSqlValues(user.WardCodeList));
+                pageSql.AppendFormat(" and a.ward_code in ('{0}')", JoinSqlValues(user.WardCodeList));
             }
 
             if (groupName != "")
             {
-                sb1.AppendFormat(" and a.name like '%{0}%'", EscapeSqlValue(groupName));
+                pageSql.AppendFormat(" and a.name like '%{0}%'", EscapeSqlValue(groupName));
             }
 
             // is_default desc puts the default group first within each belong value.
-            sb1.AppendFormat(" order by a.belong, a.is_default desc,WMW.type, WMW.order_no,WMW.ward_code limit {0},{1}"
+            pageSql.AppendFormat(" order by a.belong, a.is_default desc,WMW.type, WMW.order_no,WMW.ward_code limit {0},{1}"
                            , start, limit);
 
-            DbDataReader dr = DbHelper.ExecuteReader(conn, CommandType.Text, PrepareSql(sb1));
+            DbDataReader dr = DbHelper.ExecuteReader(conn, CommandType.Text, PrepareSql(pageSql));
             while (dr.Read())
             {
                 Group.Add(new HospitalInfoGroupModel
