@@ -9,7 +9,7 @@ using System.Net.Sockets;
 using System.ServiceModel;
 using Xunit;
 
-// The example host serves LEDEngineContract on a free loopback port; the tests call it through 007's LEDEngineWCF
+// The example host serves LEDEngineContract on a free loopback port; the tests call it through LEDEngine.API's LEDEngineWCF
 // and read what the panel stand-in (stubs/LEDSDK) recorded for the panel's address.
 public class LEDHost : IDisposable
 {
