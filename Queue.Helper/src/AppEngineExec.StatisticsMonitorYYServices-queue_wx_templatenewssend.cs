@@ -985,8 +985,7 @@ namespace Queue.Helper
             // CommitTransaction. This method returns null when no row has this id.
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                queue_wx_templatenewssend myOut = proxy.TryLoadqueue_wx_templatenewssendByid(input_id);
-                return myOut;
+                return proxy.TryLoadqueue_wx_templatenewssendByid(input_id);
             }
         }
 
@@ -999,8 +998,7 @@ namespace Queue.Helper
             // the Try variant above when absence is an expected case.
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                queue_wx_templatenewssend myOut = proxy.Loadqueue_wx_templatenewssendByid(input_id);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendByid(input_id);
             }
         }
 
@@ -1082,8 +1080,7 @@ namespace Queue.Helper
             // must convert.
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssends();
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssends();
             }
         }
         /// <summary>
@@ -1093,8 +1090,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBycreater_id(input_creater_id);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBycreater_id(input_creater_id);
             }
         }
         /// <summary>
@@ -1104,8 +1100,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBycreate_time(input_create_time);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBycreate_time(input_create_time);
             }
         }
         /// <summary>
@@ -1115,8 +1110,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBysend_id(input_send_id);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBysend_id(input_send_id);
             }
         }
         /// <summary>
@@ -1126,8 +1120,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBysend_time(input_send_time);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBysend_time(input_send_time);
             }
         }
         /// <summary>
@@ -1138,8 +1131,7 @@ namespace Queue.Helper
             // isSend is matched as a string, not as a bool.
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsByisSend(input_isSend);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsByisSend(input_isSend);
             }
         }
         /// <summary>
@@ -1149,8 +1141,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBytemplateId(input_templateId);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBytemplateId(input_templateId);
             }
         }
         /// <summary>
@@ -1160,8 +1151,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBytouserOpenid(input_touserOpenid);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBytouserOpenid(input_touserOpenid);
             }
         }
         /// <summary>
@@ -1171,8 +1161,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsByurl(input_url);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsByurl(input_url);
             }
         }
         /// <summary>
@@ -1182,8 +1171,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsByfirstValue(input_firstValue);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsByfirstValue(input_firstValue);
             }
         }
         /// <summary>
@@ -1193,8 +1181,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsByfirstColor(input_firstColor);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsByfirstColor(input_firstColor);
             }
         }
         /// <summary>
@@ -1204,8 +1191,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBykeyword1Value(input_keyword1Value);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBykeyword1Value(input_keyword1Value);
             }
         }
         /// <summary>
@@ -1215,8 +1201,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBykeyword1Color(input_keyword1Color);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBykeyword1Color(input_keyword1Color);
             }
         }
         /// <summary>
@@ -1226,8 +1211,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBykeyword2Value(input_keyword2Value);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBykeyword2Value(input_keyword2Value);
             }
         }
         /// <summary>
@@ -1237,8 +1221,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBykeyword2Color(input_keyword2Color);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBykeyword2Color(input_keyword2Color);
             }
         }
         /// <summary>
@@ -1248,8 +1231,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBykeyword3Value(input_keyword3Value);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBykeyword3Value(input_keyword3Value);
             }
         }
         /// <summary>
@@ -1259,8 +1241,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBykeyword3Color(input_keyword3Color);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBykeyword3Color(input_keyword3Color);
             }
         }
         /// <summary>
@@ -1270,8 +1251,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsByremarkValue(input_remarkValue);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsByremarkValue(input_remarkValue);
             }
         }
         /// <summary>
@@ -1281,8 +1261,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsByremarkColor(input_remarkColor);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsByremarkColor(input_remarkColor);
             }
         }
         /// <summary>
@@ -1293,8 +1272,7 @@ namespace Queue.Helper
             // errcode is passed as a string, not as a number.
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsByerrcode(input_errcode);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsByerrcode(input_errcode);
             }
         }
         /// <summary>
@@ -1304,8 +1282,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsByerrmsg(input_errmsg);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsByerrmsg(input_errmsg);
             }
         }
         /// <summary>
@@ -1315,8 +1292,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                decimal myOut = proxy.Countqueue_wx_templatenewssendsBymsgid(input_msgid);
-                return myOut;
+                return proxy.Countqueue_wx_templatenewssendsBymsgid(input_msgid);
             }
         }
         /// <summary>
@@ -1327,8 +1303,7 @@ namespace Queue.Helper
             // Loads every row with no paging or filter, so the result grows with the table.
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssends();
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssends();
             }
         }
         /// <summary>
@@ -1338,8 +1313,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBycreater_id(input_creater_id);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBycreater_id(input_creater_id);
             }
         }
         /// <summary>
@@ -1349,8 +1323,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBycreate_time(input_create_time);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBycreate_time(input_create_time);
             }
         }
         /// <summary>
@@ -1360,8 +1333,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBysend_id(input_send_id);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBysend_id(input_send_id);
             }
         }
         /// <summary>
@@ -1371,8 +1343,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBysend_time(input_send_time);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBysend_time(input_send_time);
             }
         }
         /// <summary>
@@ -1382,8 +1353,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsByisSend(input_isSend);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsByisSend(input_isSend);
             }
         }
         /// <summary>
@@ -1393,8 +1363,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBytemplateId(input_templateId);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBytemplateId(input_templateId);
             }
         }
         /// <summary>
@@ -1404,8 +1373,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBytouserOpenid(input_touserOpenid);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBytouserOpenid(input_touserOpenid);
             }
         }
         /// <summary>
@@ -1415,8 +1383,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsByurl(input_url);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsByurl(input_url);
             }
         }
         /// <summary>
@@ -1426,8 +1393,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsByfirstValue(input_firstValue);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsByfirstValue(input_firstValue);
             }
         }
         /// <summary>
@@ -1437,8 +1403,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsByfirstColor(input_firstColor);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsByfirstColor(input_firstColor);
             }
         }
         /// <summary>
@@ -1448,8 +1413,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBykeyword1Value(input_keyword1Value);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBykeyword1Value(input_keyword1Value);
             }
         }
         /// <summary>
@@ -1459,8 +1423,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBykeyword1Color(input_keyword1Color);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBykeyword1Color(input_keyword1Color);
             }
         }
         /// <summary>
@@ -1470,8 +1433,7 @@ namespace Queue.Helper
         {
             using (var proxy = ObjectProxy.New(DBProvider, DBConnStr))
             {
-                List<queue_wx_templatenewssend> myOut = proxy.Loadqueue_wx_templatenewssendsBykeyword2Value(input_keyword2Value);
-                return myOut;
+                return proxy.Loadqueue_wx_templatenewssendsBykeyword2Value(input_keyword2Value);
             }
         }
 

@@ -52,8 +52,7 @@ namespace Queue.Helper
         {
             using (ObjectProxy op = ObjectProxy.New(DBProvider, DBConnStr, true))
             {         
-                var result = op.QueueAttendanceService_GetqueueattendanceRow(group, username, starttime, endtime, origin, limit).ToString();
-                return result;
+                return op.QueueAttendanceService_GetqueueattendanceRow(group, username, starttime, endtime, origin, limit).ToString();
             }
         }
         
@@ -62,8 +61,7 @@ namespace Queue.Helper
         {
             using (ObjectProxy op = ObjectProxy.New(DBProvider, DBConnStr, true))
             {          
-                var result = op.QueueAttendanceService_Getqueueattendance(orign, limit).ToString();
-                return result;
+                return op.QueueAttendanceService_Getqueueattendance(orign, limit).ToString();
             }
         }
         
@@ -72,8 +70,7 @@ namespace Queue.Helper
         {
             using (ObjectProxy op = ObjectProxy.New(DBProvider, DBConnStr, true))
             {
-                var result = op.QueueAttebdanceService_GroupUserWinNumber(offset, limit, seprator).ToString();
-                return result;
+                return op.QueueAttebdanceService_GroupUserWinNumber(offset, limit, seprator).ToString();
             }
         }
 
