@@ -261,17 +261,17 @@ namespace Queue.Helper
             args.Flag = "Flag_TaskTicketCount";
             args.SysName = typeID;
             args.Info = new SearchPageInfo() { PageIndex = 0, PageSize = int.MaxValue };
-            SearchModel<queueconfig> dbBlacklist = op.Searchqueueconfig(args);
+            SearchModel<queueconfig> res = op.Searchqueueconfig(args);
             int morning = 0;
             int after = 0;
-            if (dbBlacklist.Objs.Count == 0)
+            if (res.Objs.Count == 0)
             {
                 result = 1;
             }
             else
             {
                 int currentCount = 0;
-                foreach (var item in dbBlacklist.Objs)
+                foreach (var item in res.Objs)
                 {
                     if (takeTime.Date.Equals(item.T1.Date))
                     {
@@ -299,15 +299,15 @@ namespace Queue.Helper
             args.Flag = "Flag_TaskTicketCount";            
             args.Remarks = prev;
             args.Info = new SearchPageInfo() { PageIndex = 0, PageSize = int.MaxValue };
-            SearchModel<queueconfig> dbBlacklist = op.Searchqueueconfig(args);
-            if (dbBlacklist.Objs.Count == 0)
+            SearchModel<queueconfig> res = op.Searchqueueconfig(args);
+            if (res.Objs.Count == 0)
             {
                 result = 1;
             }
             else
             {
                 int currentCount = 0;
-                foreach (var item in dbBlacklist.Objs)
+                foreach (var item in res.Objs)
                 {
                     if (takeTime.Date.Equals(item.T1.Date))
                     {
@@ -332,12 +332,12 @@ namespace Queue.Helper
             args.SysName = typeID;
             args.Remarks = prev;
             args.Info = new SearchPageInfo() { PageIndex = 0, PageSize = int.MaxValue };
-            SearchModel<queueconfig> dbBlacklist = op.Searchqueueconfig(args);
+            SearchModel<queueconfig> res = op.Searchqueueconfig(args);
             DateTime noon = takeTime.Date.AddHours(12);
             // Morning means strictly before 12:00:00 on the take date; a ticket taken at exactly
             // noon counts as afternoon.
             bool ismorning = (noon - takeTime).TotalSeconds > 0;
-            if (dbBlacklist.Objs.Count == 0)
+            if (res.Objs.Count == 0)
             {
                 queueconfig config = new queueconfig()
                     {
@@ -363,24 +363,24 @@ namespace Queue.Helper
             else
             {
                 int currentCount = 0;
-                int m = 0;
-                int a = 0;
-                foreach (var item in dbBlacklist.Objs)
+                int morningCount = 0;
+                int afterCount = 0;
+                foreach (var item in res.Objs)
                 {                    
                     if (DateTime.Now.Date.Equals(item.T1.Date))
                     {
-                        // m and a both start at 0, so only the current half-day's count is carried
-                        // forward and the other one is written back as 0. Example: a row with N1 =
+                        // morningCount and afterCount both start at 0, so only the current half-day's
+                        // count is carried forward and the other one is written back as 0. Example: a row with N1 =
                         // 5, N2 = 3, N3 = 2 updated in the afternoon becomes N1 = 6, N2 = 0, N3 =
                         // 3.
                         currentCount = (int)item.N1 + 1;
                         if (ismorning)
                         {
-                            m = (int)item.N2 + 1;
+                            morningCount = (int)item.N2 + 1;
                         }
                         else
                         {
-                            a = (int)item.N3 + 1;
+                            afterCount = (int)item.N3 + 1;
                         }
                     }
                     else
@@ -388,13 +388,13 @@ namespace Queue.Helper
                         // A row from an earlier day is reused for today. N1 restarts at 1, and
                         // the current half-day's count restarts at 1 while the other is 0.
                         currentCount = 1;
-                        m = ismorning ? 1 : 0;
-                        a = ismorning ? 0 : 1;
+                        morningCount = ismorning ? 1 : 0;
+                        afterCount = ismorning ? 0 : 1;
                         item.T1 = DateTime.Now.Date;
                     }
                     item.N1 = currentCount;
-                    item.N2 = m;
-                    item.N3 = a;
+                    item.N2 = morningCount;
+                    item.N3 = afterCount;
                     return op.UpdatequeueconfigByID(item) > 0;
                 }
                 return false;
@@ -406,7 +406,7 @@ namespace Queue.Helper
         /// only the morning or afternoon count is compared. The comparison is strict, so a limit of
         /// 0 blocks every ticket in that half-day, and a limit of 20 admits counts 0 through 19.
         /// </summary>
-        private static bool ValidateMaxTicketCount(queueservertype serverType, int ticketIndex, DateTime takeTime, int moringCount, int afterCount)
+        private static bool ValidateMaxTicketCount(queueservertype serverType, int ticketIndex, DateTime takeTime, int morningCount, int afterCount)
         {
             bool result = false;
             DateTime noon = takeTime.Date.AddHours(12);
@@ -414,25 +414,25 @@ namespace Queue.Helper
             switch (takeTime.DayOfWeek)
             {
                 case DayOfWeek.Monday:
-                    result = ismorning ? moringCount < serverType.MonMorningCount : afterCount < serverType.MonAfternoonCount;
+                    result = ismorning ? morningCount < serverType.MonMorningCount : afterCount < serverType.MonAfternoonCount;
                     break;
                 case DayOfWeek.Tuesday:
-                    result = ismorning ? moringCount < serverType.TueMorningCount : afterCount < serverType.TueAfternoonCount;
+                    result = ismorning ? morningCount < serverType.TueMorningCount : afterCount < serverType.TueAfternoonCount;
                     break;
                 case DayOfWeek.Wednesday:
-                    result = ismorning ? moringCount < serverType.WedMorningCount : afterCount < serverType.WedAfternoonCount;
+                    result = ismorning ? morningCount < serverType.WedMorningCount : afterCount < serverType.WedAfternoonCount;
                     break;
                 case DayOfWeek.Thursday:
-                    result = ismorning ? moringCount < serverType.ThuMorningCount : afterCount < serverType.ThuAfternoonCount;
+                    result = ismorning ? morningCount < serverType.ThuMorningCount : afterCount < serverType.ThuAfternoonCount;
                     break;
                 case DayOfWeek.Friday:
-                    result = ismorning ? moringCount < serverType.FriMorningCount : afterCount < serverType.FriAfternoonCount;
+                    result = ismorning ? morningCount < serverType.FriMorningCount : afterCount < serverType.FriAfternoonCount;
                     break;
                 case DayOfWeek.Saturday:
-                    result = ismorning ? moringCount < serverType.SatMorningCount : afterCount < serverType.SatAfternoonCount;
+                    result = ismorning ? morningCount < serverType.SatMorningCount : afterCount < serverType.SatAfternoonCount;
                     break;
                 case DayOfWeek.Sunday:
-                    result = ismorning ? moringCount < serverType.SunMorningCount : afterCount < serverType.SunAfternoonCount;
+                    result = ismorning ? morningCount < serverType.SunMorningCount : afterCount < serverType.SunAfternoonCount;
                     break;
             }
             return result;

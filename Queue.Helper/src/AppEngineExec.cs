@@ -358,14 +358,14 @@ namespace Queue.Helper
                     // (CallPrev) across every type that shares it. The daily limit is counted per
                     // type. If type X took 3 and type Y took 2 today, both with prefix "A", the
                     // next ticket for either is "A006" (with CallNumS "001").
-                    int moringCount = 0;
+                    int morningCount = 0;
                     int afterCount = 0;
                     //判断是否超出每天取号上限
-                    int ticketIndex = GetServerTypeTicketIndex(serverType.TypeID, takeTime, op, out moringCount, out afterCount);
+                    int ticketIndex = GetServerTypeTicketIndex(serverType.TypeID, takeTime, op, out morningCount, out afterCount);
 
-                    // The decision rests on moringCount or afterCount, whichever half of the day
+                    // The decision rests on morningCount or afterCount, whichever half of the day
                     // takeTime falls in.
-                    if (!ValidateMaxTicketCount(serverType, ticketIndex, takeTime, moringCount, afterCount))
+                    if (!ValidateMaxTicketCount(serverType, ticketIndex, takeTime, morningCount, afterCount))
                     {
                         throw new Exception("超出取号数量限制");
                     }
@@ -486,12 +486,12 @@ namespace Queue.Helper
                     int prevIndex = GetPrevTicketIndex(serverType.CallPrev, takeTime, op);
 
 
-                    int moringCount = 0;
+                    int morningCount = 0;
                     int afterCount = 0;
                     //判断是否超出每天取号上限
-                    int ticketIndex = GetServerTypeTicketIndex(serverType.TypeID, takeTime, op, out moringCount, out afterCount);
+                    int ticketIndex = GetServerTypeTicketIndex(serverType.TypeID, takeTime, op, out morningCount, out afterCount);
 
-                    if (!ValidateMaxTicketCount(serverType, ticketIndex, takeTime, moringCount, afterCount))
+                    if (!ValidateMaxTicketCount(serverType, ticketIndex, takeTime, morningCount, afterCount))
                     {
                         throw new Exception("超出取号数量限制");
                     }
@@ -536,8 +536,8 @@ namespace Queue.Helper
             // PageSize int.MaxValue fetches every matching row in one page.
             searchargs.Info = new SearchPageInfo() { PageIndex = 0, PageSize = int.MaxValue };
             SearchModel<queueconfig> res = op.Searchqueueconfig(searchargs);
-            int numTemp = 0;
-            int numTemp2 = 0;
+            int morningCount = 0;
+            int afterCount = 0;
             if (res.Objs.Count == 0)
             {
                 rtValue = 1;
@@ -552,14 +552,14 @@ namespace Queue.Helper
                     if (takeTime.Date.Equals(item.T1.Date))
                     {
                         taskCount += (int)item.N1;
-                        numTemp += (int)item.N2;
-                        numTemp2 += (int)item.N3;
+                        morningCount += (int)item.N2;
+                        afterCount += (int)item.N3;
                     }
                 }
                 rtValue = taskCount + 1;
             }
-            morningindex = numTemp;
-            afterindex = numTemp2;
+            morningindex = morningCount;
+            afterindex = afterCount;
 
             return rtValue;
         }
@@ -614,11 +614,11 @@ namespace Queue.Helper
             searchargs.Remarks = prev;
             searchargs.Info = new SearchPageInfo() { PageIndex = 0, PageSize = int.MaxValue };
             SearchModel<queueconfig> res = op.Searchqueueconfig(searchargs);
-            bool morming = false;
+            bool morning = false;
             // Morning means strictly before 12:00 of takeTime's day: 11:59:59 is morning and
             // 12:00:00 is afternoon. ValidateMaxTicketCount uses the same test, and the two must
             // agree or a ticket is checked against one half and counted in the other.
-            morming = (takeTime.Date.AddHours(12) - takeTime).TotalSeconds > 0 ? true : false;
+            morning = (takeTime.Date.AddHours(12) - takeTime).TotalSeconds > 0 ? true : false;
             // The first ticket for a type and prefix creates the row: N1 is 1, N2 or N3 is 1 for
             // the current half, and it is dated today.
             if (res.Objs.Count == 0)
@@ -628,7 +628,7 @@ namespace Queue.Helper
                 queueConfigInfo.Flag = "Flag_TaskTicketCount";
                 queueConfigInfo.SysName = typeID;
                 queueConfigInfo.Remarks = prev;
-                if (morming)
+                if (morning)
                 {
                     queueConfigInfo.N2 = 1;
                 }
@@ -644,8 +644,8 @@ namespace Queue.Helper
             else
             {
                 int taskCount = 0;
-                int bodun = 0;
-                int xiawu = 0;
+                int morningCount = 0;
+                int afterCount = 0;
 
 
                 // Only the first returned row is written, because the loop returns on its first
@@ -655,13 +655,13 @@ namespace Queue.Helper
                     if (DateTime.Now.Date.Equals(item.T1.Date))
                     {
                         taskCount = (int)item.N1 + 1;
-                        if (morming)
+                        if (morning)
                         {
-                            bodun = (int)item.N2 + 1;
+                            morningCount = (int)item.N2 + 1;
                         }
                         else
                         {
-                            xiawu = (int)item.N3 + 1;
+                            afterCount = (int)item.N3 + 1;
                         }
                     }
                     else
@@ -669,13 +669,13 @@ namespace Queue.Helper
                         // A row left from an earlier day is reused: it is moved to today and its
                         // day count and the current half's count restart at 1.
                         taskCount = 1;
-                        bodun = morming ? 1 : 0;
-                        xiawu = morming ? 0 : 1;
+                        morningCount = morning ? 1 : 0;
+                        afterCount = morning ? 0 : 1;
                         item.T1 = DateTime.Now.Date;
                     }
                     item.N1 = taskCount;
-                    item.N2 = bodun;
-                    item.N3 = xiawu;
+                    item.N2 = morningCount;
+                    item.N3 = afterCount;
                     return op.UpdatequeueconfigByID(item) > 0 ? true : false;
                 }
             }
@@ -688,10 +688,10 @@ namespace Queue.Helper
         /// </summary>
         /// <param name="serverType"></param>
         /// <param name="ticketIndex"></param>
-        /// <param name="moringCount"></param>
+        /// <param name="morningCount"></param>
         /// <param name="afterCount"></param>
         /// <returns></returns>
-        private static bool ValidateMaxTicketCount(queueservertype serverType, int ticketIndex, DateTime takeTime, int moringCount, int afterCount)
+        private static bool ValidateMaxTicketCount(queueservertype serverType, int ticketIndex, DateTime takeTime, int morningCount, int afterCount)
         {
             bool rtBool = false;
             bool morning = false;
@@ -703,25 +703,25 @@ namespace Queue.Helper
             switch (takeTime.DayOfWeek)
             {
                 case DayOfWeek.Monday:
-                    rtBool = morning ? moringCount < serverType.MonMorningCount : afterCount < serverType.MonAfternoonCount;
+                    rtBool = morning ? morningCount < serverType.MonMorningCount : afterCount < serverType.MonAfternoonCount;
                     break;
                 case DayOfWeek.Tuesday:
-                    rtBool = morning ? moringCount < serverType.TueMorningCount : afterCount < serverType.TueAfternoonCount;
+                    rtBool = morning ? morningCount < serverType.TueMorningCount : afterCount < serverType.TueAfternoonCount;
                     break;
                 case DayOfWeek.Wednesday:
-                    rtBool = morning ? moringCount < serverType.WedMorningCount : afterCount < serverType.WedAfternoonCount;
+                    rtBool = morning ? morningCount < serverType.WedMorningCount : afterCount < serverType.WedAfternoonCount;
                     break;
                 case DayOfWeek.Thursday:
-                    rtBool = morning ? moringCount < serverType.ThuMorningCount : afterCount < serverType.ThuAfternoonCount;
+                    rtBool = morning ? morningCount < serverType.ThuMorningCount : afterCount < serverType.ThuAfternoonCount;
                     break;
                 case DayOfWeek.Friday:
-                    rtBool = morning ? moringCount < serverType.FriMorningCount : afterCount < serverType.FriAfternoonCount;
+                    rtBool = morning ? morningCount < serverType.FriMorningCount : afterCount < serverType.FriAfternoonCount;
                     break;
                 case DayOfWeek.Saturday:
-                    rtBool = morning ? moringCount < serverType.SatMorningCount : afterCount < serverType.SatAfternoonCount;
+                    rtBool = morning ? morningCount < serverType.SatMorningCount : afterCount < serverType.SatAfternoonCount;
                     break;
                 case DayOfWeek.Sunday:
-                    rtBool = morning ? moringCount < serverType.SunMorningCount : afterCount < serverType.SunAfternoonCount;
+                    rtBool = morning ? morningCount < serverType.SunMorningCount : afterCount < serverType.SunAfternoonCount;
                     break;
             }
 
