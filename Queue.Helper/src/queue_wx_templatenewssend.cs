@@ -176,32 +176,32 @@ namespace Queue.Helper
         {
             // Each of the twenty string fields is printed with ToString(), so one null value, such
             // as errcode or msgid before a reply has arrived, makes the whole dump throw.
-            StringBuilder strTemp = new StringBuilder();
-            strTemp.AppendFormat("[Begin][queue_wx_templatenewssend]\r\n");
-			strTemp.AppendFormat("[id]{0}\r\n",this.id.ToString());
-			strTemp.AppendFormat("[creater_id]{0}\r\n",this.creater_id.ToString());
-			strTemp.AppendFormat("[create_time]{0}\r\n",this.create_time.ToString());
-			strTemp.AppendFormat("[send_id]{0}\r\n",this.send_id.ToString());
-			strTemp.AppendFormat("[send_time]{0}\r\n",this.send_time.ToString());
-			strTemp.AppendFormat("[isSend]{0}\r\n",this.isSend.ToString());
-			strTemp.AppendFormat("[templateId]{0}\r\n",this.templateId.ToString());
-			strTemp.AppendFormat("[touserOpenid]{0}\r\n",this.touserOpenid.ToString());
-			strTemp.AppendFormat("[url]{0}\r\n",this.url.ToString());
-			strTemp.AppendFormat("[firstValue]{0}\r\n",this.firstValue.ToString());
-			strTemp.AppendFormat("[firstColor]{0}\r\n",this.firstColor.ToString());
-			strTemp.AppendFormat("[keyword1Value]{0}\r\n",this.keyword1Value.ToString());
-			strTemp.AppendFormat("[keyword1Color]{0}\r\n",this.keyword1Color.ToString());
-			strTemp.AppendFormat("[keyword2Value]{0}\r\n",this.keyword2Value.ToString());
-			strTemp.AppendFormat("[keyword2Color]{0}\r\n",this.keyword2Color.ToString());
-			strTemp.AppendFormat("[keyword3Value]{0}\r\n",this.keyword3Value.ToString());
-			strTemp.AppendFormat("[keyword3Color]{0}\r\n",this.keyword3Color.ToString());
-			strTemp.AppendFormat("[remarkValue]{0}\r\n",this.remarkValue.ToString());
-			strTemp.AppendFormat("[remarkColor]{0}\r\n",this.remarkColor.ToString());
-			strTemp.AppendFormat("[errcode]{0}\r\n",this.errcode.ToString());
-			strTemp.AppendFormat("[errmsg]{0}\r\n",this.errmsg.ToString());
-			strTemp.AppendFormat("[msgid]{0}\r\n",this.msgid.ToString());
-			strTemp.AppendFormat("[End][queue_wx_templatenewssend]\r\n");
-            return strTemp.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queue_wx_templatenewssend]\r\n");
+			description.AppendFormat("[id]{0}\r\n",this.id.ToString());
+			description.AppendFormat("[creater_id]{0}\r\n",this.creater_id.ToString());
+			description.AppendFormat("[create_time]{0}\r\n",this.create_time.ToString());
+			description.AppendFormat("[send_id]{0}\r\n",this.send_id.ToString());
+			description.AppendFormat("[send_time]{0}\r\n",this.send_time.ToString());
+			description.AppendFormat("[isSend]{0}\r\n",this.isSend.ToString());
+			description.AppendFormat("[templateId]{0}\r\n",this.templateId.ToString());
+			description.AppendFormat("[touserOpenid]{0}\r\n",this.touserOpenid.ToString());
+			description.AppendFormat("[url]{0}\r\n",this.url.ToString());
+			description.AppendFormat("[firstValue]{0}\r\n",this.firstValue.ToString());
+			description.AppendFormat("[firstColor]{0}\r\n",this.firstColor.ToString());
+			description.AppendFormat("[keyword1Value]{0}\r\n",this.keyword1Value.ToString());
+			description.AppendFormat("[keyword1Color]{0}\r\n",this.keyword1Color.ToString());
+			description.AppendFormat("[keyword2Value]{0}\r\n",this.keyword2Value.ToString());
+			description.AppendFormat("[keyword2Color]{0}\r\n",this.keyword2Color.ToString());
+			description.AppendFormat("[keyword3Value]{0}\r\n",this.keyword3Value.ToString());
+			description.AppendFormat("[keyword3Color]{0}\r\n",this.keyword3Color.ToString());
+			description.AppendFormat("[remarkValue]{0}\r\n",this.remarkValue.ToString());
+			description.AppendFormat("[remarkColor]{0}\r\n",this.remarkColor.ToString());
+			description.AppendFormat("[errcode]{0}\r\n",this.errcode.ToString());
+			description.AppendFormat("[errmsg]{0}\r\n",this.errmsg.ToString());
+			description.AppendFormat("[msgid]{0}\r\n",this.msgid.ToString());
+			description.AppendFormat("[End][queue_wx_templatenewssend]\r\n");
+            return description.ToString();
         }
 		#endregion
 	}

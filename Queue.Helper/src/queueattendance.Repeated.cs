@@ -31,18 +31,18 @@ namespace Queue.Helper
 
         public string GetDescription()
         {
-            StringBuilder loetr_txt = new StringBuilder();
-            loetr_txt.AppendFormat("[Begin][queueattendance]\r\n");
-            loetr_txt.AppendFormat("[KQID]{0}\r\n", KQID.ToString()); 
-            loetr_txt.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
-            loetr_txt.AppendFormat("[Code]{0}\r\n", Code.ToString()); 
-            loetr_txt.AppendFormat("[WinNumber]{0}\r\n", WinNumber.ToString()); 
-            loetr_txt.AppendFormat("[Remark]{0}\r\n", Remark.ToString()); 
-            loetr_txt.AppendFormat("[State]{0}\r\n", State.ToString()); 
-            loetr_txt.AppendFormat("[InWorkTime]{0}\r\n", InWorkTime.ToString()); 
-            loetr_txt.AppendFormat("[AfterWorkTime]{0}\r\n", AfterWorkTime.ToString()); 
-            loetr_txt.AppendFormat("[End][queueattendance]\r\n");
-            return loetr_txt.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queueattendance]\r\n");
+            description.AppendFormat("[KQID]{0}\r\n", KQID.ToString()); 
+            description.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
+            description.AppendFormat("[Code]{0}\r\n", Code.ToString()); 
+            description.AppendFormat("[WinNumber]{0}\r\n", WinNumber.ToString()); 
+            description.AppendFormat("[Remark]{0}\r\n", Remark.ToString()); 
+            description.AppendFormat("[State]{0}\r\n", State.ToString()); 
+            description.AppendFormat("[InWorkTime]{0}\r\n", InWorkTime.ToString()); 
+            description.AppendFormat("[AfterWorkTime]{0}\r\n", AfterWorkTime.ToString()); 
+            description.AppendFormat("[End][queueattendance]\r\n");
+            return description.ToString();
         }
     }
 }

@@ -67,18 +67,18 @@ public DateTime AfterWorkTime {
 /// null makes its ToString call throw.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queueattendance]\r\n");
-lxDescription.AppendFormat("[KQID]{0}\r\n",this.KQID.ToString());
-lxDescription.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
-lxDescription.AppendFormat("[Code]{0}\r\n",this.Code.ToString());
-lxDescription.AppendFormat("[WinNumber]{0}\r\n",this.WinNumber.ToString());
-lxDescription.AppendFormat("[Remark]{0}\r\n",this.Remark.ToString());
-lxDescription.AppendFormat("[State]{0}\r\n",this.State.ToString());
-lxDescription.AppendFormat("[InWorkTime]{0}\r\n",this.InWorkTime.ToString());
-lxDescription.AppendFormat("[AfterWorkTime]{0}\r\n",this.AfterWorkTime.ToString());
-lxDescription.AppendFormat("[End][queueattendance]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queueattendance]\r\n");
+description.AppendFormat("[KQID]{0}\r\n",this.KQID.ToString());
+description.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
+description.AppendFormat("[Code]{0}\r\n",this.Code.ToString());
+description.AppendFormat("[WinNumber]{0}\r\n",this.WinNumber.ToString());
+description.AppendFormat("[Remark]{0}\r\n",this.Remark.ToString());
+description.AppendFormat("[State]{0}\r\n",this.State.ToString());
+description.AppendFormat("[InWorkTime]{0}\r\n",this.InWorkTime.ToString());
+description.AppendFormat("[AfterWorkTime]{0}\r\n",this.AfterWorkTime.ToString());
+description.AppendFormat("[End][queueattendance]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queueattendance

@@ -29,17 +29,17 @@ namespace Queue.Helper
 
         public string GetDescription()
         {
-            StringBuilder loetr_txt = new StringBuilder();
-            loetr_txt.AppendFormat("[Begin][queuebwuser]\r\n");
-            loetr_txt.AppendFormat("[ID]{0}\r\n", ID.ToString()); 
-            loetr_txt.AppendFormat("[Phone]{0}\r\n", Phone.ToString()); 
-            loetr_txt.AppendFormat("[IdCardNo]{0}\r\n", IdCardNo.ToString()); 
-            loetr_txt.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
-            loetr_txt.AppendFormat("[Type]{0}\r\n", Type.ToString()); 
-            loetr_txt.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
-            loetr_txt.AppendFormat("[Record]{0}\r\n", Record.ToString()); 
-            loetr_txt.AppendFormat("[End][queuebwuser]\r\n");
-            return loetr_txt.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queuebwuser]\r\n");
+            description.AppendFormat("[ID]{0}\r\n", ID.ToString()); 
+            description.AppendFormat("[Phone]{0}\r\n", Phone.ToString()); 
+            description.AppendFormat("[IdCardNo]{0}\r\n", IdCardNo.ToString()); 
+            description.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
+            description.AppendFormat("[Type]{0}\r\n", Type.ToString()); 
+            description.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
+            description.AppendFormat("[Record]{0}\r\n", Record.ToString()); 
+            description.AppendFormat("[End][queuebwuser]\r\n");
+            return description.ToString();
         }
     }
 }

@@ -60,17 +60,17 @@ public byte Record {
 /// Fields are written in declaration order. Type and Record print as plain numbers from 0 to 255.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queuebwuser]\r\n");
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[Phone]{0}\r\n",this.Phone.ToString());
-lxDescription.AppendFormat("[IdCardNo]{0}\r\n",this.IdCardNo.ToString());
-lxDescription.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
-lxDescription.AppendFormat("[Type]{0}\r\n",this.Type.ToString());
-lxDescription.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
-lxDescription.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
-lxDescription.AppendFormat("[End][queuebwuser]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queuebwuser]\r\n");
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[Phone]{0}\r\n",this.Phone.ToString());
+description.AppendFormat("[IdCardNo]{0}\r\n",this.IdCardNo.ToString());
+description.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
+description.AppendFormat("[Type]{0}\r\n",this.Type.ToString());
+description.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
+description.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
+description.AppendFormat("[End][queuebwuser]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queuebwuser

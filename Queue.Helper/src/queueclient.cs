@@ -123,27 +123,27 @@ public DateTime T3 {
 /// machines. A null string property throws here.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queueclient]\r\n");
-lxDescription.AppendFormat("[ClientID]{0}\r\n",this.ClientID.ToString());
-lxDescription.AppendFormat("[Customer]{0}\r\n",this.Customer.ToString());
-lxDescription.AppendFormat("[IC]{0}\r\n",this.IC.ToString());
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[CardInfo]{0}\r\n",this.CardInfo.ToString());
-lxDescription.AppendFormat("[Phone]{0}\r\n",this.Phone.ToString());
-lxDescription.AppendFormat("[IsBack]{0}\r\n",this.IsBack.ToString());
-lxDescription.AppendFormat("[WXID]{0}\r\n",this.WXID.ToString());
-lxDescription.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
-lxDescription.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
-lxDescription.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
-lxDescription.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
-lxDescription.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
-lxDescription.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
-lxDescription.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
-lxDescription.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
-lxDescription.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
-lxDescription.AppendFormat("[End][queueclient]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queueclient]\r\n");
+description.AppendFormat("[ClientID]{0}\r\n",this.ClientID.ToString());
+description.AppendFormat("[Customer]{0}\r\n",this.Customer.ToString());
+description.AppendFormat("[IC]{0}\r\n",this.IC.ToString());
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[CardInfo]{0}\r\n",this.CardInfo.ToString());
+description.AppendFormat("[Phone]{0}\r\n",this.Phone.ToString());
+description.AppendFormat("[IsBack]{0}\r\n",this.IsBack.ToString());
+description.AppendFormat("[WXID]{0}\r\n",this.WXID.ToString());
+description.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
+description.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
+description.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
+description.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
+description.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
+description.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
+description.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
+description.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
+description.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
+description.AppendFormat("[End][queueclient]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queueclient

@@ -109,26 +109,26 @@ public DateTime T3 {
 /// several lines and blurs that layout.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queueconfig]\r\n");
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[Flag]{0}\r\n",this.Flag.ToString());
-lxDescription.AppendFormat("[SysName]{0}\r\n",this.SysName.ToString());
-lxDescription.AppendFormat("[Remarks]{0}\r\n",this.Remarks.ToString());
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queueconfig]\r\n");
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[Flag]{0}\r\n",this.Flag.ToString());
+description.AppendFormat("[SysName]{0}\r\n",this.SysName.ToString());
+description.AppendFormat("[Remarks]{0}\r\n",this.Remarks.ToString());
 // IsDisabled prints as its number, for example "0" for a new record, not as True or False.
-lxDescription.AppendFormat("[IsDisabled]{0}\r\n",this.IsDisabled.ToString());
-lxDescription.AppendFormat("[MoreInfo]{0}\r\n",this.MoreInfo.ToString());
-lxDescription.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
-lxDescription.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
-lxDescription.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
-lxDescription.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
-lxDescription.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
-lxDescription.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
-lxDescription.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
-lxDescription.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
-lxDescription.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
-lxDescription.AppendFormat("[End][queueconfig]\r\n");
-return lxDescription.ToString();
+description.AppendFormat("[IsDisabled]{0}\r\n",this.IsDisabled.ToString());
+description.AppendFormat("[MoreInfo]{0}\r\n",this.MoreInfo.ToString());
+description.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
+description.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
+description.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
+description.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
+description.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
+description.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
+description.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
+description.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
+description.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
+description.AppendFormat("[End][queueconfig]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queueconfig

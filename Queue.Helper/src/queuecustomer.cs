@@ -127,29 +127,29 @@ public DateTime T3 {
 /// A new property appears in the dump only if a line for it is added here.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queuecustomer]\r\n");
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
-lxDescription.AppendFormat("[CardId]{0}\r\n",this.CardId.ToString());
-lxDescription.AppendFormat("[CardInfo]{0}\r\n",this.CardInfo.ToString());
-lxDescription.AppendFormat("[Phone]{0}\r\n",this.Phone.ToString());
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queuecustomer]\r\n");
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
+description.AppendFormat("[CardId]{0}\r\n",this.CardId.ToString());
+description.AppendFormat("[CardInfo]{0}\r\n",this.CardInfo.ToString());
+description.AppendFormat("[Phone]{0}\r\n",this.Phone.ToString());
 // IsBlack prints as a number such as "0" or "1". Any byte value from 0 to 255 is accepted.
-lxDescription.AppendFormat("[IsBlack]{0}\r\n",this.IsBlack.ToString());
-lxDescription.AppendFormat("[WXID]{0}\r\n",this.WXID.ToString());
-lxDescription.AppendFormat("[GroupId]{0}\r\n",this.GroupId.ToString());
-lxDescription.AppendFormat("[Grade]{0}\r\n",this.Grade.ToString());
-lxDescription.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
-lxDescription.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
-lxDescription.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
-lxDescription.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
-lxDescription.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
-lxDescription.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
-lxDescription.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
-lxDescription.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
-lxDescription.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
-lxDescription.AppendFormat("[End][queuecustomer]\r\n");
-return lxDescription.ToString();
+description.AppendFormat("[IsBlack]{0}\r\n",this.IsBlack.ToString());
+description.AppendFormat("[WXID]{0}\r\n",this.WXID.ToString());
+description.AppendFormat("[GroupId]{0}\r\n",this.GroupId.ToString());
+description.AppendFormat("[Grade]{0}\r\n",this.Grade.ToString());
+description.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
+description.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
+description.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
+description.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
+description.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
+description.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
+description.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
+description.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
+description.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
+description.AppendFormat("[End][queuecustomer]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queuecustomer

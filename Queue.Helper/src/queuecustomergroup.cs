@@ -68,18 +68,18 @@ public string ModifyUserId {
 /// date format.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queuecustomergroup]\r\n");
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
-lxDescription.AppendFormat("[ParentId]{0}\r\n",this.ParentId.ToString());
-lxDescription.AppendFormat("[Remark]{0}\r\n",this.Remark.ToString());
-lxDescription.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
-lxDescription.AppendFormat("[CreateUserId]{0}\r\n",this.CreateUserId.ToString());
-lxDescription.AppendFormat("[ModifyTime]{0}\r\n",this.ModifyTime.ToString());
-lxDescription.AppendFormat("[ModifyUserId]{0}\r\n",this.ModifyUserId.ToString());
-lxDescription.AppendFormat("[End][queuecustomergroup]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queuecustomergroup]\r\n");
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
+description.AppendFormat("[ParentId]{0}\r\n",this.ParentId.ToString());
+description.AppendFormat("[Remark]{0}\r\n",this.Remark.ToString());
+description.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
+description.AppendFormat("[CreateUserId]{0}\r\n",this.CreateUserId.ToString());
+description.AppendFormat("[ModifyTime]{0}\r\n",this.ModifyTime.ToString());
+description.AppendFormat("[ModifyUserId]{0}\r\n",this.ModifyUserId.ToString());
+description.AppendFormat("[End][queuecustomergroup]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queuecustomergroup

@@ -60,19 +60,19 @@ namespace Queue.Helper
 
         public string GetDescription()
         {
-            StringBuilder loetr_txt = new StringBuilder();
-            loetr_txt.AppendFormat("[Begin][queuecustomstatistics]\r\n");
-            loetr_txt.AppendFormat("[id]{0}\r\n", id.ToString()); 
-            loetr_txt.AppendFormat("[IDCard]{0}\r\n", IDCard.ToString()); 
-            loetr_txt.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
-            loetr_txt.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
-            loetr_txt.AppendFormat("[PhoneNumber]{0}\r\n", PhoneNumber.ToString()); 
-            loetr_txt.AppendFormat("[Location]{0}\r\n", Location.ToString()); 
-            loetr_txt.AppendFormat("[T1]{0}\r\n", T1.ToString()); 
-            loetr_txt.AppendFormat("[T2]{0}\r\n", T2.ToString()); 
-            loetr_txt.AppendFormat("[T3]{0}\r\n", T3.ToString()); 
-            loetr_txt.AppendFormat("[End][queuecustomstatistics]\r\n");
-            return loetr_txt.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queuecustomstatistics]\r\n");
+            description.AppendFormat("[id]{0}\r\n", id.ToString()); 
+            description.AppendFormat("[IDCard]{0}\r\n", IDCard.ToString()); 
+            description.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
+            description.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
+            description.AppendFormat("[PhoneNumber]{0}\r\n", PhoneNumber.ToString()); 
+            description.AppendFormat("[Location]{0}\r\n", Location.ToString()); 
+            description.AppendFormat("[T1]{0}\r\n", T1.ToString()); 
+            description.AppendFormat("[T2]{0}\r\n", T2.ToString()); 
+            description.AppendFormat("[T3]{0}\r\n", T3.ToString()); 
+            description.AppendFormat("[End][queuecustomstatistics]\r\n");
+            return description.ToString();
         }
     }
 }

@@ -92,22 +92,22 @@ public DateTime T3 {
 /// differently.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queueevaluation]\r\n");
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[Description]{0}\r\n",this.Description.ToString());
-lxDescription.AppendFormat("[Score]{0}\r\n",this.Score.ToString());
-lxDescription.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
-lxDescription.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
-lxDescription.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
-lxDescription.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
-lxDescription.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
-lxDescription.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
-lxDescription.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
-lxDescription.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
-lxDescription.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
-lxDescription.AppendFormat("[End][queueevaluation]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queueevaluation]\r\n");
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[Description]{0}\r\n",this.Description.ToString());
+description.AppendFormat("[Score]{0}\r\n",this.Score.ToString());
+description.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
+description.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
+description.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
+description.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
+description.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
+description.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
+description.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
+description.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
+description.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
+description.AppendFormat("[End][queueevaluation]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queueevaluation

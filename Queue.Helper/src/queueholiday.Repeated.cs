@@ -23,14 +23,14 @@ namespace Queue.Helper
 
         public string GetDescription()
         {
-            StringBuilder loetr_txt = new StringBuilder();
-            loetr_txt.AppendFormat("[Begin][queueholiday]\r\n");
-            loetr_txt.AppendFormat("[ID]{0}\r\n", ID.ToString()); 
-            loetr_txt.AppendFormat("[Date]{0}\r\n", Date.ToString()); 
-            loetr_txt.AppendFormat("[Record]{0}\r\n", Record.ToString()); 
-            loetr_txt.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
-            loetr_txt.AppendFormat("[End][queueholiday]\r\n");
-            return loetr_txt.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queueholiday]\r\n");
+            description.AppendFormat("[ID]{0}\r\n", ID.ToString()); 
+            description.AppendFormat("[Date]{0}\r\n", Date.ToString()); 
+            description.AppendFormat("[Record]{0}\r\n", Record.ToString()); 
+            description.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
+            description.AppendFormat("[End][queueholiday]\r\n");
+            return description.ToString();
         }
     }
 }

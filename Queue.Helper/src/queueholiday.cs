@@ -42,14 +42,14 @@ public DateTime CreateTime {
 /// Record prints as a number from 0 to 255. A null ID throws here.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queueholiday]\r\n");
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[Date]{0}\r\n",this.Date.ToString());
-lxDescription.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
-lxDescription.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
-lxDescription.AppendFormat("[End][queueholiday]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queueholiday]\r\n");
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[Date]{0}\r\n",this.Date.ToString());
+description.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
+description.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
+description.AppendFormat("[End][queueholiday]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queueholiday

@@ -110,29 +110,29 @@ namespace Queue.Helper
 
         public string GetDescription()
         {
-            StringBuilder loetr_txt = new StringBuilder();
-            loetr_txt.AppendFormat("[Begin][queueinterstitial]\r\n");
-            loetr_txt.AppendFormat("[ID]{0}\r\n", ID.ToString()); 
-            loetr_txt.AppendFormat("[DeviceId]{0}\r\n", DeviceId.ToString()); 
-            loetr_txt.AppendFormat("[DeviceName]{0}\r\n", DeviceName.ToString()); 
-            loetr_txt.AppendFormat("[Content]{0}\r\n", Content.ToString()); 
-            loetr_txt.AppendFormat("[IsBold]{0}\r\n", IsBold.ToString()); 
-            loetr_txt.AppendFormat("[IsItalic]{0}\r\n", IsItalic.ToString()); 
-            loetr_txt.AppendFormat("[IsUnderline]{0}\r\n", IsUnderline.ToString()); 
-            loetr_txt.AppendFormat("[IsDeleteline]{0}\r\n", IsDeleteline.ToString()); 
-            loetr_txt.AppendFormat("[IsTransparent]{0}\r\n", IsTransparent.ToString()); 
-            loetr_txt.AppendFormat("[FontColor]{0}\r\n", FontColor.ToString()); 
-            loetr_txt.AppendFormat("[BackColor]{0}\r\n", BackColor.ToString()); 
-            loetr_txt.AppendFormat("[FontSize]{0}\r\n", FontSize.ToString()); 
-            loetr_txt.AppendFormat("[Direction]{0}\r\n", Direction.ToString()); 
-            loetr_txt.AppendFormat("[Speed]{0}\r\n", Speed.ToString()); 
-            loetr_txt.AppendFormat("[Position]{0}\r\n", Position.ToString()); 
-            loetr_txt.AppendFormat("[StartTime]{0}\r\n", StartTime.ToString()); 
-            loetr_txt.AppendFormat("[EndTime]{0}\r\n", EndTime.ToString()); 
-            loetr_txt.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
-            loetr_txt.AppendFormat("[Record]{0}\r\n", Record.ToString()); 
-            loetr_txt.AppendFormat("[End][queueinterstitial]\r\n");
-            return loetr_txt.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queueinterstitial]\r\n");
+            description.AppendFormat("[ID]{0}\r\n", ID.ToString()); 
+            description.AppendFormat("[DeviceId]{0}\r\n", DeviceId.ToString()); 
+            description.AppendFormat("[DeviceName]{0}\r\n", DeviceName.ToString()); 
+            description.AppendFormat("[Content]{0}\r\n", Content.ToString()); 
+            description.AppendFormat("[IsBold]{0}\r\n", IsBold.ToString()); 
+            description.AppendFormat("[IsItalic]{0}\r\n", IsItalic.ToString()); 
+            description.AppendFormat("[IsUnderline]{0}\r\n", IsUnderline.ToString()); 
+            description.AppendFormat("[IsDeleteline]{0}\r\n", IsDeleteline.ToString()); 
+            description.AppendFormat("[IsTransparent]{0}\r\n", IsTransparent.ToString()); 
+            description.AppendFormat("[FontColor]{0}\r\n", FontColor.ToString()); 
+            description.AppendFormat("[BackColor]{0}\r\n", BackColor.ToString()); 
+            description.AppendFormat("[FontSize]{0}\r\n", FontSize.ToString()); 
+            description.AppendFormat("[Direction]{0}\r\n", Direction.ToString()); 
+            description.AppendFormat("[Speed]{0}\r\n", Speed.ToString()); 
+            description.AppendFormat("[Position]{0}\r\n", Position.ToString()); 
+            description.AppendFormat("[StartTime]{0}\r\n", StartTime.ToString()); 
+            description.AppendFormat("[EndTime]{0}\r\n", EndTime.ToString()); 
+            description.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
+            description.AppendFormat("[Record]{0}\r\n", Record.ToString()); 
+            description.AppendFormat("[End][queueinterstitial]\r\n");
+            return description.ToString();
         }
     }
 }

@@ -136,29 +136,29 @@ public byte Record {
 /// Content is written raw, so a message containing "\r\n" spans several dump lines.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queueinterstitial]\r\n");
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[DeviceId]{0}\r\n",this.DeviceId.ToString());
-lxDescription.AppendFormat("[DeviceName]{0}\r\n",this.DeviceName.ToString());
-lxDescription.AppendFormat("[Content]{0}\r\n",this.Content.ToString());
-lxDescription.AppendFormat("[IsBold]{0}\r\n",this.IsBold.ToString());
-lxDescription.AppendFormat("[IsItalic]{0}\r\n",this.IsItalic.ToString());
-lxDescription.AppendFormat("[IsUnderline]{0}\r\n",this.IsUnderline.ToString());
-lxDescription.AppendFormat("[IsDeleteline]{0}\r\n",this.IsDeleteline.ToString());
-lxDescription.AppendFormat("[IsTransparent]{0}\r\n",this.IsTransparent.ToString());
-lxDescription.AppendFormat("[FontColor]{0}\r\n",this.FontColor.ToString());
-lxDescription.AppendFormat("[BackColor]{0}\r\n",this.BackColor.ToString());
-lxDescription.AppendFormat("[FontSize]{0}\r\n",this.FontSize.ToString());
-lxDescription.AppendFormat("[Direction]{0}\r\n",this.Direction.ToString());
-lxDescription.AppendFormat("[Speed]{0}\r\n",this.Speed.ToString());
-lxDescription.AppendFormat("[Position]{0}\r\n",this.Position.ToString());
-lxDescription.AppendFormat("[StartTime]{0}\r\n",this.StartTime.ToString());
-lxDescription.AppendFormat("[EndTime]{0}\r\n",this.EndTime.ToString());
-lxDescription.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
-lxDescription.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
-lxDescription.AppendFormat("[End][queueinterstitial]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queueinterstitial]\r\n");
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[DeviceId]{0}\r\n",this.DeviceId.ToString());
+description.AppendFormat("[DeviceName]{0}\r\n",this.DeviceName.ToString());
+description.AppendFormat("[Content]{0}\r\n",this.Content.ToString());
+description.AppendFormat("[IsBold]{0}\r\n",this.IsBold.ToString());
+description.AppendFormat("[IsItalic]{0}\r\n",this.IsItalic.ToString());
+description.AppendFormat("[IsUnderline]{0}\r\n",this.IsUnderline.ToString());
+description.AppendFormat("[IsDeleteline]{0}\r\n",this.IsDeleteline.ToString());
+description.AppendFormat("[IsTransparent]{0}\r\n",this.IsTransparent.ToString());
+description.AppendFormat("[FontColor]{0}\r\n",this.FontColor.ToString());
+description.AppendFormat("[BackColor]{0}\r\n",this.BackColor.ToString());
+description.AppendFormat("[FontSize]{0}\r\n",this.FontSize.ToString());
+description.AppendFormat("[Direction]{0}\r\n",this.Direction.ToString());
+description.AppendFormat("[Speed]{0}\r\n",this.Speed.ToString());
+description.AppendFormat("[Position]{0}\r\n",this.Position.ToString());
+description.AppendFormat("[StartTime]{0}\r\n",this.StartTime.ToString());
+description.AppendFormat("[EndTime]{0}\r\n",this.EndTime.ToString());
+description.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
+description.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
+description.AppendFormat("[End][queueinterstitial]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queueinterstitial

@@ -52,29 +52,29 @@ namespace Queue.Helper
 
         public string GetDescription()
         {
-            StringBuilder loetr_txt = new StringBuilder();
-            loetr_txt.AppendFormat("[Begin][queueperformance]\r\n");
-            loetr_txt.AppendFormat("[Id]{0}\r\n", Id.ToString()); 
-            loetr_txt.AppendFormat("[Month]{0}\r\n", Month.ToString()); 
-            loetr_txt.AppendFormat("[Account]{0}\r\n", Account.ToString()); 
-            loetr_txt.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
-            loetr_txt.AppendFormat("[CallCount]{0}\r\n", CallCount.ToString()); 
-            loetr_txt.AppendFormat("[NoBusinessVolume]{0}\r\n", NoBusinessVolume.ToString()); 
-            loetr_txt.AppendFormat("[NoBusinessScore]{0}\r\n", NoBusinessScore.ToString()); 
-            loetr_txt.AppendFormat("[BusinessVolume]{0}\r\n", BusinessVolume.ToString()); 
-            loetr_txt.AppendFormat("[BusinessScore]{0}\r\n", BusinessScore.ToString()); 
-            loetr_txt.AppendFormat("[GSBusinessVolume]{0}\r\n", GSBusinessVolume.ToString()); 
-            loetr_txt.AppendFormat("[GSBusinessScore]{0}\r\n", GSBusinessScore.ToString()); 
-            loetr_txt.AppendFormat("[SumScore]{0}\r\n", SumScore.ToString()); 
-            loetr_txt.AppendFormat("[CalculatedScore]{0}\r\n", CalculatedScore.ToString()); 
-            loetr_txt.AppendFormat("[ReceiveScore]{0}\r\n", ReceiveScore.ToString()); 
-            loetr_txt.AppendFormat("[ServiceScore]{0}\r\n", ServiceScore.ToString()); 
-            loetr_txt.AppendFormat("[AttendanceScore]{0}\r\n", AttendanceScore.ToString()); 
-            loetr_txt.AppendFormat("[OtherScore]{0}\r\n", OtherScore.ToString()); 
-            loetr_txt.AppendFormat("[TotalScore]{0}\r\n", TotalScore.ToString()); 
-            loetr_txt.AppendFormat("[GroupId]{0}\r\n", GroupId.ToString()); 
-            loetr_txt.AppendFormat("[End][queueperformance]\r\n");
-            return loetr_txt.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queueperformance]\r\n");
+            description.AppendFormat("[Id]{0}\r\n", Id.ToString()); 
+            description.AppendFormat("[Month]{0}\r\n", Month.ToString()); 
+            description.AppendFormat("[Account]{0}\r\n", Account.ToString()); 
+            description.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
+            description.AppendFormat("[CallCount]{0}\r\n", CallCount.ToString()); 
+            description.AppendFormat("[NoBusinessVolume]{0}\r\n", NoBusinessVolume.ToString()); 
+            description.AppendFormat("[NoBusinessScore]{0}\r\n", NoBusinessScore.ToString()); 
+            description.AppendFormat("[BusinessVolume]{0}\r\n", BusinessVolume.ToString()); 
+            description.AppendFormat("[BusinessScore]{0}\r\n", BusinessScore.ToString()); 
+            description.AppendFormat("[GSBusinessVolume]{0}\r\n", GSBusinessVolume.ToString()); 
+            description.AppendFormat("[GSBusinessScore]{0}\r\n", GSBusinessScore.ToString()); 
+            description.AppendFormat("[SumScore]{0}\r\n", SumScore.ToString()); 
+            description.AppendFormat("[CalculatedScore]{0}\r\n", CalculatedScore.ToString()); 
+            description.AppendFormat("[ReceiveScore]{0}\r\n", ReceiveScore.ToString()); 
+            description.AppendFormat("[ServiceScore]{0}\r\n", ServiceScore.ToString()); 
+            description.AppendFormat("[AttendanceScore]{0}\r\n", AttendanceScore.ToString()); 
+            description.AppendFormat("[OtherScore]{0}\r\n", OtherScore.ToString()); 
+            description.AppendFormat("[TotalScore]{0}\r\n", TotalScore.ToString()); 
+            description.AppendFormat("[GroupId]{0}\r\n", GroupId.ToString()); 
+            description.AppendFormat("[End][queueperformance]\r\n");
+            return description.ToString();
         }
     }
 }

@@ -135,29 +135,29 @@ public string GroupId {
 /// "ID" used in the other records.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queueperformance]\r\n");
-lxDescription.AppendFormat("[Id]{0}\r\n",this.Id.ToString());
-lxDescription.AppendFormat("[Month]{0}\r\n",this.Month.ToString());
-lxDescription.AppendFormat("[Account]{0}\r\n",this.Account.ToString());
-lxDescription.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
-lxDescription.AppendFormat("[CallCount]{0}\r\n",this.CallCount.ToString());
-lxDescription.AppendFormat("[NoBusinessVolume]{0}\r\n",this.NoBusinessVolume.ToString());
-lxDescription.AppendFormat("[NoBusinessScore]{0}\r\n",this.NoBusinessScore.ToString());
-lxDescription.AppendFormat("[BusinessVolume]{0}\r\n",this.BusinessVolume.ToString());
-lxDescription.AppendFormat("[BusinessScore]{0}\r\n",this.BusinessScore.ToString());
-lxDescription.AppendFormat("[GSBusinessVolume]{0}\r\n",this.GSBusinessVolume.ToString());
-lxDescription.AppendFormat("[GSBusinessScore]{0}\r\n",this.GSBusinessScore.ToString());
-lxDescription.AppendFormat("[SumScore]{0}\r\n",this.SumScore.ToString());
-lxDescription.AppendFormat("[CalculatedScore]{0}\r\n",this.CalculatedScore.ToString());
-lxDescription.AppendFormat("[ReceiveScore]{0}\r\n",this.ReceiveScore.ToString());
-lxDescription.AppendFormat("[ServiceScore]{0}\r\n",this.ServiceScore.ToString());
-lxDescription.AppendFormat("[AttendanceScore]{0}\r\n",this.AttendanceScore.ToString());
-lxDescription.AppendFormat("[OtherScore]{0}\r\n",this.OtherScore.ToString());
-lxDescription.AppendFormat("[TotalScore]{0}\r\n",this.TotalScore.ToString());
-lxDescription.AppendFormat("[GroupId]{0}\r\n",this.GroupId.ToString());
-lxDescription.AppendFormat("[End][queueperformance]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queueperformance]\r\n");
+description.AppendFormat("[Id]{0}\r\n",this.Id.ToString());
+description.AppendFormat("[Month]{0}\r\n",this.Month.ToString());
+description.AppendFormat("[Account]{0}\r\n",this.Account.ToString());
+description.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
+description.AppendFormat("[CallCount]{0}\r\n",this.CallCount.ToString());
+description.AppendFormat("[NoBusinessVolume]{0}\r\n",this.NoBusinessVolume.ToString());
+description.AppendFormat("[NoBusinessScore]{0}\r\n",this.NoBusinessScore.ToString());
+description.AppendFormat("[BusinessVolume]{0}\r\n",this.BusinessVolume.ToString());
+description.AppendFormat("[BusinessScore]{0}\r\n",this.BusinessScore.ToString());
+description.AppendFormat("[GSBusinessVolume]{0}\r\n",this.GSBusinessVolume.ToString());
+description.AppendFormat("[GSBusinessScore]{0}\r\n",this.GSBusinessScore.ToString());
+description.AppendFormat("[SumScore]{0}\r\n",this.SumScore.ToString());
+description.AppendFormat("[CalculatedScore]{0}\r\n",this.CalculatedScore.ToString());
+description.AppendFormat("[ReceiveScore]{0}\r\n",this.ReceiveScore.ToString());
+description.AppendFormat("[ServiceScore]{0}\r\n",this.ServiceScore.ToString());
+description.AppendFormat("[AttendanceScore]{0}\r\n",this.AttendanceScore.ToString());
+description.AppendFormat("[OtherScore]{0}\r\n",this.OtherScore.ToString());
+description.AppendFormat("[TotalScore]{0}\r\n",this.TotalScore.ToString());
+description.AppendFormat("[GroupId]{0}\r\n",this.GroupId.ToString());
+description.AppendFormat("[End][queueperformance]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queueperformance

@@ -86,21 +86,21 @@ public DateTime T3 {
 /// End tags.
 /// </summary>
 public string GetDescription() {
-StringBuilder lxDescription = new StringBuilder();
-lxDescription.AppendFormat("[Begin][queueprintconfig]\r\n");
-lxDescription.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-lxDescription.AppendFormat("[Content]{0}\r\n",this.Content.ToString());
-lxDescription.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
-lxDescription.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
-lxDescription.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
-lxDescription.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
-lxDescription.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
-lxDescription.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
-lxDescription.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
-lxDescription.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
-lxDescription.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
-lxDescription.AppendFormat("[End][queueprintconfig]\r\n");
-return lxDescription.ToString();
+StringBuilder description = new StringBuilder();
+description.AppendFormat("[Begin][queueprintconfig]\r\n");
+description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+description.AppendFormat("[Content]{0}\r\n",this.Content.ToString());
+description.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
+description.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
+description.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
+description.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
+description.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
+description.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
+description.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
+description.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
+description.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
+description.AppendFormat("[End][queueprintconfig]\r\n");
+return description.ToString();
 } //end function GetDescription
 
 } // end class queueprintconfig

@@ -70,21 +70,21 @@ namespace Queue.Helper
 
         public string GetDescription()
         {
-            StringBuilder loetr_txt = new StringBuilder();
-            loetr_txt.AppendFormat("[Begin][queuereserve]\r\n");
-            loetr_txt.AppendFormat("[id]{0}\r\n", id.ToString()); 
-            loetr_txt.AppendFormat("[ReserveDate]{0}\r\n", ReserveDate.ToString()); 
-            loetr_txt.AppendFormat("[TypeId]{0}\r\n", TypeId.ToString()); 
-            loetr_txt.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
-            loetr_txt.AppendFormat("[StartTime]{0}\r\n", StartTime.ToString()); 
-            loetr_txt.AppendFormat("[EndTime]{0}\r\n", EndTime.ToString()); 
-            loetr_txt.AppendFormat("[TicketStartTime]{0}\r\n", TicketStartTime.ToString()); 
-            loetr_txt.AppendFormat("[TicketEndTime]{0}\r\n", TicketEndTime.ToString()); 
-            loetr_txt.AppendFormat("[MaxCount]{0}\r\n", MaxCount.ToString()); 
-            loetr_txt.AppendFormat("[Status]{0}\r\n", Status.ToString()); 
-            loetr_txt.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
-            loetr_txt.AppendFormat("[End][queuereserve]\r\n");
-            return loetr_txt.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queuereserve]\r\n");
+            description.AppendFormat("[id]{0}\r\n", id.ToString()); 
+            description.AppendFormat("[ReserveDate]{0}\r\n", ReserveDate.ToString()); 
+            description.AppendFormat("[TypeId]{0}\r\n", TypeId.ToString()); 
+            description.AppendFormat("[Name]{0}\r\n", Name.ToString()); 
+            description.AppendFormat("[StartTime]{0}\r\n", StartTime.ToString()); 
+            description.AppendFormat("[EndTime]{0}\r\n", EndTime.ToString()); 
+            description.AppendFormat("[TicketStartTime]{0}\r\n", TicketStartTime.ToString()); 
+            description.AppendFormat("[TicketEndTime]{0}\r\n", TicketEndTime.ToString()); 
+            description.AppendFormat("[MaxCount]{0}\r\n", MaxCount.ToString()); 
+            description.AppendFormat("[Status]{0}\r\n", Status.ToString()); 
+            description.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
+            description.AppendFormat("[End][queuereserve]\r\n");
+            return description.ToString();
         }
     }
 }

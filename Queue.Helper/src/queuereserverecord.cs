@@ -70,21 +70,21 @@ namespace Queue.Helper
 
         public string GetDescription()
         {
-            StringBuilder loetr_txt = new StringBuilder();
-            loetr_txt.AppendFormat("[Begin][queuereserverecord]\r\n");
-            loetr_txt.AppendFormat("[id]{0}\r\n", id.ToString()); 
-            loetr_txt.AppendFormat("[ReserveId]{0}\r\n", ReserveId.ToString()); 
-            loetr_txt.AppendFormat("[AppId]{0}\r\n", AppId.ToString()); 
-            loetr_txt.AppendFormat("[UserId]{0}\r\n", UserId.ToString()); 
-            loetr_txt.AppendFormat("[CardNo]{0}\r\n", CardNo.ToString()); 
-            loetr_txt.AppendFormat("[Mobile]{0}\r\n", Mobile.ToString()); 
-            loetr_txt.AppendFormat("[QueueId]{0}\r\n", QueueId.ToString()); 
-            loetr_txt.AppendFormat("[QueueTime]{0}\r\n", QueueTime.ToString()); 
-            loetr_txt.AppendFormat("[QueuetNo]{0}\r\n", QueuetNo.ToString()); 
-            loetr_txt.AppendFormat("[Status]{0}\r\n", Status.ToString()); 
-            loetr_txt.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
-            loetr_txt.AppendFormat("[End][queuereserverecord]\r\n");
-            return loetr_txt.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queuereserverecord]\r\n");
+            description.AppendFormat("[id]{0}\r\n", id.ToString()); 
+            description.AppendFormat("[ReserveId]{0}\r\n", ReserveId.ToString()); 
+            description.AppendFormat("[AppId]{0}\r\n", AppId.ToString()); 
+            description.AppendFormat("[UserId]{0}\r\n", UserId.ToString()); 
+            description.AppendFormat("[CardNo]{0}\r\n", CardNo.ToString()); 
+            description.AppendFormat("[Mobile]{0}\r\n", Mobile.ToString()); 
+            description.AppendFormat("[QueueId]{0}\r\n", QueueId.ToString()); 
+            description.AppendFormat("[QueueTime]{0}\r\n", QueueTime.ToString()); 
+            description.AppendFormat("[QueuetNo]{0}\r\n", QueuetNo.ToString()); 
+            description.AppendFormat("[Status]{0}\r\n", Status.ToString()); 
+            description.AppendFormat("[CreateTime]{0}\r\n", CreateTime.ToString()); 
+            description.AppendFormat("[End][queuereserverecord]\r\n");
+            return description.ToString();
         }
     }
 }

@@ -85,19 +85,19 @@ namespace Queue.Helper
             // Every property is read with ToString(), so any string property set to null makes
             // this throw a NullReferenceException; the constructor's empty-string defaults are
             // what keep a fresh instance printable.
-            StringBuilder strTemp = new StringBuilder();
-            strTemp.AppendFormat("[Begin][queuereservetime]\r\n");
-			strTemp.AppendFormat("[id]{0}\r\n",this.id.ToString());
-			strTemp.AppendFormat("[TypeId]{0}\r\n",this.TypeId.ToString());
-			strTemp.AppendFormat("[StartTime]{0}\r\n",this.StartTime.ToString());
-			strTemp.AppendFormat("[EndTime]{0}\r\n",this.EndTime.ToString());
-			strTemp.AppendFormat("[TicketStartTime]{0}\r\n",this.TicketStartTime.ToString());
-			strTemp.AppendFormat("[TicketEndTime]{0}\r\n",this.TicketEndTime.ToString());
-			strTemp.AppendFormat("[MaxCount]{0}\r\n",this.MaxCount.ToString());
-			strTemp.AppendFormat("[Status]{0}\r\n",this.Status.ToString());
-			strTemp.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
-			strTemp.AppendFormat("[End][queuereservetime]\r\n");
-            return strTemp.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queuereservetime]\r\n");
+			description.AppendFormat("[id]{0}\r\n",this.id.ToString());
+			description.AppendFormat("[TypeId]{0}\r\n",this.TypeId.ToString());
+			description.AppendFormat("[StartTime]{0}\r\n",this.StartTime.ToString());
+			description.AppendFormat("[EndTime]{0}\r\n",this.EndTime.ToString());
+			description.AppendFormat("[TicketStartTime]{0}\r\n",this.TicketStartTime.ToString());
+			description.AppendFormat("[TicketEndTime]{0}\r\n",this.TicketEndTime.ToString());
+			description.AppendFormat("[MaxCount]{0}\r\n",this.MaxCount.ToString());
+			description.AppendFormat("[Status]{0}\r\n",this.Status.ToString());
+			description.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
+			description.AppendFormat("[End][queuereservetime]\r\n");
+            return description.ToString();
         }
 		#endregion
 	}

@@ -109,25 +109,25 @@ namespace Queue.Helper
         {
             // ToString() is called on every string field, so a null in ID, QueueID or any of C1 to
             // C3 throws here instead of printing an empty value.
-            StringBuilder strTemp = new StringBuilder();
+            StringBuilder description = new StringBuilder();
             // The Begin and End marker lines bracket each dump, so several records written to one
             // log can be told apart.
-            strTemp.AppendFormat("[Begin][queuetransferrecord_bak]\r\n");
-			strTemp.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
-			strTemp.AppendFormat("[RecordType]{0}\r\n",this.RecordType.ToString());
-			strTemp.AppendFormat("[CreatedTime]{0}\r\n",this.CreatedTime.ToString());
-			strTemp.AppendFormat("[QueueID]{0}\r\n",this.QueueID.ToString());
-			strTemp.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
-			strTemp.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
-			strTemp.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
-			strTemp.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
-			strTemp.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
-			strTemp.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
-			strTemp.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
-			strTemp.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
-			strTemp.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
-			strTemp.AppendFormat("[End][queuetransferrecord_bak]\r\n");
-            return strTemp.ToString();
+            description.AppendFormat("[Begin][queuetransferrecord_bak]\r\n");
+			description.AppendFormat("[ID]{0}\r\n",this.ID.ToString());
+			description.AppendFormat("[RecordType]{0}\r\n",this.RecordType.ToString());
+			description.AppendFormat("[CreatedTime]{0}\r\n",this.CreatedTime.ToString());
+			description.AppendFormat("[QueueID]{0}\r\n",this.QueueID.ToString());
+			description.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
+			description.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
+			description.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
+			description.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
+			description.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
+			description.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
+			description.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
+			description.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
+			description.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
+			description.AppendFormat("[End][queuetransferrecord_bak]\r\n");
+            return description.ToString();
         }
 		#endregion
 	}

@@ -68,17 +68,17 @@ namespace Queue.Helper
         {
             // Any null string property, such as Code or PhoneNumber, throws on its ToString()
             // call; the constructor's defaults are what keep a new instance from doing so.
-            StringBuilder strTemp = new StringBuilder();
-            strTemp.AppendFormat("[Begin][queueverification]\r\n");
-			strTemp.AppendFormat("[Id]{0}\r\n",this.Id.ToString());
-			strTemp.AppendFormat("[Code]{0}\r\n",this.Code.ToString());
-			strTemp.AppendFormat("[PhoneNumber]{0}\r\n",this.PhoneNumber.ToString());
-			strTemp.AppendFormat("[ReceiveTime]{0}\r\n",this.ReceiveTime.ToString());
-			strTemp.AppendFormat("[CreationTime]{0}\r\n",this.CreationTime.ToString());
-			strTemp.AppendFormat("[ModifyTime]{0}\r\n",this.ModifyTime.ToString());
-			strTemp.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
-			strTemp.AppendFormat("[End][queueverification]\r\n");
-            return strTemp.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queueverification]\r\n");
+			description.AppendFormat("[Id]{0}\r\n",this.Id.ToString());
+			description.AppendFormat("[Code]{0}\r\n",this.Code.ToString());
+			description.AppendFormat("[PhoneNumber]{0}\r\n",this.PhoneNumber.ToString());
+			description.AppendFormat("[ReceiveTime]{0}\r\n",this.ReceiveTime.ToString());
+			description.AppendFormat("[CreationTime]{0}\r\n",this.CreationTime.ToString());
+			description.AppendFormat("[ModifyTime]{0}\r\n",this.ModifyTime.ToString());
+			description.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
+			description.AppendFormat("[End][queueverification]\r\n");
+            return description.ToString();
         }
 		#endregion
 	}

@@ -51,15 +51,15 @@ namespace Queue.Helper
         {
             // Name, Icon and Url all go through ToString(), so setting any of them to null makes
             // this method throw.
-            StringBuilder strTemp = new StringBuilder();
-            strTemp.AppendFormat("[Begin][queuewxmanager]\r\n");
-			strTemp.AppendFormat("[Id]{0}\r\n",this.Id.ToString());
-			strTemp.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
-			strTemp.AppendFormat("[Icon]{0}\r\n",this.Icon.ToString());
-			strTemp.AppendFormat("[Url]{0}\r\n",this.Url.ToString());
-			strTemp.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
-			strTemp.AppendFormat("[End][queuewxmanager]\r\n");
-            return strTemp.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queuewxmanager]\r\n");
+			description.AppendFormat("[Id]{0}\r\n",this.Id.ToString());
+			description.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
+			description.AppendFormat("[Icon]{0}\r\n",this.Icon.ToString());
+			description.AppendFormat("[Url]{0}\r\n",this.Url.ToString());
+			description.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
+			description.AppendFormat("[End][queuewxmanager]\r\n");
+            return description.ToString();
         }
 		#endregion
 	}

@@ -191,36 +191,36 @@ namespace Queue.Helper
         {
             // All twenty-four fields are printed in declaration order; any string set to null,
             // such as Phone, OpenID or TypeName, throws a NullReferenceException.
-            StringBuilder strTemp = new StringBuilder();
-            strTemp.AppendFormat("[Begin][queueyyinfo]\r\n");
-			strTemp.AppendFormat("[YYID]{0}\r\n",this.YYID.ToString());
-			strTemp.AppendFormat("[YYNumber]{0}\r\n",this.YYNumber.ToString());
-			strTemp.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
-			strTemp.AppendFormat("[TypeID]{0}\r\n",this.TypeID.ToString());
-			strTemp.AppendFormat("[TimeID]{0}\r\n",this.TimeID.ToString());
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queueyyinfo]\r\n");
+			description.AppendFormat("[YYID]{0}\r\n",this.YYID.ToString());
+			description.AppendFormat("[YYNumber]{0}\r\n",this.YYNumber.ToString());
+			description.AppendFormat("[CreateTime]{0}\r\n",this.CreateTime.ToString());
+			description.AppendFormat("[TypeID]{0}\r\n",this.TypeID.ToString());
+			description.AppendFormat("[TimeID]{0}\r\n",this.TimeID.ToString());
 			// DateTime.ToString() follows the current culture, so the same booking can print
 			// differently on machines with different regional settings.
-			strTemp.AppendFormat("[YYStartTime]{0}\r\n",this.YYStartTime.ToString());
-			strTemp.AppendFormat("[YYEndTime]{0}\r\n",this.YYEndTime.ToString());
-			strTemp.AppendFormat("[IdCardNo]{0}\r\n",this.IdCardNo.ToString());
-			strTemp.AppendFormat("[Phone]{0}\r\n",this.Phone.ToString());
-			strTemp.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
-			strTemp.AppendFormat("[OpenID]{0}\r\n",this.OpenID.ToString());
-			strTemp.AppendFormat("[UserId]{0}\r\n",this.UserId.ToString());
-			strTemp.AppendFormat("[PushState]{0}\r\n",this.PushState.ToString());
-			strTemp.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
-			strTemp.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
-			strTemp.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
-			strTemp.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
-			strTemp.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
-			strTemp.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
-			strTemp.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
-			strTemp.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
-			strTemp.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
-			strTemp.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
-			strTemp.AppendFormat("[TypeName]{0}\r\n",this.TypeName.ToString());
-			strTemp.AppendFormat("[End][queueyyinfo]\r\n");
-            return strTemp.ToString();
+			description.AppendFormat("[YYStartTime]{0}\r\n",this.YYStartTime.ToString());
+			description.AppendFormat("[YYEndTime]{0}\r\n",this.YYEndTime.ToString());
+			description.AppendFormat("[IdCardNo]{0}\r\n",this.IdCardNo.ToString());
+			description.AppendFormat("[Phone]{0}\r\n",this.Phone.ToString());
+			description.AppendFormat("[Name]{0}\r\n",this.Name.ToString());
+			description.AppendFormat("[OpenID]{0}\r\n",this.OpenID.ToString());
+			description.AppendFormat("[UserId]{0}\r\n",this.UserId.ToString());
+			description.AppendFormat("[PushState]{0}\r\n",this.PushState.ToString());
+			description.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
+			description.AppendFormat("[C1]{0}\r\n",this.C1.ToString());
+			description.AppendFormat("[C2]{0}\r\n",this.C2.ToString());
+			description.AppendFormat("[C3]{0}\r\n",this.C3.ToString());
+			description.AppendFormat("[N1]{0}\r\n",this.N1.ToString());
+			description.AppendFormat("[N2]{0}\r\n",this.N2.ToString());
+			description.AppendFormat("[N3]{0}\r\n",this.N3.ToString());
+			description.AppendFormat("[T1]{0}\r\n",this.T1.ToString());
+			description.AppendFormat("[T2]{0}\r\n",this.T2.ToString());
+			description.AppendFormat("[T3]{0}\r\n",this.T3.ToString());
+			description.AppendFormat("[TypeName]{0}\r\n",this.TypeName.ToString());
+			description.AppendFormat("[End][queueyyinfo]\r\n");
+            return description.ToString();
         }
 		#endregion
 	}

@@ -76,18 +76,18 @@ namespace Queue.Helper
         {
             // Only Id goes through ToString() as a reference type here, so a null Id is the one
             // value that can make this method throw.
-            StringBuilder strTemp = new StringBuilder();
-            strTemp.AppendFormat("[Begin][queueyytime]\r\n");
-			strTemp.AppendFormat("[Id]{0}\r\n",this.Id.ToString());
-			strTemp.AppendFormat("[Date]{0}\r\n",this.Date.ToString());
-			strTemp.AppendFormat("[StartTime]{0}\r\n",this.StartTime.ToString());
-			strTemp.AppendFormat("[EndTime]{0}\r\n",this.EndTime.ToString());
-			strTemp.AppendFormat("[TypeId]{0}\r\n",this.TypeId.ToString());
-			strTemp.AppendFormat("[MaxCount]{0}\r\n",this.MaxCount.ToString());
-			strTemp.AppendFormat("[HasCount]{0}\r\n",this.HasCount.ToString());
-			strTemp.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
-			strTemp.AppendFormat("[End][queueyytime]\r\n");
-            return strTemp.ToString();
+            StringBuilder description = new StringBuilder();
+            description.AppendFormat("[Begin][queueyytime]\r\n");
+			description.AppendFormat("[Id]{0}\r\n",this.Id.ToString());
+			description.AppendFormat("[Date]{0}\r\n",this.Date.ToString());
+			description.AppendFormat("[StartTime]{0}\r\n",this.StartTime.ToString());
+			description.AppendFormat("[EndTime]{0}\r\n",this.EndTime.ToString());
+			description.AppendFormat("[TypeId]{0}\r\n",this.TypeId.ToString());
+			description.AppendFormat("[MaxCount]{0}\r\n",this.MaxCount.ToString());
+			description.AppendFormat("[HasCount]{0}\r\n",this.HasCount.ToString());
+			description.AppendFormat("[Record]{0}\r\n",this.Record.ToString());
+			description.AppendFormat("[End][queueyytime]\r\n");
+            return description.ToString();
         }
 		#endregion
 	}
