@@ -8,7 +8,7 @@ namespace Queue.Helper
     {
         #region queue_wx_templatenewssend
 
-        // 3.2.2.Create
+        // Create
 
         public override int Insertqueue_wx_templatenewssend(
 					queue_wx_templatenewssend obj)
@@ -163,7 +163,7 @@ namespace Queue.Helper
         }
 
 
-        // 3.2.3.Update
+        // Update
 
         public override int Updatequeue_wx_templatenewssendByid(
 					queue_wx_templatenewssend obj)
@@ -289,7 +289,7 @@ namespace Queue.Helper
         }
 
 
-        // 3.2.4.Delete
+        // Delete
 
         public override int Deletequeue_wx_templatenewssendByid(
 			string input_id)
@@ -304,7 +304,7 @@ namespace Queue.Helper
         }
 
 
-        // 3.2.5.LoadByPrimaryKey
+        // LoadByPrimaryKey
 
         public override queue_wx_templatenewssend TryLoadqueue_wx_templatenewssendByid(
 			string input_id)
@@ -433,7 +433,7 @@ namespace Queue.Helper
             return res;
         }
 
-		// 3.2.6.UpdateByField
+		// UpdateByField
 
         public override int Updatequeue_wx_templatenewssend_creater_id(
             string ooo_obj, string new_obj)
