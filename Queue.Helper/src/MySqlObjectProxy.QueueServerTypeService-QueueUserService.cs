@@ -85,7 +85,7 @@ namespace Queue.Helper
             {
                 if (oReader.Read())
                 {
-            	    result.Total = (decimal)oReader.GetDecimal(0);
+            	    result.Total = oReader.GetDecimal(0);
             	}
             	oReader.NextResult();
                 while (oReader.Read())
@@ -217,7 +217,7 @@ namespace Queue.Helper
             {
                 if (oReader.Read())
                 {
-            	    result.Total = (decimal)oReader.GetDecimal(0);
+            	    result.Total = oReader.GetDecimal(0);
             	}
             	oReader.NextResult();
                 while (oReader.Read())
@@ -287,7 +287,7 @@ namespace Queue.Helper
             {
                 if (oReader.Read())
                 {
-            	    result.Total = (decimal)oReader.GetDecimal(0);
+            	    result.Total = oReader.GetDecimal(0);
             	}
             	oReader.NextResult();
                 while (oReader.Read())

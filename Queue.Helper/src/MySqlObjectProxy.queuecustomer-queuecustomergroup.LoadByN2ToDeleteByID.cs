@@ -432,7 +432,7 @@ namespace Queue.Helper
             SetParameters_Equals(sb, cmd, "Phone", "as_Phone", args.Phone);
             // The IsBlack bounds are bytes, so each is widened to int. A missing bound stays null
             // rather than becoming 0.
-            SetParameters_Between(sb, cmd, "IsBlack", "as_IsBlack", args.IsBlackFrom == null ? (int?)null : (int)(byte)args.IsBlackFrom, args.IsBlackTo == null ? (int?)null : (int)(byte)args.IsBlackTo);
+            SetParameters_Between(sb, cmd, "IsBlack", "as_IsBlack", args.IsBlackFrom == null ? (int?)null : (int)args.IsBlackFrom, args.IsBlackTo == null ? (int?)null : (int)args.IsBlackTo);
             SetParameters_Equals(sb, cmd, "WXID", "as_WXID", args.WXID);
             SetParameters_Equals(sb, cmd, "GroupId", "as_GroupId", args.GroupId);
             SetParameters_Between(sb, cmd, "Grade", "as_Grade", args.GradeFrom, args.GradeTo);

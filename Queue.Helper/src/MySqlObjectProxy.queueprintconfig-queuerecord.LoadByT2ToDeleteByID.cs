@@ -203,7 +203,7 @@ namespace Queue.Helper
 				// NextResult moves to the page rows. Swapping the two statements in the command
 				// text would break this read order.
 				reader_db.Read();
-				result.Total=(decimal)reader_db.GetDecimal(0);
+				result.Total=reader_db.GetDecimal(0);
 				reader_db.NextResult();
 				while (reader_db.Read())
 				{

@@ -83,7 +83,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(parT3);
 
 
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		//------------------------
 		// UPDATE

@@ -111,23 +111,16 @@ namespace Queue.Helper
         public override int Deletequeuerecordhis_baksBySorce(int input_Sorce)
         {
             MySql.Data.MySqlClient.MySqlCommand c = new MySql.Data.MySqlClient.MySqlCommand("DELETE FROM `queuerecordhis_bak` WHERE `Sorce`=@Sorce".Replace("@", "?"), conn, trans);
-            // The cast to object forces the (name, value) constructor. Without it, a constant 0
-            // would convert implicitly to MySqlDbType and pick the (name, type) overload, leaving
-            // the value unset.
-            MySql.Data.MySqlClient.MySqlParameter p = new MySql.Data.MySqlClient.MySqlParameter("Sorce", (object)input_Sorce);
+            MySql.Data.MySqlClient.MySqlParameter p = new MySql.Data.MySqlClient.MySqlParameter("Sorce", input_Sorce);
             p.MySqlDbType = MySql.Data.MySqlClient.MySqlDbType.Int32;
             c.Parameters.Add(p);
             return c.ExecuteNonQuery();
         }
 
-        /// <summary>
-        /// The cast to object plays the same part as in Deletequeuerecordhis_baksBySorce, keeping a
-        /// constant 0 from binding as a MySqlDbType.
-        /// </summary>
         public override int Deletequeuerecordhis_baksByQueueLevel(int input_QueueLevel)
         {
             MySql.Data.MySqlClient.MySqlCommand c = new MySql.Data.MySqlClient.MySqlCommand("DELETE FROM `queuerecordhis_bak` WHERE `QueueLevel`=@QueueLevel".Replace("@", "?"), conn, trans);
-            MySql.Data.MySqlClient.MySqlParameter p = new MySql.Data.MySqlClient.MySqlParameter("QueueLevel", (object)input_QueueLevel);
+            MySql.Data.MySqlClient.MySqlParameter p = new MySql.Data.MySqlClient.MySqlParameter("QueueLevel", input_QueueLevel);
             p.MySqlDbType = MySql.Data.MySqlClient.MySqlDbType.Int32;
             c.Parameters.Add(p);
             return c.ExecuteNonQuery();

@@ -231,7 +231,7 @@ param_Url.MySqlDbType=MySqlDbType.String;
 MySqlParameter param_Record=new MySqlParameter("Record",obj.Record);
 param_Record.MySqlDbType=MySqlDbType.Bit;
 			cmd.Parameters.Add(param_Record);
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Returns the number of rows removed, 0 when the Id is absent.
@@ -244,7 +244,7 @@ MySqlParameter param_Id=new MySqlParameter("Id",input_Id);
 param_Id.MySqlDbType=MySqlDbType.String;
 			cmd.Parameters.Add(param_Id);
 			
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Returns null when no row has this Id. If several rows share the Id, each one overwrites
@@ -319,7 +319,7 @@ param_ooo_obj.MySqlDbType=MySqlDbType.String;
 MySqlParameter param_new_obj=new MySqlParameter("new_obj",new_obj);
 param_new_obj.MySqlDbType=MySqlDbType.String;
 			cmd.Parameters.Add(param_new_obj);
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeuewxmanager_Icon(string ooo_obj, string new_obj)
 		{
@@ -331,7 +331,7 @@ param_ooo_obj.MySqlDbType=MySqlDbType.String;
 MySqlParameter param_new_obj=new MySqlParameter("new_obj",new_obj);
 param_new_obj.MySqlDbType=MySqlDbType.String;
 			cmd.Parameters.Add(param_new_obj);
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeuewxmanager_Url(string ooo_obj, string new_obj)
 		{
@@ -343,7 +343,7 @@ param_ooo_obj.MySqlDbType=MySqlDbType.String;
 MySqlParameter param_new_obj=new MySqlParameter("new_obj",new_obj);
 param_new_obj.MySqlDbType=MySqlDbType.String;
 			cmd.Parameters.Add(param_new_obj);
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Both values are sent as BIT, so the match and the new value go through the same bit
@@ -359,7 +359,7 @@ param_ooo_obj.MySqlDbType=MySqlDbType.Bit;
 MySqlParameter param_new_obj=new MySqlParameter("new_obj",new_obj);
 param_new_obj.MySqlDbType=MySqlDbType.Bit;
 			cmd.Parameters.Add(param_new_obj);
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// COUNT(*) always returns exactly one row. The null and DBNull checks only guard the
@@ -463,7 +463,7 @@ param_Record.MySqlDbType=MySqlDbType.Bit;
 		{
 			MySqlCommand cmd  = new MySqlCommand("DELETE FROM `queuewxmanager`".Replace("@", "?")
 				, conn, trans);
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Removes all rows with this Name, not only the first.
@@ -476,7 +476,7 @@ MySqlParameter param_Name=new MySqlParameter("Name",input_Name);
 param_Name.MySqlDbType=MySqlDbType.String;
 			cmd.Parameters.Add(param_Name);
 			
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeuewxmanagersByIcon(string input_Icon)
 		{
@@ -486,7 +486,7 @@ MySqlParameter param_Icon=new MySqlParameter("Icon",input_Icon);
 param_Icon.MySqlDbType=MySqlDbType.String;
 			cmd.Parameters.Add(param_Icon);
 			
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeuewxmanagersByUrl(string input_Url)
 		{
@@ -496,7 +496,7 @@ MySqlParameter param_Url=new MySqlParameter("Url",input_Url);
 param_Url.MySqlDbType=MySqlDbType.String;
 			cmd.Parameters.Add(param_Url);
 			
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Matches Record as a BIT value, so every row carrying that flag is removed.
@@ -509,7 +509,7 @@ MySqlParameter param_Record=new MySqlParameter("Record",input_Record);
 param_Record.MySqlDbType=MySqlDbType.Bit;
 			cmd.Parameters.Add(param_Record);
 			
-			return (int)cmd.ExecuteNonQuery();
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Loads the whole table with no paging. Read errors are logged, and the rows read before
