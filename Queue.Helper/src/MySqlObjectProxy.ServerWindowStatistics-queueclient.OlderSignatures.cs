@@ -316,9 +316,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(parameterT2);
 			MySqlParameter parameterT3 = new MySqlParameter("T3", obj.T3) { MySqlDbType= MySqlDbType.DateTime};
 			cmd.Parameters.Add(parameterT3);
-            var ret = cmd.ExecuteNonQuery();
-
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -387,9 +385,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(parameterT2);
 			MySqlParameter parameterT3 = new MySqlParameter("T3", obj.T3) { MySqlDbType= MySqlDbType.DateTime};
 			cmd.Parameters.Add(parameterT3);
-            var ret = cmd.ExecuteNonQuery();
-
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -409,9 +405,7 @@ namespace Queue.Helper
 			MySqlParameter parameterClientID = new MySqlParameter("ClientID", input_ClientID) { MySqlDbType= MySqlDbType.String};
 			cmd.Parameters.Add(parameterClientID);
 
-            var ret = cmd.ExecuteNonQuery();
-
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
 		#endregion
     }

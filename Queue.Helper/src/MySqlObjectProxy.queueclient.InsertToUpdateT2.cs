@@ -134,8 +134,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(param_T3);
 			
 			// Returns the number of rows affected, 1 when the insert succeeds.
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -232,8 +231,7 @@ namespace Queue.Helper
 			param_T3.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(param_T3);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -248,8 +246,7 @@ namespace Queue.Helper
 			para_ClientID.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_ClientID);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -355,8 +352,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_IC(string ooo_obj,string new_obj)
@@ -371,8 +367,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_ID(string ooo_obj,string new_obj)
@@ -387,8 +382,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_CardInfo(string ooo_obj,string new_obj)
@@ -403,8 +397,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_Phone(string ooo_obj,string new_obj)
@@ -419,8 +412,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_IsBack(byte ooo_obj,byte new_obj)
@@ -437,8 +429,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.Bit;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_WXID(string ooo_obj,string new_obj)
@@ -453,8 +444,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_C1(string ooo_obj,string new_obj)
@@ -469,8 +459,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_C2(string ooo_obj,string new_obj)
@@ -485,8 +474,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_C3(string ooo_obj,string new_obj)
@@ -501,8 +489,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_N1(decimal ooo_obj,decimal new_obj)
@@ -519,8 +506,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.Decimal;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_N2(decimal ooo_obj,decimal new_obj)
@@ -535,8 +521,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.Decimal;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_N3(decimal ooo_obj,decimal new_obj)
@@ -551,8 +536,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.Decimal;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_T1(DateTime ooo_obj,DateTime new_obj)
@@ -569,8 +553,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		public override int Updatequeueclient_T2(DateTime ooo_obj,DateTime new_obj)
@@ -585,8 +568,7 @@ namespace Queue.Helper
 			para_new_obj.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(para_new_obj);
 			
-			int result = cmd.ExecuteNonQuery();
-			return result;
+			return cmd.ExecuteNonQuery();
 		}
 	}
 }

@@ -184,9 +184,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_T3);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Overwrites every column except ID for the row with the given ID; returns 0 when no row
@@ -247,9 +245,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_T3);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Matches on Description instead of ID, so every row sharing that Description is
@@ -310,9 +306,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_T3);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Returns 0 when the ID is not present; no exception is raised for a missing row.
@@ -327,9 +321,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_ID);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Deletes every row whose Description matches, so the count can exceed 1.
@@ -344,9 +336,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_Description);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Returns null when no row matches. If several rows match, each overwrites the last, so
@@ -511,9 +501,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_new_obj);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Bulk-replaces C1 text across all rows. With a null ooo_obj, "C1 = NULL" is never true in
@@ -532,9 +520,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_new_obj);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueevaluation_C2(string ooo_obj, string new_obj)
 		{
@@ -549,9 +535,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_new_obj);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueevaluation_C3(string ooo_obj, string new_obj)
 		{
@@ -566,9 +550,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_new_obj);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Decimal equality is exact, so a stored value with different scale or rounding than
@@ -587,9 +569,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_new_obj);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueevaluation_N2(decimal ooo_obj, decimal new_obj)
 		{
@@ -604,9 +584,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_new_obj);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueevaluation_N3(decimal ooo_obj, decimal new_obj)
 		{
@@ -621,9 +599,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_new_obj);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// DateTime comparison is exact to the stored precision; an ooo_obj carrying finer
@@ -642,9 +618,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(p_new_obj);
 			#endregion
 
-			int affectedRows = cmd.ExecuteNonQuery();
-
-			return affectedRows;
+			return cmd.ExecuteNonQuery();
 		}
 	}
 }

@@ -123,8 +123,7 @@ namespace Queue.Helper
 			
 			// Returns the number of rows the server reports as affected; zero means no row held
 			// the old value.
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueprintconfig_C1(string ooo_obj,string new_obj)
 		{
@@ -141,8 +140,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueprintconfig_C2(string ooo_obj,string new_obj)
 		{
@@ -159,8 +157,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueprintconfig_C3(string ooo_obj,string new_obj)
 		{
@@ -177,8 +174,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// The comparison on N1 is exact decimal equality, so the old value must match the stored
@@ -198,8 +194,7 @@ namespace Queue.Helper
 			MySqlParameter panew_obj = new MySqlParameter("new_obj", new_obj);panew_obj.MySqlDbType = MySqlDbType.Decimal;cmd.Parameters.Add(panew_obj);
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueprintconfig_N2(decimal ooo_obj,decimal new_obj)
 		{
@@ -215,8 +210,7 @@ namespace Queue.Helper
 			MySqlParameter panew_obj = new MySqlParameter("new_obj", new_obj);panew_obj.MySqlDbType = MySqlDbType.Decimal;cmd.Parameters.Add(panew_obj);
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueprintconfig_N3(decimal ooo_obj,decimal new_obj)
 		{
@@ -232,8 +226,7 @@ namespace Queue.Helper
 			MySqlParameter panew_obj = new MySqlParameter("new_obj", new_obj);panew_obj.MySqlDbType = MySqlDbType.Decimal;cmd.Parameters.Add(panew_obj);
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// DateTime matching is exact, so an old value that differs by any stored fraction finds no
@@ -253,8 +246,7 @@ namespace Queue.Helper
 			MySqlParameter panew_obj = new MySqlParameter("new_obj", new_obj);panew_obj.MySqlDbType = MySqlDbType.DateTime;cmd.Parameters.Add(panew_obj);
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueprintconfig_T2(DateTime ooo_obj,DateTime new_obj)
 		{
@@ -270,8 +262,7 @@ namespace Queue.Helper
 			MySqlParameter panew_obj = new MySqlParameter("new_obj", new_obj);panew_obj.MySqlDbType = MySqlDbType.DateTime;cmd.Parameters.Add(panew_obj);
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int Updatequeueprintconfig_T3(DateTime ooo_obj,DateTime new_obj)
 		{
@@ -287,8 +278,7 @@ namespace Queue.Helper
 			MySqlParameter panew_obj = new MySqlParameter("new_obj", new_obj);panew_obj.MySqlDbType = MySqlDbType.DateTime;cmd.Parameters.Add(panew_obj);
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// COUNT(*) always yields one row, with 0 for an empty table. The null and DBNull check
@@ -562,8 +552,7 @@ namespace Queue.Helper
 
 			
 			// Returns how many rows were removed, which is 0 on an empty table.
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Deletes every row with this Content, and may remove several.
@@ -579,8 +568,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByC1(string input_C1)
 		{
@@ -593,8 +581,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByC2(string input_C2)
 		{
@@ -607,8 +594,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByC3(string input_C3)
 		{
@@ -621,8 +607,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByN1(decimal input_N1)
 		{
@@ -635,8 +620,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByN2(decimal input_N2)
 		{
@@ -649,8 +633,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByN3(decimal input_N3)
 		{
@@ -663,8 +646,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByT1(DateTime input_T1)
 		{
@@ -677,8 +659,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByT2(DateTime input_T2)
 		{
@@ -691,8 +672,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		public override int DeletequeueprintconfigsByT3(DateTime input_T3)
 		{
@@ -705,8 +685,7 @@ namespace Queue.Helper
 
 
 			
-			int ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Returns an empty list, never null, when the table has no rows.

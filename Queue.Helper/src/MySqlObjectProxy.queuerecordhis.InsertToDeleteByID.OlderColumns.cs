@@ -363,8 +363,7 @@ namespace Queue.Helper
 			}
             // Any server error, such as a constraint violation, surfaces here as an exception. The
             // transaction is left for the caller to roll back.
-            int nRet = cmd.ExecuteNonQuery();
-			return nRet;
+            return cmd.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -668,8 +667,7 @@ namespace Queue.Helper
 			}
             // A result of 0 is not an error and throws nothing. It is up to the caller to treat it
             // as "not found" if it needs to.
-            int nRet = cmd.ExecuteNonQuery();
-			return nRet;
+            return cmd.ExecuteNonQuery();
 
         }
         
@@ -690,8 +688,7 @@ namespace Queue.Helper
 			parBY_ID.MySqlDbType = MySqlDbType.String;
  			cmd.Parameters.Add(parBY_ID);
 
-            int nRet = cmd.ExecuteNonQuery();
-            return nRet;
+            return cmd.ExecuteNonQuery();
         }
     }
 }

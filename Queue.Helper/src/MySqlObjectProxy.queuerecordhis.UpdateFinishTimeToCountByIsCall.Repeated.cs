@@ -31,8 +31,7 @@ namespace Queue.Helper
 			// The command runs on the shared conn and trans, so the change commits or rolls back
 			// with the rest of that transaction. Any database error comes out of here as an
 			// exception, and nothing is caught.
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets Evaluation to new_obj on every row whose Evaluation equals ooo_obj, and returns the
@@ -50,8 +49,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.String;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets EvaluationTime to new_obj on every row whose EvaluationTime equals ooo_obj exactly,
@@ -68,8 +66,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.DateTime;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets Sorce to new_obj on every row whose Sorce equals ooo_obj, and returns the affected
@@ -86,8 +83,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.Int32;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets QueueLevel to new_obj on every row whose QueueLevel equals ooo_obj, and returns the
@@ -104,8 +100,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.Int32;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets Remark to new_obj on every row whose Remark equals ooo_obj, and returns the
@@ -122,8 +117,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.String;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets C1 to new_obj on every row whose C1 equals ooo_obj, and returns the affected row
@@ -140,8 +134,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.String;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets C2 to new_obj on every row whose C2 equals ooo_obj, and returns the affected row
@@ -158,8 +151,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.String;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets C3 to new_obj on every row whose C3 equals ooo_obj, and returns the affected row
@@ -176,8 +168,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.String;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets N1 to new_obj on every row whose N1 equals ooo_obj, and returns the affected row
@@ -195,8 +186,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.Decimal;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets N2 to new_obj on every row whose N2 equals ooo_obj, and returns the affected row
@@ -213,8 +203,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.Decimal;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets N3 to new_obj on every row whose N3 equals ooo_obj, and returns the affected row
@@ -231,8 +220,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.Decimal;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets T1 to new_obj on every row whose T1 equals ooo_obj exactly, and returns the
@@ -249,8 +237,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.DateTime;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets T2 to new_obj on every row whose T2 equals ooo_obj exactly, and returns the
@@ -267,8 +254,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.DateTime;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Sets T3 to new_obj on every row whose T3 equals ooo_obj exactly, and returns the
@@ -285,8 +271,7 @@ namespace Queue.Helper
 			__param = new MySqlParameter("new_obj",new_obj);
 			__param.MySqlDbType = MySqlDbType.DateTime;
 			__cmd.Parameters.Add(__param);
-			int __result = __cmd.ExecuteNonQuery();
-			return __result;
+			return __cmd.ExecuteNonQuery();
 		}
 		/// <summary>
 		/// Counts all rows in queuerecordhis. The count is returned as a decimal to match the base

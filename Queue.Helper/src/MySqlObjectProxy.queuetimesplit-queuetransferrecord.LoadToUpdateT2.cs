@@ -245,8 +245,7 @@ namespace Queue.Helper
             MySqlParameter p_T1 = new MySqlParameter("T1", obj.T1);p_T1.MySqlDbType = MySqlDbType.DateTime;command.Parameters.Add(p_T1);
             MySqlParameter p_T2 = new MySqlParameter("T2", obj.T2);p_T2.MySqlDbType = MySqlDbType.DateTime;command.Parameters.Add(p_T2);
             MySqlParameter p_T3 = new MySqlParameter("T3", obj.T3);p_T3.MySqlDbType = MySqlDbType.DateTime;command.Parameters.Add(p_T3);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -282,8 +281,7 @@ namespace Queue.Helper
             MySqlParameter p_T1 = new MySqlParameter("T1", obj.T1);p_T1.MySqlDbType = MySqlDbType.DateTime;command.Parameters.Add(p_T1);
             MySqlParameter p_T2 = new MySqlParameter("T2", obj.T2);p_T2.MySqlDbType = MySqlDbType.DateTime;command.Parameters.Add(p_T2);
             MySqlParameter p_T3 = new MySqlParameter("T3", obj.T3);p_T3.MySqlDbType = MySqlDbType.DateTime;command.Parameters.Add(p_T3);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -293,8 +291,7 @@ namespace Queue.Helper
         {
             MySqlCommand command = new MySqlCommand(@"DELETE FROM `queuetransferrecord` WHERE `ID`=@ID".Replace("@", "?"), conn, trans);
             MySqlParameter p_input_ID = new MySqlParameter("ID", input_ID);p_input_ID.MySqlDbType = MySqlDbType.String;command.Parameters.Add(p_input_ID);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -380,8 +377,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `RecordType`=@new_obj WHERE `RecordType`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.Int32; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.Int32; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
 
@@ -394,8 +390,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `CreatedTime`=@new_obj WHERE `CreatedTime`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.DateTime; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.DateTime; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
 
@@ -408,8 +403,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `QueueID`=@new_obj WHERE `QueueID`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.String; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.String; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         public override int Updatequeuetransferrecord_C1(string ooo_obj, string new_obj)
@@ -417,8 +411,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `C1`=@new_obj WHERE `C1`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.String; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.String; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         public override int Updatequeuetransferrecord_C2(string ooo_obj, string new_obj)
@@ -426,8 +419,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `C2`=@new_obj WHERE `C2`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.String; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.String; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         public override int Updatequeuetransferrecord_C3(string ooo_obj, string new_obj)
@@ -435,8 +427,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `C3`=@new_obj WHERE `C3`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.String; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.String; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -448,8 +439,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `N1`=@new_obj WHERE `N1`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.Decimal; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.Decimal; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         public override int Updatequeuetransferrecord_N2(decimal ooo_obj, decimal new_obj)
@@ -457,8 +447,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `N2`=@new_obj WHERE `N2`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.Decimal; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.Decimal; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         public override int Updatequeuetransferrecord_N3(decimal ooo_obj, decimal new_obj)
@@ -466,8 +455,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `N3`=@new_obj WHERE `N3`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.Decimal; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.Decimal; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         public override int Updatequeuetransferrecord_T1(DateTime ooo_obj, DateTime new_obj)
@@ -475,8 +463,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `T1`=@new_obj WHERE `T1`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.DateTime; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.DateTime; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
 
@@ -485,8 +472,7 @@ namespace Queue.Helper
             MySqlCommand command = new MySqlCommand(@"UPDATE `queuetransferrecord` SET `T2`=@new_obj WHERE `T2`=@ooo_obj".Replace("@", "?"), conn, trans);
             MySqlParameter p_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj); p_ooo_obj.MySqlDbType = MySqlDbType.DateTime; command.Parameters.Add(p_ooo_obj);
             MySqlParameter p_new_obj = new MySqlParameter("new_obj", new_obj); p_new_obj.MySqlDbType = MySqlDbType.DateTime; command.Parameters.Add(p_new_obj);
-            int ret = command.ExecuteNonQuery();
-            return ret;
+            return command.ExecuteNonQuery();
         }
 
         #endregion

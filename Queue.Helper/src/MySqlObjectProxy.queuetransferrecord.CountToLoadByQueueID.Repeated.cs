@@ -402,8 +402,7 @@ namespace Queue.Helper
         			     
         	// ExecuteNonQuery returns the number of rows the DELETE affected. An empty table gives
         	// 0.
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -430,8 +429,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -456,8 +454,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -482,8 +479,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -508,8 +504,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -533,8 +528,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -558,8 +552,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -584,8 +577,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -609,8 +601,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -634,8 +625,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -659,8 +649,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -684,8 +673,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         
@@ -709,8 +697,7 @@ namespace Queue.Helper
         	};
         	cmd.Parameters.AddRange(paras);
         			     
-        	int cnt = cmd.ExecuteNonQuery();
-        	return cnt;
+        	return cmd.ExecuteNonQuery();
                 
         }
         

@@ -296,8 +296,7 @@ namespace Queue.Helper
 			
 			// ExecuteNonQuery returns the number of rows deleted; 0 means the table was already
 			// empty.
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -315,8 +314,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_RecordType);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -334,8 +332,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_CreatedTime);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -353,8 +350,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_QueueID);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -370,8 +366,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_C1);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -387,8 +382,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_C2);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -404,8 +398,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_C3);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -422,8 +415,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_N1);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -439,8 +431,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_N2);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -456,8 +447,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_N3);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -473,8 +463,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_T1);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -490,8 +479,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_T2);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		/// <summary>
@@ -507,8 +495,7 @@ namespace Queue.Helper
 			
 			cmd.Parameters.Add(p_T3);
 			
-			var ret = cmd.ExecuteNonQuery();
-			return ret;
+			return cmd.ExecuteNonQuery();
 		}
 		
 		#region 查询多行记录并返回

@@ -218,8 +218,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -237,8 +236,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -254,8 +252,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -272,8 +269,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -289,8 +285,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -306,8 +301,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -325,8 +319,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.Int32;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -342,8 +335,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -361,8 +353,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.MediumBlob;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -378,8 +369,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -395,8 +385,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -412,8 +401,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -429,8 +417,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -448,8 +435,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.Decimal;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -465,8 +451,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.Decimal;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -482,8 +467,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.Decimal;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -501,8 +485,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -518,8 +501,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		
@@ -535,8 +517,7 @@ namespace Queue.Helper
 			MySqlParameter np1 = new MySqlParameter("new_obj", new_obj);
 			np1.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(np1);
-			int count = cmd.ExecuteNonQuery();
-			return count;
+			return cmd.ExecuteNonQuery();
 			
 		}
 		

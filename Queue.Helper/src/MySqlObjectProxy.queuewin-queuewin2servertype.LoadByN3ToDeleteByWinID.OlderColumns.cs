@@ -483,8 +483,7 @@ namespace Queue.Helper
             p.MySqlDbType = MySqlDbType.String;
             cmd.Parameters.Add(p);
 
-            int ret = cmd.ExecuteNonQuery();
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
         #endregion Insert
         #region Update
@@ -503,8 +502,7 @@ namespace Queue.Helper
             p.MySqlDbType = MySqlDbType.String;
             cmd.Parameters.Add(p);
 
-            int ret = cmd.ExecuteNonQuery();
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
         #endregion Update
         #region Delete
@@ -526,8 +524,7 @@ namespace Queue.Helper
             p.MySqlDbType = MySqlDbType.String;
             cmd.Parameters.Add(p);
 
-            int ret = cmd.ExecuteNonQuery();
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
         #endregion Delete
         #region Select By WinID_TypeID
@@ -604,8 +601,7 @@ namespace Queue.Helper
             p.MySqlDbType = MySqlDbType.String;
             cmd.Parameters.Add(p);
 
-            int ret = cmd.ExecuteNonQuery();
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
         /// <summary>
         /// Renames a TypeID across every link that holds it. Returns the number of rows changed.
@@ -624,8 +620,7 @@ namespace Queue.Helper
             p.MySqlDbType = MySqlDbType.String;
             cmd.Parameters.Add(p);
 
-            int ret = cmd.ExecuteNonQuery();
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
         #endregion Update Primary Key
         #region Count
@@ -694,8 +689,7 @@ namespace Queue.Helper
 
             MySqlCommand cmd = new MySqlCommand(s.Replace("@", "?"), conn, trans);
 
-            int ret = cmd.ExecuteNonQuery();
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
         /// <summary>
         /// Removes all links of one window. Returns how many were deleted, which is 0 when the
@@ -712,8 +706,7 @@ namespace Queue.Helper
             p.MySqlDbType = MySqlDbType.String;
             cmd.Parameters.Add(p);
 
-            int ret = cmd.ExecuteNonQuery();
-            return ret;
+            return cmd.ExecuteNonQuery();
         }
         #endregion Delete By Func
         #endregion Family: `queuewin2servertype`
