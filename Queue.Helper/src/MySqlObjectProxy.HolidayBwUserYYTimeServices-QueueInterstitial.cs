@@ -276,22 +276,22 @@ namespace Queue.Helper
             para.MySqlDbType = MySqlDbType.DateTime;
             cmd.Parameters.Add(para);
             List<queueyytime> lst = new List<queueyytime>();
-            queueyytime rM = null;
+            queueyytime result = null;
 
             using (MySqlDataReader reader = cmd.ExecuteReader())
             {
                 while (reader.Read())
                 {
 
-                    rM = new queueyytime();
-                    rM.Id = (string)GetValueByReaderFieldName(reader, "Id", "string");
-                    rM.Date = (DateTime)GetValueByReaderFieldName(reader, "Date", "DateTime");
-                    rM.EndTime = (DateTime)GetValueByReaderFieldName(reader, "EndTime", "DateTime");
-                    rM.HasCount = (int)GetValueByReaderFieldName(reader, "HasCount", "int");
-                    rM.MaxCount = (int)GetValueByReaderFieldName(reader, "MaxCount", "int");
-                    rM.Record = (byte)GetValueByReaderFieldName(reader, "Record", "byte");
-                    rM.StartTime = (DateTime)GetValueByReaderFieldName(reader, "StartTime", "DateTime");
-                    lst.Add(rM);
+                    result = new queueyytime();
+                    result.Id = (string)GetValueByReaderFieldName(reader, "Id", "string");
+                    result.Date = (DateTime)GetValueByReaderFieldName(reader, "Date", "DateTime");
+                    result.EndTime = (DateTime)GetValueByReaderFieldName(reader, "EndTime", "DateTime");
+                    result.HasCount = (int)GetValueByReaderFieldName(reader, "HasCount", "int");
+                    result.MaxCount = (int)GetValueByReaderFieldName(reader, "MaxCount", "int");
+                    result.Record = (byte)GetValueByReaderFieldName(reader, "Record", "byte");
+                    result.StartTime = (DateTime)GetValueByReaderFieldName(reader, "StartTime", "DateTime");
+                    lst.Add(result);
                 }
             }
             return lst;
@@ -320,22 +320,22 @@ namespace Queue.Helper
             para.MySqlDbType = MySqlDbType.DateTime;
             cmd.Parameters.Add(para);
             List<queueyytime> lst = new List<queueyytime>();
-            queueyytime rM = null;
+            queueyytime result = null;
 
             using (MySqlDataReader reader = cmd.ExecuteReader())
             {
                 while (reader.Read())
                 {
 
-                    rM = new queueyytime();
-                    rM.Id = (string)GetValueByReaderFieldName(reader, "Id", "string");
-                    rM.Date = (DateTime)GetValueByReaderFieldName(reader, "Date", "DateTime");
-                    rM.EndTime = (DateTime)GetValueByReaderFieldName(reader, "EndTime", "DateTime");
-                    rM.HasCount = (int)GetValueByReaderFieldName(reader, "HasCount", "int");
-                    rM.MaxCount = (int)GetValueByReaderFieldName(reader, "MaxCount", "int");
-                    rM.Record = (byte)GetValueByReaderFieldName(reader, "Record", "byte");
-                    rM.StartTime = (DateTime)GetValueByReaderFieldName(reader, "StartTime", "DateTime");
-                    lst.Add(rM);
+                    result = new queueyytime();
+                    result.Id = (string)GetValueByReaderFieldName(reader, "Id", "string");
+                    result.Date = (DateTime)GetValueByReaderFieldName(reader, "Date", "DateTime");
+                    result.EndTime = (DateTime)GetValueByReaderFieldName(reader, "EndTime", "DateTime");
+                    result.HasCount = (int)GetValueByReaderFieldName(reader, "HasCount", "int");
+                    result.MaxCount = (int)GetValueByReaderFieldName(reader, "MaxCount", "int");
+                    result.Record = (byte)GetValueByReaderFieldName(reader, "Record", "byte");
+                    result.StartTime = (DateTime)GetValueByReaderFieldName(reader, "StartTime", "DateTime");
+                    lst.Add(result);
                 }
             }
             return lst;
@@ -357,21 +357,21 @@ namespace Queue.Helper
             para.MySqlDbType = MySqlDbType.DateTime;
             cmd.Parameters.Add(para);
             List<queueyytime> lst = new List<queueyytime>();
-            queueyytime rM = null;
+            queueyytime result = null;
 
             using (MySqlDataReader reader = cmd.ExecuteReader())
             {
                 while (reader.Read())
                 {
-                    rM = new queueyytime();
-                    rM.Id = (string)GetValueByReaderFieldName(reader, "Id", "string");
-                    rM.Date = (DateTime)GetValueByReaderFieldName(reader, "Date", "DateTime");
-                    rM.EndTime = (DateTime)GetValueByReaderFieldName(reader, "EndTime", "DateTime");
-                    rM.HasCount = (int)GetValueByReaderFieldName(reader, "HasCount", "int");
-                    rM.MaxCount = (int)GetValueByReaderFieldName(reader, "MaxCount", "int");
-                    rM.Record = (byte)GetValueByReaderFieldName(reader, "Record", "byte");
-                    rM.StartTime = (DateTime)GetValueByReaderFieldName(reader, "StartTime", "DateTime");
-                    lst.Add(rM);
+                    result = new queueyytime();
+                    result.Id = (string)GetValueByReaderFieldName(reader, "Id", "string");
+                    result.Date = (DateTime)GetValueByReaderFieldName(reader, "Date", "DateTime");
+                    result.EndTime = (DateTime)GetValueByReaderFieldName(reader, "EndTime", "DateTime");
+                    result.HasCount = (int)GetValueByReaderFieldName(reader, "HasCount", "int");
+                    result.MaxCount = (int)GetValueByReaderFieldName(reader, "MaxCount", "int");
+                    result.Record = (byte)GetValueByReaderFieldName(reader, "Record", "byte");
+                    result.StartTime = (DateTime)GetValueByReaderFieldName(reader, "StartTime", "DateTime");
+                    lst.Add(result);
                 }
             }
             return lst;
@@ -458,16 +458,16 @@ namespace Queue.Helper
             para.MySqlDbType = MySqlDbType.DateTime;
             cmd.Parameters.Add(para);
             List<queueyytime> lst = new List<queueyytime>();
-            queueyytime rM = null;
+            queueyytime result = null;
 
             using (MySqlDataReader reader = cmd.ExecuteReader())
             {
                 while (reader.Read())
                 {
 
-                    rM = new queueyytime();
-                    rM.Id = (string)GetValueByReaderFieldName(reader, "Id", "string");
-                    lst.Add(rM);
+                    result = new queueyytime();
+                    result.Id = (string)GetValueByReaderFieldName(reader, "Id", "string");
+                    lst.Add(result);
                 }
             }
             return lst;

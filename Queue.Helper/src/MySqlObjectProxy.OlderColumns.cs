@@ -622,12 +622,12 @@ namespace Queue.Helper
                    cmd.Parameters.Add(para.Clone());
                }
            }
-           object test = cmd.ExecuteScalar();
+           object count = cmd.ExecuteScalar();
            // A null or DBNull scalar is reported as zero rather than thrown, so callers always get
            // a number.
-           if (test == null || Convert.IsDBNull(test)) return 0;
+           if (count == null || Convert.IsDBNull(count)) return 0;
 
-           return Convert.ToDecimal(test);
+           return Convert.ToDecimal(count);
        }
 
        #region 根据类型获取字段值

@@ -114,7 +114,7 @@ namespace Queue.Helper
             mySqlParameter.MySqlDbType = MySqlDbType.String;
             mySqlCmd.Parameters.Add(mySqlParameter);
 
-            List<queueuser> Beans = new List<queueuser>();
+            List<queueuser> users = new List<queueuser>();
 
             queueuser obj_ = null;
             using (MySqlDataReader oReader = mySqlCmd.ExecuteReader())
@@ -139,10 +139,10 @@ namespace Queue.Helper
 					obj_.T1 = (DateTime)GetValueByReaderFieldName(oReader, "T1", "DateTime");
 					obj_.T2 = (DateTime)GetValueByReaderFieldName(oReader, "T2", "DateTime");
 					obj_.T3 = (DateTime)GetValueByReaderFieldName(oReader, "T3", "DateTime");
-					Beans.Add(obj_);
+					users.Add(obj_);
                 }
             }
-            return Beans;
+            return users;
         }
 
         public override bool QueueUserService_CheckUserLogin(string winID, string account, string password)

@@ -336,7 +336,7 @@ namespace Queue.Helper
 				FROM `queue_wx_templatenewssend`");
 			var sqlSquence = strBuild.ToString();
 			MySqlCommand mySqlCommand = new MySqlCommand(sqlSquence.Replace("@", "?"), conn, trans);
-			var stoneArray = new List<queue_wx_templatenewssend>();
+			var list = new List<queue_wx_templatenewssend>();
 			// ExecuteReader sits outside the try. A query that fails to execute throws straight to
 			// the caller and is not logged. Only errors raised while reading rows are caught
 			// below.
@@ -375,7 +375,7 @@ namespace Queue.Helper
 					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
 					// The item is added only after every field has been set. A row that fails
 					// halfway through never reaches the list.
-					stoneArray.Add(item);
+					list.Add(item);
 				}
 			}
 			catch (Exception ex)
@@ -392,7 +392,7 @@ namespace Queue.Helper
 				reader.Close();
 			}
 			// Returns an empty list, never null, when no row matches.
-			return stoneArray;
+			return list;
 		}
 
 
@@ -433,7 +433,7 @@ namespace Queue.Helper
 			var para = new MySqlParameter("creater_id", input_creater_id);
 			para.MySqlDbType = MySqlDbType.String;
 			mySqlCommand.Parameters.Add(para);
-			var stoneArray = new List<queue_wx_templatenewssend>();
+			var list = new List<queue_wx_templatenewssend>();
 			var reader = mySqlCommand.ExecuteReader();
 			try
 			{
@@ -462,7 +462,7 @@ namespace Queue.Helper
 					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
 					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
 					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					stoneArray.Add(item);
+					list.Add(item);
 				}
 			}
 			catch (Exception ex)
@@ -474,7 +474,7 @@ namespace Queue.Helper
 			{
 				reader.Close();
 			}
-			return stoneArray;
+			return list;
 		}
 
 
@@ -516,7 +516,7 @@ namespace Queue.Helper
 			var para = new MySqlParameter("create_time", input_create_time);
 			para.MySqlDbType = MySqlDbType.DateTime;
 			mySqlCommand.Parameters.Add(para);
-			var stoneArray = new List<queue_wx_templatenewssend>();
+			var list = new List<queue_wx_templatenewssend>();
 			var reader = mySqlCommand.ExecuteReader();
 			try
 			{
@@ -545,7 +545,7 @@ namespace Queue.Helper
 					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
 					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
 					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					stoneArray.Add(item);
+					list.Add(item);
 				}
 			}
 			catch (Exception ex)
@@ -557,7 +557,7 @@ namespace Queue.Helper
 			{
 				reader.Close();
 			}
-			return stoneArray;
+			return list;
 		}
 
 
@@ -597,7 +597,7 @@ namespace Queue.Helper
 			var para = new MySqlParameter("send_id", input_send_id);
 			para.MySqlDbType = MySqlDbType.String;
 			mySqlCommand.Parameters.Add(para);
-			var stoneArray = new List<queue_wx_templatenewssend>();
+			var list = new List<queue_wx_templatenewssend>();
 			var reader = mySqlCommand.ExecuteReader();
 			try
 			{
@@ -626,7 +626,7 @@ namespace Queue.Helper
 					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
 					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
 					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					stoneArray.Add(item);
+					list.Add(item);
 				}
 			}
 			catch (Exception ex)
@@ -638,7 +638,7 @@ namespace Queue.Helper
 			{
 				reader.Close();
 			}
-			return stoneArray;
+			return list;
 		}
 
 	}

@@ -73,37 +73,37 @@ namespace Queue.Helper
 				while(reader.Read())
 				{
 					// A new record is made per row, so entries in the result never share state.
-					queue_wx_templatenewssend APObj = new queue_wx_templatenewssend();
-					APObj.id = (string)GetValueByReaderFieldName(reader, "id", "string");
-					APObj.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
+					queue_wx_templatenewssend item = new queue_wx_templatenewssend();
+					item.id = (string)GetValueByReaderFieldName(reader, "id", "string");
+					item.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
 					// The cast unboxes whatever the helper returns. If that is null for a NULL
 					// create_time, the unboxing throws, the catch logs it, and reading stops at
 					// this row.
-					APObj.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
-					APObj.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
+					item.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
+					item.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
 					// The send_time cast follows the same unboxing rule as create_time, so a null
 					// from the helper ends the read at this row.
-					APObj.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
-					APObj.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
-					APObj.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
-					APObj.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
-					APObj.url = (string)GetValueByReaderFieldName(reader, "url", "string");
-					APObj.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
-					APObj.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
-					APObj.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
-					APObj.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
-					APObj.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
-					APObj.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
-					APObj.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
-					APObj.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
-					APObj.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
-					APObj.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
-					APObj.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
-					APObj.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
-					APObj.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
+					item.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
+					item.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
+					item.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
+					item.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
+					item.url = (string)GetValueByReaderFieldName(reader, "url", "string");
+					item.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
+					item.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
+					item.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
+					item.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
+					item.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
+					item.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
+					item.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
+					item.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
+					item.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
+					item.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
+					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
+					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
+					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
 					// The record is added only after every field has been read, so a row that
 					// fails part way never enters the list.
-					result.Add(APObj);
+					result.Add(item);
 
 				}
 		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
@@ -164,30 +164,30 @@ namespace Queue.Helper
 			{
 				while(reader.Read())
 				{
-					queue_wx_templatenewssend APObj = new queue_wx_templatenewssend();
-					APObj.id = (string)GetValueByReaderFieldName(reader, "id", "string");
-					APObj.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
-					APObj.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
-					APObj.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
-					APObj.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
-					APObj.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
-					APObj.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
-					APObj.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
-					APObj.url = (string)GetValueByReaderFieldName(reader, "url", "string");
-					APObj.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
-					APObj.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
-					APObj.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
-					APObj.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
-					APObj.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
-					APObj.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
-					APObj.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
-					APObj.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
-					APObj.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
-					APObj.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
-					APObj.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
-					APObj.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
-					APObj.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					result.Add(APObj);
+					queue_wx_templatenewssend item = new queue_wx_templatenewssend();
+					item.id = (string)GetValueByReaderFieldName(reader, "id", "string");
+					item.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
+					item.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
+					item.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
+					item.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
+					item.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
+					item.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
+					item.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
+					item.url = (string)GetValueByReaderFieldName(reader, "url", "string");
+					item.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
+					item.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
+					item.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
+					item.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
+					item.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
+					item.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
+					item.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
+					item.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
+					item.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
+					item.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
+					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
+					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
+					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
+					result.Add(item);
 
 				}
 		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
@@ -244,30 +244,30 @@ namespace Queue.Helper
 			{
 				while(reader.Read())
 				{
-					queue_wx_templatenewssend APObj = new queue_wx_templatenewssend();
-					APObj.id = (string)GetValueByReaderFieldName(reader, "id", "string");
-					APObj.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
-					APObj.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
-					APObj.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
-					APObj.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
-					APObj.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
-					APObj.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
-					APObj.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
-					APObj.url = (string)GetValueByReaderFieldName(reader, "url", "string");
-					APObj.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
-					APObj.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
-					APObj.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
-					APObj.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
-					APObj.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
-					APObj.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
-					APObj.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
-					APObj.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
-					APObj.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
-					APObj.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
-					APObj.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
-					APObj.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
-					APObj.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					result.Add(APObj);
+					queue_wx_templatenewssend item = new queue_wx_templatenewssend();
+					item.id = (string)GetValueByReaderFieldName(reader, "id", "string");
+					item.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
+					item.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
+					item.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
+					item.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
+					item.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
+					item.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
+					item.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
+					item.url = (string)GetValueByReaderFieldName(reader, "url", "string");
+					item.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
+					item.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
+					item.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
+					item.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
+					item.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
+					item.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
+					item.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
+					item.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
+					item.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
+					item.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
+					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
+					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
+					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
+					result.Add(item);
 
 				}
 		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
@@ -324,30 +324,30 @@ namespace Queue.Helper
 			{
 				while(reader.Read())
 				{
-					queue_wx_templatenewssend APObj = new queue_wx_templatenewssend();
-					APObj.id = (string)GetValueByReaderFieldName(reader, "id", "string");
-					APObj.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
-					APObj.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
-					APObj.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
-					APObj.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
-					APObj.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
-					APObj.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
-					APObj.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
-					APObj.url = (string)GetValueByReaderFieldName(reader, "url", "string");
-					APObj.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
-					APObj.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
-					APObj.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
-					APObj.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
-					APObj.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
-					APObj.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
-					APObj.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
-					APObj.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
-					APObj.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
-					APObj.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
-					APObj.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
-					APObj.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
-					APObj.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					result.Add(APObj);
+					queue_wx_templatenewssend item = new queue_wx_templatenewssend();
+					item.id = (string)GetValueByReaderFieldName(reader, "id", "string");
+					item.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
+					item.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
+					item.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
+					item.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
+					item.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
+					item.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
+					item.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
+					item.url = (string)GetValueByReaderFieldName(reader, "url", "string");
+					item.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
+					item.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
+					item.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
+					item.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
+					item.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
+					item.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
+					item.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
+					item.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
+					item.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
+					item.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
+					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
+					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
+					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
+					result.Add(item);
 
 				}
 		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
@@ -404,30 +404,30 @@ namespace Queue.Helper
 			{
 				while(reader.Read())
 				{
-					queue_wx_templatenewssend APObj = new queue_wx_templatenewssend();
-					APObj.id = (string)GetValueByReaderFieldName(reader, "id", "string");
-					APObj.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
-					APObj.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
-					APObj.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
-					APObj.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
-					APObj.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
-					APObj.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
-					APObj.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
-					APObj.url = (string)GetValueByReaderFieldName(reader, "url", "string");
-					APObj.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
-					APObj.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
-					APObj.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
-					APObj.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
-					APObj.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
-					APObj.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
-					APObj.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
-					APObj.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
-					APObj.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
-					APObj.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
-					APObj.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
-					APObj.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
-					APObj.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					result.Add(APObj);
+					queue_wx_templatenewssend item = new queue_wx_templatenewssend();
+					item.id = (string)GetValueByReaderFieldName(reader, "id", "string");
+					item.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
+					item.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
+					item.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
+					item.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
+					item.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
+					item.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
+					item.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
+					item.url = (string)GetValueByReaderFieldName(reader, "url", "string");
+					item.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
+					item.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
+					item.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
+					item.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
+					item.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
+					item.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
+					item.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
+					item.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
+					item.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
+					item.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
+					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
+					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
+					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
+					result.Add(item);
 
 				}
 		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
@@ -484,30 +484,30 @@ namespace Queue.Helper
 			{
 				while(reader.Read())
 				{
-					queue_wx_templatenewssend APObj = new queue_wx_templatenewssend();
-					APObj.id = (string)GetValueByReaderFieldName(reader, "id", "string");
-					APObj.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
-					APObj.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
-					APObj.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
-					APObj.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
-					APObj.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
-					APObj.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
-					APObj.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
-					APObj.url = (string)GetValueByReaderFieldName(reader, "url", "string");
-					APObj.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
-					APObj.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
-					APObj.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
-					APObj.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
-					APObj.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
-					APObj.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
-					APObj.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
-					APObj.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
-					APObj.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
-					APObj.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
-					APObj.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
-					APObj.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
-					APObj.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					result.Add(APObj);
+					queue_wx_templatenewssend item = new queue_wx_templatenewssend();
+					item.id = (string)GetValueByReaderFieldName(reader, "id", "string");
+					item.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
+					item.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
+					item.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
+					item.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
+					item.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
+					item.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
+					item.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
+					item.url = (string)GetValueByReaderFieldName(reader, "url", "string");
+					item.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
+					item.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
+					item.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
+					item.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
+					item.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
+					item.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
+					item.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
+					item.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
+					item.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
+					item.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
+					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
+					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
+					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
+					result.Add(item);
 
 				}
 		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};
@@ -564,30 +564,30 @@ namespace Queue.Helper
 			{
 				while(reader.Read())
 				{
-					queue_wx_templatenewssend APObj = new queue_wx_templatenewssend();
-					APObj.id = (string)GetValueByReaderFieldName(reader, "id", "string");
-					APObj.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
-					APObj.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
-					APObj.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
-					APObj.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
-					APObj.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
-					APObj.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
-					APObj.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
-					APObj.url = (string)GetValueByReaderFieldName(reader, "url", "string");
-					APObj.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
-					APObj.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
-					APObj.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
-					APObj.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
-					APObj.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
-					APObj.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
-					APObj.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
-					APObj.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
-					APObj.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
-					APObj.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
-					APObj.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
-					APObj.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
-					APObj.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
-					result.Add(APObj);
+					queue_wx_templatenewssend item = new queue_wx_templatenewssend();
+					item.id = (string)GetValueByReaderFieldName(reader, "id", "string");
+					item.creater_id = (string)GetValueByReaderFieldName(reader, "creater_id", "string");
+					item.create_time = (System.DateTime)GetValueByReaderFieldName(reader, "create_time", "DateTime");
+					item.send_id = (string)GetValueByReaderFieldName(reader, "send_id", "string");
+					item.send_time = (System.DateTime)GetValueByReaderFieldName(reader, "send_time", "DateTime");
+					item.isSend = (string)GetValueByReaderFieldName(reader, "isSend", "string");
+					item.templateId = (string)GetValueByReaderFieldName(reader, "templateId", "string");
+					item.touserOpenid = (string)GetValueByReaderFieldName(reader, "touserOpenid", "string");
+					item.url = (string)GetValueByReaderFieldName(reader, "url", "string");
+					item.firstValue = (string)GetValueByReaderFieldName(reader, "firstValue", "string");
+					item.firstColor = (string)GetValueByReaderFieldName(reader, "firstColor", "string");
+					item.keyword1Value = (string)GetValueByReaderFieldName(reader, "keyword1Value", "string");
+					item.keyword1Color = (string)GetValueByReaderFieldName(reader, "keyword1Color", "string");
+					item.keyword2Value = (string)GetValueByReaderFieldName(reader, "keyword2Value", "string");
+					item.keyword2Color = (string)GetValueByReaderFieldName(reader, "keyword2Color", "string");
+					item.keyword3Value = (string)GetValueByReaderFieldName(reader, "keyword3Value", "string");
+					item.keyword3Color = (string)GetValueByReaderFieldName(reader, "keyword3Color", "string");
+					item.remarkValue = (string)GetValueByReaderFieldName(reader, "remarkValue", "string");
+					item.remarkColor = (string)GetValueByReaderFieldName(reader, "remarkColor", "string");
+					item.errcode = (string)GetValueByReaderFieldName(reader, "errcode", "string");
+					item.errmsg = (string)GetValueByReaderFieldName(reader, "errmsg", "string");
+					item.msgid = (string)GetValueByReaderFieldName(reader, "msgid", "string");
+					result.Add(item);
 
 				}
 		}catch(Exception ex) { LogHelper.Log.Error(ex); throw;} finally{reader.Close();};

@@ -19,7 +19,7 @@ namespace Queue.Helper
 		{
 			// The column list and the VALUES list must stay in the same order and have the same
 			// length. A column added here also needs its parameter added below.
-			string pura_cmd = @"INSERT INTO `queuerecord`(
+			string sql = @"INSERT INTO `queuerecord`(
 				  `ID`
 				, `Queue`
 				, `WinNumber`
@@ -79,7 +79,7 @@ namespace Queue.Helper
 			// The SQL is written with @ markers and every @ is turned into ?, the marker this
 			// connector takes. Any literal @ inside the text would be changed too, so constant
 			// values must go in as parameters, not inline.
-			string strSql = pura_cmd.Replace("@", "?");
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			// Parameters are bound by name, so the order of the Add calls does not have to follow
 			// the SQL. Each explicit MySqlDbType fixes how the value is sent, whatever type the
@@ -174,7 +174,7 @@ namespace Queue.Helper
 		/// </summary>
 		public override int UpdatequeuerecordByID(queuerecord obj)
 		{
-			string pura_cmd = @"UPDATE `queuerecord` SET 
+			string sql = @"UPDATE `queuerecord` SET 
 				  `Queue`=@Queue
 				, `WinNumber`=@WinNumber
 				, `TypeID`=@TypeID
@@ -202,7 +202,7 @@ namespace Queue.Helper
 				, `T2`=@T2
 				, `T3`=@T3
  				WHERE `ID`=@ID";
-			string strSql = pura_cmd.Replace("@", "?");
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			// ID is bound only for the WHERE clause; the key itself is never changed by this
 			// update.
@@ -296,8 +296,8 @@ namespace Queue.Helper
 		/// </summary>
 		public override int DeletequeuerecordByID(string input_ID)
 		{
-			string pura_cmd = "DELETE FROM `queuerecord` WHERE `ID`=@ID";
-			string strSql = pura_cmd.Replace("@", "?");
+			string sql = "DELETE FROM `queuerecord` WHERE `ID`=@ID";
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			MySqlParameter pra_input_ID = new MySqlParameter("ID", input_ID);
 			pra_input_ID.MySqlDbType = MySqlDbType.String;
@@ -310,7 +310,7 @@ namespace Queue.Helper
 		/// </summary>
 		public override queuerecord TryLoadqueuerecordByID(string input_ID)
 		{
-			string pura_cmd = @"SELECT 
+			string sql = @"SELECT 
 				  `ID`
 				, `Queue`
 				, `WinNumber`
@@ -339,7 +339,7 @@ namespace Queue.Helper
 				, `T2`
 				, `T3`
  				FROM `queuerecord` WHERE `ID`=@ID";
-			string strSql = pura_cmd.Replace("@", "?");
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			MySqlParameter pra_input_ID = new MySqlParameter("ID", input_ID);
 			pra_input_ID.MySqlDbType = MySqlDbType.String;
@@ -432,8 +432,8 @@ namespace Queue.Helper
 		/// </summary>
 		public override int Updatequeuerecord_Queue(string ooo_obj, string new_obj)
 		{
-			string pura_cmd = "UPDATE `queuerecord` SET `Queue`=@new_obj WHERE `Queue`=@ooo_obj";
-			string strSql = pura_cmd.Replace("@", "?");
+			string sql = "UPDATE `queuerecord` SET `Queue`=@new_obj WHERE `Queue`=@ooo_obj";
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			MySqlParameter pra_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj);
 			pra_ooo_obj.MySqlDbType = MySqlDbType.String;
@@ -446,8 +446,8 @@ namespace Queue.Helper
 		
 		public override int Updatequeuerecord_WinNumber(string ooo_obj, string new_obj)
 		{
-			string pura_cmd = "UPDATE `queuerecord` SET `WinNumber`=@new_obj WHERE `WinNumber`=@ooo_obj";
-			string strSql = pura_cmd.Replace("@", "?");
+			string sql = "UPDATE `queuerecord` SET `WinNumber`=@new_obj WHERE `WinNumber`=@ooo_obj";
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			MySqlParameter pra_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj);
 			pra_ooo_obj.MySqlDbType = MySqlDbType.String;
@@ -460,8 +460,8 @@ namespace Queue.Helper
 		
 		public override int Updatequeuerecord_TypeID(string ooo_obj, string new_obj)
 		{
-			string pura_cmd = "UPDATE `queuerecord` SET `TypeID`=@new_obj WHERE `TypeID`=@ooo_obj";
-			string strSql = pura_cmd.Replace("@", "?");
+			string sql = "UPDATE `queuerecord` SET `TypeID`=@new_obj WHERE `TypeID`=@ooo_obj";
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			MySqlParameter pra_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj);
 			pra_ooo_obj.MySqlDbType = MySqlDbType.String;
@@ -474,8 +474,8 @@ namespace Queue.Helper
 		
 		public override int Updatequeuerecord_TypeName(string ooo_obj, string new_obj)
 		{
-			string pura_cmd = "UPDATE `queuerecord` SET `TypeName`=@new_obj WHERE `TypeName`=@ooo_obj";
-			string strSql = pura_cmd.Replace("@", "?");
+			string sql = "UPDATE `queuerecord` SET `TypeName`=@new_obj WHERE `TypeName`=@ooo_obj";
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			MySqlParameter pra_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj);
 			pra_ooo_obj.MySqlDbType = MySqlDbType.String;
@@ -492,8 +492,8 @@ namespace Queue.Helper
 		/// </summary>
 		public override int Updatequeuerecord_CreateTime(System.DateTime ooo_obj, System.DateTime new_obj)
 		{
-			string pura_cmd = "UPDATE `queuerecord` SET `CreateTime`=@new_obj WHERE `CreateTime`=@ooo_obj";
-			string strSql = pura_cmd.Replace("@", "?");
+			string sql = "UPDATE `queuerecord` SET `CreateTime`=@new_obj WHERE `CreateTime`=@ooo_obj";
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			MySqlParameter pra_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj);
 			pra_ooo_obj.MySqlDbType = MySqlDbType.DateTime;
@@ -506,8 +506,8 @@ namespace Queue.Helper
 		
 		public override int Updatequeuerecord_CustomID(string ooo_obj, string new_obj)
 		{
-			string pura_cmd = "UPDATE `queuerecord` SET `CustomID`=@new_obj WHERE `CustomID`=@ooo_obj";
-			string strSql = pura_cmd.Replace("@", "?");
+			string sql = "UPDATE `queuerecord` SET `CustomID`=@new_obj WHERE `CustomID`=@ooo_obj";
+			string strSql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(strSql, conn, trans);
 			MySqlParameter pra_ooo_obj = new MySqlParameter("ooo_obj", ooo_obj);
 			pra_ooo_obj.MySqlDbType = MySqlDbType.String;

@@ -12,7 +12,7 @@ namespace Queue.Helper
 	{
 		/// <summary>
 		/// Returns the row whose ID equals input_ID, or null when no row matches. If several rows
-		/// match, each one overwrites vvOut, so the last row read wins.
+		/// match, each one overwrites result, so the last row read wins.
 		/// </summary>
 		public override queuerecord TryLoadqueuerecordByID ( string input_ID ) 
 		{
@@ -55,7 +55,7 @@ namespace Queue.Helper
             MySqlParameter param1 = new MySqlParameter("ID", input_ID);
 			param1.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add( param1 );
-			queuerecord vvOut = null;
+			queuerecord result = null;
             // ExecuteReader sits outside the try. A failure to run the query reaches the caller
             // and is not logged.
             MySqlDataReader reader = cmd.ExecuteReader();
@@ -63,38 +63,38 @@ namespace Queue.Helper
             {
 				while (reader.Read())
 				{
-					// vvOut is assigned before its fields are filled. If a later field read or
+					// result is assigned before its fields are filled. If a later field read or
 					// cast throws, the catch below logs the error and rethrows it, so no partly
 					// filled record is returned.
-					vvOut = new queuerecord ();
-					vvOut.ID = (string)(GetValueByReaderFieldName(reader, "ID", "string"));
-					vvOut.Queue = (string)(GetValueByReaderFieldName(reader, "Queue", "string"));
-					vvOut.WinNumber = (string)(GetValueByReaderFieldName(reader, "WinNumber", "string"));
-					vvOut.TypeID = (string)(GetValueByReaderFieldName(reader, "TypeID", "string"));
-					vvOut.TypeName = (string)(GetValueByReaderFieldName(reader, "TypeName", "string"));
-					vvOut.CreateTime = (DateTime)(GetValueByReaderFieldName(reader, "CreateTime", "DateTime"));
-					vvOut.CustomID = (string)(GetValueByReaderFieldName(reader, "CustomID", "string"));
-					vvOut.CustomIDCard = (string)(GetValueByReaderFieldName(reader, "CustomIDCard", "string"));
-					vvOut.CustomName = (string)(GetValueByReaderFieldName(reader, "CustomName", "string"));
-					vvOut.CustomPhone = (string)(GetValueByReaderFieldName(reader, "CustomPhone", "string"));
-					vvOut.IsYY = (byte)(GetValueByReaderFieldName(reader, "IsYY", "byte"));
-					vvOut.YYNumber = (string)(GetValueByReaderFieldName(reader, "YYNumber", "string"));
-					vvOut.Check = (byte)(GetValueByReaderFieldName(reader, "Check", "byte"));
-					vvOut.CheckTime = (DateTime)(GetValueByReaderFieldName(reader, "CheckTime", "DateTime"));
-					vvOut.QueueLevel = (int)(GetValueByReaderFieldName(reader, "QueueLevel", "int"));
-					vvOut.IsAdd = (byte)(GetValueByReaderFieldName(reader, "IsAdd", "byte"));
-					vvOut.IsCall = (int)(GetValueByReaderFieldName(reader, "IsCall", "int"));
-					vvOut.Remark = (string)(GetValueByReaderFieldName(reader, "Remark", "string"));
-					vvOut.C1 = (string)(GetValueByReaderFieldName(reader, "C1", "string"));
-					vvOut.C2 = (string)(GetValueByReaderFieldName(reader, "C2", "string"));
-					vvOut.C3 = (string)(GetValueByReaderFieldName(reader, "C3", "string"));
-					vvOut.N1 = (decimal)(GetValueByReaderFieldName(reader, "N1", "decimal"));
-					vvOut.N2 = (decimal)(GetValueByReaderFieldName(reader, "N2", "decimal"));
-					vvOut.N3 = (decimal)(GetValueByReaderFieldName(reader, "N3", "decimal"));
-					vvOut.T1 = (DateTime)(GetValueByReaderFieldName(reader, "T1", "DateTime"));
-					vvOut.T2 = (DateTime)(GetValueByReaderFieldName(reader, "T2", "DateTime"));
-					vvOut.T3 = (DateTime)(GetValueByReaderFieldName(reader, "T3", "DateTime"));
-					vvOut.OpenId = (string)(GetValueByReaderFieldName(reader, "OpenId", "string"));
+					result = new queuerecord ();
+					result.ID = (string)(GetValueByReaderFieldName(reader, "ID", "string"));
+					result.Queue = (string)(GetValueByReaderFieldName(reader, "Queue", "string"));
+					result.WinNumber = (string)(GetValueByReaderFieldName(reader, "WinNumber", "string"));
+					result.TypeID = (string)(GetValueByReaderFieldName(reader, "TypeID", "string"));
+					result.TypeName = (string)(GetValueByReaderFieldName(reader, "TypeName", "string"));
+					result.CreateTime = (DateTime)(GetValueByReaderFieldName(reader, "CreateTime", "DateTime"));
+					result.CustomID = (string)(GetValueByReaderFieldName(reader, "CustomID", "string"));
+					result.CustomIDCard = (string)(GetValueByReaderFieldName(reader, "CustomIDCard", "string"));
+					result.CustomName = (string)(GetValueByReaderFieldName(reader, "CustomName", "string"));
+					result.CustomPhone = (string)(GetValueByReaderFieldName(reader, "CustomPhone", "string"));
+					result.IsYY = (byte)(GetValueByReaderFieldName(reader, "IsYY", "byte"));
+					result.YYNumber = (string)(GetValueByReaderFieldName(reader, "YYNumber", "string"));
+					result.Check = (byte)(GetValueByReaderFieldName(reader, "Check", "byte"));
+					result.CheckTime = (DateTime)(GetValueByReaderFieldName(reader, "CheckTime", "DateTime"));
+					result.QueueLevel = (int)(GetValueByReaderFieldName(reader, "QueueLevel", "int"));
+					result.IsAdd = (byte)(GetValueByReaderFieldName(reader, "IsAdd", "byte"));
+					result.IsCall = (int)(GetValueByReaderFieldName(reader, "IsCall", "int"));
+					result.Remark = (string)(GetValueByReaderFieldName(reader, "Remark", "string"));
+					result.C1 = (string)(GetValueByReaderFieldName(reader, "C1", "string"));
+					result.C2 = (string)(GetValueByReaderFieldName(reader, "C2", "string"));
+					result.C3 = (string)(GetValueByReaderFieldName(reader, "C3", "string"));
+					result.N1 = (decimal)(GetValueByReaderFieldName(reader, "N1", "decimal"));
+					result.N2 = (decimal)(GetValueByReaderFieldName(reader, "N2", "decimal"));
+					result.N3 = (decimal)(GetValueByReaderFieldName(reader, "N3", "decimal"));
+					result.T1 = (DateTime)(GetValueByReaderFieldName(reader, "T1", "DateTime"));
+					result.T2 = (DateTime)(GetValueByReaderFieldName(reader, "T2", "DateTime"));
+					result.T3 = (DateTime)(GetValueByReaderFieldName(reader, "T3", "DateTime"));
+					result.OpenId = (string)(GetValueByReaderFieldName(reader, "OpenId", "string"));
 				}
             }
             catch (Exception ex)
@@ -110,7 +110,7 @@ namespace Queue.Helper
                 // next command.
                 reader.Close();
             }
-			return vvOut;
+			return result;
 		}
 		/// <summary>
 		/// Same lookup, but a null result becomes ExSys. Read errors above reach the caller as

@@ -387,10 +387,10 @@ namespace Queue.Helper
             // transaction has added or changed but not committed are included.
             string queuerecords = "SELECT COUNT(*) FROM `queuerecord`";
             MySqlCommand cmd = new MySqlCommand(queuerecords.Replace("@","?"), conn, trans);
-            object _queuerecords = cmd.ExecuteScalar();
+            object count = cmd.ExecuteScalar();
             // COUNT(*) always yields one non-null row, with 0 for an empty table. This branch only
             // guards the conversion.
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
@@ -398,7 +398,7 @@ namespace Queue.Helper
             {
             	// The count comes back as a 64-bit integer and is widened to decimal, so no count
             	// overflows here.
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -413,14 +413,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_Queue = new MySqlParameter("Queue", input_Queue);
 			sql_input_Queue.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_Queue);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -434,14 +434,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_WinNumber = new MySqlParameter("WinNumber", input_WinNumber);
 			sql_input_WinNumber.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_WinNumber);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -455,14 +455,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_TypeID = new MySqlParameter("TypeID", input_TypeID);
 			sql_input_TypeID.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_TypeID);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -477,14 +477,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_TypeName = new MySqlParameter("TypeName", input_TypeName);
 			sql_input_TypeName.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_TypeName);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -499,14 +499,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_CreateTime = new MySqlParameter("CreateTime", input_CreateTime);
 			sql_input_CreateTime.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(sql_input_CreateTime);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -520,14 +520,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_CustomID = new MySqlParameter("CustomID", input_CustomID);
 			sql_input_CustomID.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_CustomID);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -540,14 +540,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_CustomIDCard = new MySqlParameter("CustomIDCard", input_CustomIDCard);
 			sql_input_CustomIDCard.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_CustomIDCard);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -560,14 +560,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_CustomName = new MySqlParameter("CustomName", input_CustomName);
 			sql_input_CustomName.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_CustomName);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -580,14 +580,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_CustomPhone = new MySqlParameter("CustomPhone", input_CustomPhone);
 			sql_input_CustomPhone.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_CustomPhone);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -601,14 +601,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_IsYY = new MySqlParameter("IsYY", input_IsYY);
 			sql_input_IsYY.MySqlDbType = MySqlDbType.Bit;
 			cmd.Parameters.Add(sql_input_IsYY);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -621,14 +621,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_YYNumber = new MySqlParameter("YYNumber", input_YYNumber);
 			sql_input_YYNumber.MySqlDbType = MySqlDbType.String;
 			cmd.Parameters.Add(sql_input_YYNumber);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -642,14 +642,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_Check = new MySqlParameter("Check", input_Check);
 			sql_input_Check.MySqlDbType = MySqlDbType.Bit;
 			cmd.Parameters.Add(sql_input_Check);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
     /// <summary>
@@ -663,14 +663,14 @@ namespace Queue.Helper
 			MySqlParameter sql_input_CheckTime = new MySqlParameter("CheckTime", input_CheckTime);
 			sql_input_CheckTime.MySqlDbType = MySqlDbType.DateTime;
 			cmd.Parameters.Add(sql_input_CheckTime);
-            object _queuerecords = cmd.ExecuteScalar();
-            if (_queuerecords == null || Convert.IsDBNull(_queuerecords))
+            object count = cmd.ExecuteScalar();
+            if (count == null || Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-            	return Convert.ToDecimal(_queuerecords);
+            	return Convert.ToDecimal(count);
             }
         }
 }

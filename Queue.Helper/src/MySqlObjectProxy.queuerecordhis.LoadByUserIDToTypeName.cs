@@ -72,7 +72,7 @@ namespace Queue.Helper
             readcmd.Parameters.Add(para_UserID);
             // The list is created before reading, so an error partway still returns the rows
             // gathered so far. No match gives an empty list, never null.
-            List<queuerecordhis> asset = new List<queuerecordhis>();
+            List<queuerecordhis> list = new List<queuerecordhis>();
             // ExecuteReader sits outside the try block. If the query itself fails, the exception
             // reaches the caller unlogged and no list is returned. Only errors raised after the
             // reader opens are caught below.
@@ -135,7 +135,7 @@ namespace Queue.Helper
                     model_queuerecordhis.OpenId = (string)GetValueByReaderFieldName(reader, "OpenId", "string");
                     // The record is added only after every field is read. A record whose field
                     // fails is left out rather than returned half filled.
-                    asset.Add(model_queuerecordhis);
+                    list.Add(model_queuerecordhis);
                 }
             }
             catch (Exception ex)
@@ -154,7 +154,7 @@ namespace Queue.Helper
                 reader.Close();
             }
 
-            return asset;
+            return list;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace Queue.Helper
             MySql.Data.MySqlClient.MySqlParameter para_UserName = new MySql.Data.MySqlClient.MySqlParameter("UserName", input_UserName);
             para_UserName.MySqlDbType = (MySql.Data.MySqlClient.MySqlDbType.String);
             readcmd.Parameters.Add(para_UserName);
-            List<queuerecordhis> asset = new List<queuerecordhis>();
+            List<queuerecordhis> list = new List<queuerecordhis>();
             // Outside the try block, as in the other loaders, so a failing query goes straight to
             // the caller.
             MySql.Data.MySqlClient.MySqlDataReader reader = readcmd.ExecuteReader();
@@ -265,7 +265,7 @@ namespace Queue.Helper
                     model_queuerecordhis.OpenId = (string)GetValueByReaderFieldName(reader, "OpenId", "string");
                     // The record is added after all fields are read, so a failed field drops only
                     // this record and stops the loop.
-                    asset.Add(model_queuerecordhis);
+                    list.Add(model_queuerecordhis);
                 }
             }
             catch (Exception ex)
@@ -279,7 +279,7 @@ namespace Queue.Helper
                 reader.Close();
             }
 
-            return asset;
+            return list;
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace Queue.Helper
             MySql.Data.MySqlClient.MySqlParameter para_TypeID = new MySql.Data.MySqlClient.MySqlParameter("TypeID", input_TypeID);
             para_TypeID.MySqlDbType = (MySql.Data.MySqlClient.MySqlDbType.String);
             readcmd.Parameters.Add(para_TypeID);
-            List<queuerecordhis> asset = new List<queuerecordhis>();
+            List<queuerecordhis> list = new List<queuerecordhis>();
             // A failure here is not caught and reaches the caller.
             MySql.Data.MySqlClient.MySqlDataReader reader = readcmd.ExecuteReader();
             try
@@ -385,7 +385,7 @@ namespace Queue.Helper
                     model_queuerecordhis.T2 = (DateTime)GetValueByReaderFieldName(reader, "T2", "DateTime");
                     model_queuerecordhis.T3 = (DateTime)GetValueByReaderFieldName(reader, "T3", "DateTime");
                     model_queuerecordhis.OpenId = (string)GetValueByReaderFieldName(reader, "OpenId", "string");
-                    asset.Add(model_queuerecordhis);
+                    list.Add(model_queuerecordhis);
                 }
             }
             catch (Exception ex)
@@ -401,7 +401,7 @@ namespace Queue.Helper
                 reader.Close();
             }
 
-            return asset;
+            return list;
         }
 
         /// <summary>
@@ -458,7 +458,7 @@ namespace Queue.Helper
             MySql.Data.MySqlClient.MySqlParameter para_TypeName = new MySql.Data.MySqlClient.MySqlParameter("TypeName", input_TypeName);
             para_TypeName.MySqlDbType = (MySql.Data.MySqlClient.MySqlDbType.String);
             readcmd.Parameters.Add(para_TypeName);
-            List<queuerecordhis> asset = new List<queuerecordhis>();
+            List<queuerecordhis> list = new List<queuerecordhis>();
             // A failure here is not caught and reaches the caller.
             MySql.Data.MySqlClient.MySqlDataReader reader = readcmd.ExecuteReader();
             try
@@ -507,7 +507,7 @@ namespace Queue.Helper
                     model_queuerecordhis.T2 = (DateTime)GetValueByReaderFieldName(reader, "T2", "DateTime");
                     model_queuerecordhis.T3 = (DateTime)GetValueByReaderFieldName(reader, "T3", "DateTime");
                     model_queuerecordhis.OpenId = (string)GetValueByReaderFieldName(reader, "OpenId", "string");
-                    asset.Add(model_queuerecordhis);
+                    list.Add(model_queuerecordhis);
                 }
             }
             catch (Exception ex)
@@ -521,7 +521,7 @@ namespace Queue.Helper
                 reader.Close();
             }
 
-            return asset;
+            return list;
         }
 
     }

@@ -125,10 +125,10 @@ namespace Queue.Helper
         {
             // A row that fails to map throws from TryLoad, so only a missing row gives the
             // "does not exist" error here.
-            var tdv = TryLoadqueuerecordhisByID(input_ID);
-            if (tdv == null)
+            var result = TryLoadqueuerecordhisByID(input_ID);
+            if (result == null)
                 throw new ExSys("The queuerecordhis does not exist!" + "\r\n" + "ID: " + input_ID);
-            return tdv;
+            return result;
         }
 
         /// <summary>

@@ -291,8 +291,8 @@ namespace Queue.Helper
         /// </summary>
         public override decimal Countqueuerecordhis_baks()
         {
-            object myA = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak`".Replace("@", "?"), conn, trans).ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak`".Replace("@", "?"), conn, trans).ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
@@ -300,7 +300,7 @@ namespace Queue.Helper
             {
                 // Widens the server's integer count to decimal to fit the override's return type.
                 // For example, a count of 1520 is returned as 1520m.
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -315,16 +315,16 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `Queue`=@Queue".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("Queue", input_Queue));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
+            object count = myCommand.ExecuteScalar();
             // The same guard used in every count method: a missing result is reported as 0 rather
             // than thrown.
-            if (myA == null || System.Convert.IsDBNull(myA))
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -339,14 +339,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `WinID`=@WinID".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("WinID", input_WinID));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -360,14 +360,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `WinName`=@WinName".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("WinName", input_WinName));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -381,14 +381,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `UserID`=@UserID".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("UserID", input_UserID));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -402,14 +402,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `UserName`=@UserName".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("UserName", input_UserName));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -423,14 +423,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `TypeID`=@TypeID".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("TypeID", input_TypeID));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -444,14 +444,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `TypeName`=@TypeName".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("TypeName", input_TypeName));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -466,14 +466,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `CreateTime`=@CreateTime".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("CreateTime", input_CreateTime));
             myParameter.MySqlDbType =MySqlDbType.DateTime;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -487,14 +487,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `StartTime`=@StartTime".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("StartTime", input_StartTime));
             myParameter.MySqlDbType =MySqlDbType.DateTime;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -508,14 +508,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `EndTime`=@EndTime".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("EndTime", input_EndTime));
             myParameter.MySqlDbType =MySqlDbType.DateTime;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -530,14 +530,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `WaitTime`=@WaitTime".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("WaitTime", input_WaitTime));
             myParameter.MySqlDbType =MySqlDbType.Int32;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -551,14 +551,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `ProcessTime`=@ProcessTime".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("ProcessTime", input_ProcessTime));
             myParameter.MySqlDbType =MySqlDbType.Int32;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -572,14 +572,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `CustomID`=@CustomID".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("CustomID", input_CustomID));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -593,14 +593,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `CustomIDCard`=@CustomIDCard".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("CustomIDCard", input_CustomIDCard));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -614,14 +614,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `CustomName`=@CustomName".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("CustomName", input_CustomName));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -636,14 +636,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `CustomPhone`=@CustomPhone".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("CustomPhone", input_CustomPhone));
             myParameter.MySqlDbType =MySqlDbType.String;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -658,14 +658,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `IsProcessed`=@IsProcessed".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("IsProcessed", input_IsProcessed));
             myParameter.MySqlDbType =MySqlDbType.Bit;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 
@@ -679,14 +679,14 @@ namespace Queue.Helper
             MySqlCommand myCommand = new MySqlCommand("SELECT COUNT(*) FROM `queuerecordhis_bak` WHERE `IsAdd`=@IsAdd".Replace("@", "?"), conn, trans);
             MySqlParameter myParameter = myCommand.Parameters.Add(new MySqlParameter("IsAdd", input_IsAdd));
             myParameter.MySqlDbType =MySqlDbType.Bit;
-            object myA = myCommand.ExecuteScalar();
-            if (myA == null || System.Convert.IsDBNull(myA))
+            object count = myCommand.ExecuteScalar();
+            if (count == null || System.Convert.IsDBNull(count))
             {
                 return 0;
             }
             else
             {
-                return System.Convert.ToDecimal(myA);
+                return System.Convert.ToDecimal(count);
             }
         }
 

@@ -245,7 +245,7 @@ namespace Queue.Helper
         //queuetimesplit
         public override int Insertqueuetimesplit(queuetimesplit obj)
         {
-            string coin = @"INSERT INTO `queuetimesplit`(
+            string sql = @"INSERT INTO `queuetimesplit`(
 				  `ID`
 				, `StartTime`
 				, `EndTime`
@@ -255,7 +255,7 @@ namespace Queue.Helper
 				, @EndTime
 				)".Replace("@","?");
 
-            MySqlCommand SqlCmd = new MySqlCommand(coin, conn, trans);
+            MySqlCommand SqlCmd = new MySqlCommand(sql, conn, trans);
             MySqlParameter P_ID = new MySqlParameter("ID", obj.ID);
             P_ID.MySqlDbType = MySqlDbType.String;
             SqlCmd.Parameters.Add(P_ID);
@@ -278,12 +278,12 @@ namespace Queue.Helper
         /// </summary>
         public override int UpdatequeuetimesplitByID(queuetimesplit obj)
         {
-            string coin = @"UPDATE `queuetimesplit` SET 
+            string sql = @"UPDATE `queuetimesplit` SET 
 				  `StartTime`=@StartTime
 				, `EndTime`=@EndTime
  				WHERE `ID`=@ID".Replace("@","?");
 
-            MySqlCommand SqlCmd = new MySqlCommand(coin, conn, trans);
+            MySqlCommand SqlCmd = new MySqlCommand(sql, conn, trans);
             // Parameters are bound by name, so adding ID before the SET values does not need to
             // follow their order in the SQL.
             MySqlParameter P_ID = new MySqlParameter("ID", obj.ID);
@@ -304,9 +304,9 @@ namespace Queue.Helper
 
         public override int DeletequeuetimesplitByID(string input_ID)
         {
-            string coin = @"DELETE FROM `queuetimesplit` WHERE `ID`=@ID".Replace("@","?");
+            string sql = @"DELETE FROM `queuetimesplit` WHERE `ID`=@ID".Replace("@","?");
 
-            MySqlCommand SqlCmd = new MySqlCommand(coin, conn, trans);
+            MySqlCommand SqlCmd = new MySqlCommand(sql, conn, trans);
             MySqlParameter P_ID = new MySqlParameter("ID", input_ID);
             P_ID.MySqlDbType = MySqlDbType.String;
             SqlCmd.Parameters.Add(P_ID);
@@ -319,13 +319,13 @@ namespace Queue.Helper
         /// </summary>
         public override queuetimesplit TryLoadqueuetimesplitByID(string input_ID)
         {
-            string coin = @"SELECT 
+            string sql = @"SELECT 
 				  `ID`
 				, `StartTime`
 				, `EndTime`
  				FROM `queuetimesplit` WHERE `ID`=@ID".Replace("@","?");
 
-            MySqlCommand SqlCmd = new MySqlCommand(coin, conn, trans);
+            MySqlCommand SqlCmd = new MySqlCommand(sql, conn, trans);
 
             MySqlParameter P_ID = new MySqlParameter("ID", input_ID);
             P_ID.MySqlDbType =  MySqlDbType.String;
@@ -468,9 +468,9 @@ namespace Queue.Helper
         /// </summary>
         public override int Deletequeuetimesplits()
         {
-            string coin = @"DELETE FROM `queuetimesplit`".Replace("@","?");
+            string sql = @"DELETE FROM `queuetimesplit`".Replace("@","?");
 
-            MySqlCommand SqlCmd = new MySqlCommand(coin, conn, trans);
+            MySqlCommand SqlCmd = new MySqlCommand(sql, conn, trans);
             return SqlCmd.ExecuteNonQuery();
         }
 
@@ -480,9 +480,9 @@ namespace Queue.Helper
         /// </summary>
         public override int DeletequeuetimesplitsByStartTime(DateTime input_StartTime)
         {
-            string coin = @"DELETE FROM `queuetimesplit` WHERE `StartTime`=@StartTime".Replace("@","?");
+            string sql = @"DELETE FROM `queuetimesplit` WHERE `StartTime`=@StartTime".Replace("@","?");
 
-            MySqlCommand SqlCmd = new MySqlCommand(coin, conn, trans);
+            MySqlCommand SqlCmd = new MySqlCommand(sql, conn, trans);
             MySqlParameter P_StartTime = new MySqlParameter("StartTime", input_StartTime);
             P_StartTime.MySqlDbType = MySqlDbType.DateTime;
             SqlCmd.Parameters.Add(P_StartTime);
@@ -495,9 +495,9 @@ namespace Queue.Helper
         /// </summary>
         public override int DeletequeuetimesplitsByEndTime(DateTime input_EndTime)
         {
-            string coin = @"DELETE FROM `queuetimesplit` WHERE `EndTime`=@EndTime".Replace("@","?");
+            string sql = @"DELETE FROM `queuetimesplit` WHERE `EndTime`=@EndTime".Replace("@","?");
 
-            MySqlCommand SqlCmd = new MySqlCommand(coin, conn, trans);
+            MySqlCommand SqlCmd = new MySqlCommand(sql, conn, trans);
             MySqlParameter P_EndTime = new MySqlParameter("EndTime", input_EndTime);
             P_EndTime.MySqlDbType = MySqlDbType.DateTime;
             SqlCmd.Parameters.Add(P_EndTime);
@@ -509,12 +509,12 @@ namespace Queue.Helper
         /// </summary>
         public override List<queuetimesplit> Loadqueuetimesplits()
         {
-            string coin = @"SELECT 
+            string sql = @"SELECT 
 				  `ID`
 				, `StartTime`
 				, `EndTime`
 				FROM `queuetimesplit`".Replace("@","?");
-            MySqlCommand SqlCmd = new MySqlCommand(coin, conn, trans);
+            MySqlCommand SqlCmd = new MySqlCommand(sql, conn, trans);
             List<queuetimesplit> objs = new List<queuetimesplit>();
             MySqlDataReader reader = SqlCmd.ExecuteReader();
             try

@@ -32,9 +32,9 @@ namespace Queue.Helper
 			// transaction the caller has open, and its effects are undone if that transaction is
 			// rolled back.
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("TypeID", input_TypeID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("TypeID", input_TypeID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			// Returns the number of rows deleted; 0 when no row has that TypeID.
 			return cmd.ExecuteNonQuery();	
 		}
@@ -80,9 +80,9 @@ namespace Queue.Helper
 				FROM `queuewin2servertype` WHERE `WinID`=@WinID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("WinID", input_WinID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("WinID", input_WinID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			Queue.Helper.queuewin2servertype business_object = null;
 			List<Queue.Helper.queuewin2servertype> results= new List<Queue.Helper.queuewin2servertype>();
 			
@@ -114,9 +114,9 @@ namespace Queue.Helper
 				FROM `queuewin2servertype` WHERE `TypeID`=@TypeID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("TypeID", input_TypeID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("TypeID", input_TypeID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			Queue.Helper.queuewin2servertype business_object = null;
 			List<Queue.Helper.queuewin2servertype> results= new List<Queue.Helper.queuewin2servertype>();
 			
@@ -251,12 +251,12 @@ namespace Queue.Helper
 			string sql = @"DELETE FROM `queuewin2user` WHERE `WinID`=@WinID AND `UserID`=@UserID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("WinID", input_WinID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
-			MySqlParameter a2 = new MySqlParameter("UserID", input_UserID);
-			a2.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a2);
+			MySqlParameter param1 = new MySqlParameter("WinID", input_WinID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
+			MySqlParameter param2 = new MySqlParameter("UserID", input_UserID);
+			param2.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param2);
 			return cmd.ExecuteNonQuery();	
 		}
 		/// <summary>
@@ -270,12 +270,12 @@ namespace Queue.Helper
  				FROM `queuewin2user` WHERE `WinID`=@WinID AND `UserID`=@UserID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("WinID", input_WinID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
-			MySqlParameter a2 = new MySqlParameter("UserID", input_UserID);
-			a2.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a2);
+			MySqlParameter param1 = new MySqlParameter("WinID", input_WinID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
+			MySqlParameter param2 = new MySqlParameter("UserID", input_UserID);
+			param2.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param2);
 			Queue.Helper.queuewin2user business_object = null;
 			
 			MySqlDataReader reader = cmd.ExecuteReader();
@@ -367,9 +367,9 @@ namespace Queue.Helper
 			string sql = @"SELECT COUNT(*) FROM `queuewin2user` WHERE `WinID`=@WinID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("WinID", input_WinID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("WinID", input_WinID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			object obj = cmd.ExecuteScalar();
 			if (obj == null || Convert.IsDBNull(obj))
 			{
@@ -382,9 +382,9 @@ namespace Queue.Helper
 			string sql = @"SELECT COUNT(*) FROM `queuewin2user` WHERE `UserID`=@UserID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("UserID", input_UserID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("UserID", input_UserID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			object obj = cmd.ExecuteScalar();
 			if (obj == null || Convert.IsDBNull(obj))
 			{
@@ -412,9 +412,9 @@ namespace Queue.Helper
 			string sql = @"DELETE FROM `queuewin2user` WHERE `WinID`=@WinID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("WinID", input_WinID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("WinID", input_WinID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			return cmd.ExecuteNonQuery();	
 		}
 		/// <summary>
@@ -425,9 +425,9 @@ namespace Queue.Helper
 			string sql = @"DELETE FROM `queuewin2user` WHERE `UserID`=@UserID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("UserID", input_UserID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("UserID", input_UserID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			return cmd.ExecuteNonQuery();	
 		}
 		public override System.Collections.Generic.List<queuewin2user> Loadqueuewin2users()
@@ -470,9 +470,9 @@ namespace Queue.Helper
 				FROM `queuewin2user` WHERE `WinID`=@WinID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("WinID", input_WinID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("WinID", input_WinID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			Queue.Helper.queuewin2user business_object = null;
 			List<Queue.Helper.queuewin2user> results= new List<Queue.Helper.queuewin2user>();
 			
@@ -504,9 +504,9 @@ namespace Queue.Helper
 				FROM `queuewin2user` WHERE `UserID`=@UserID";
 			sql = sql.Replace("@", "?");
 			MySqlCommand cmd = new MySqlCommand(sql, conn, trans);
-			MySqlParameter a1 = new MySqlParameter("UserID", input_UserID);
-			a1.MySqlDbType=MySqlDbType.String;
-			cmd.Parameters.Add(a1);
+			MySqlParameter param1 = new MySqlParameter("UserID", input_UserID);
+			param1.MySqlDbType=MySqlDbType.String;
+			cmd.Parameters.Add(param1);
 			Queue.Helper.queuewin2user business_object = null;
 			List<Queue.Helper.queuewin2user> results= new List<Queue.Helper.queuewin2user>();
 			
