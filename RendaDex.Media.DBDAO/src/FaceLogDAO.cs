@@ -628,7 +628,7 @@ namespace RendaDex.Media.DBDAO
             List<StatModel> result = new List<StatModel>();
             for (int i = 0; i < deviceIds.Count; i++)
             {
-                deviceIds[i] = string.Format("'{0}'", deviceIds[i]);
+                deviceIds[i] = string.Format("'{0}'", deviceIds[i].Replace("\\", "\\\\").Replace("'", "''"));
             }
 
             string procedure = "proc_face_stat_ageGroup";
@@ -665,7 +665,7 @@ namespace RendaDex.Media.DBDAO
             List<StatModel> result = new List<StatModel>();
             for (int i = 0; i < deviceIds.Count; i++)
             {
-                deviceIds[i] = string.Format("'{0}'", deviceIds[i]);
+                deviceIds[i] = string.Format("'{0}'", deviceIds[i].Replace("\\", "\\\\").Replace("'", "''"));
             }
 
             string procedure = "proc_face_stat_device";
@@ -703,7 +703,7 @@ namespace RendaDex.Media.DBDAO
             List<StatModel> result = new List<StatModel>();
             for (int i = 0; i < deviceIds.Count; i++)
             {
-                deviceIds[i] = string.Format("'{0}'", deviceIds[i]);
+                deviceIds[i] = string.Format("'{0}'", deviceIds[i].Replace("\\", "\\\\").Replace("'", "''"));
             }
 
             string procedure = "proc_face_stat_timeGroup";

@@ -47,9 +47,18 @@ namespace RendaDex.Media.DBDAO.Tests
             var seen = faces.FindStatistic(did, "", day, day.AddDays(1), 0, 100, c).Single();
             Assert.Equal(new[] { 2, 1, 1 }, new[] { seen.Total, seen.ManCount, seen.WomanCount });
             Assert.Equal(new[] { "18-30", "46-60" }, faces.FaceStatAge(did, day, day.AddDays(1), c).Select(s => s.Type).OrderBy(t => t));
+            // A device id with an apostrophe is counted like any other.
+            string odd = "O'" + NewId("D");
+            faceRows.Clear();
+            faceRows.Rows.Add(NewId(), odd, day.AddHours(9), "face", "video", "a.mp4", "", 1, "25", "b3");
+            Assert.True(faces.Insert(faceRows, c));
+            Assert.Equal(1, faces.FaceStatAge(new List<string> { odd }, day, day.AddDays(1), c).Single().Count1);
+            Assert.Equal(1, faces.FaceStatPlayer(new List<string> { odd }, day, day.AddDays(1), c).Single().Count1);
+            Assert.Equal(1, faces.FaceStatTimeGroup(new List<string> { odd }, day, day.AddDays(1), c).Single().Count1);
 
             DbHelper.ExecuteNonQuery(c, CommandType.Text, "drop table " + table);
             DbHelper.ExecuteNonQuery(c, CommandType.Text, "delete from " + faceTable + " where deviceId=?d", DbHelper.MakeInParameter("@d", DbType.String, 64, did[0]));
+            DbHelper.ExecuteNonQuery(c, CommandType.Text, "delete from " + faceTable + " where deviceId=?d", DbHelper.MakeInParameter("@d", DbType.String, 64, odd));
         }
     }
 }
