@@ -71,7 +71,7 @@ namespace RendaDex.Media.DBDAO
             //处理中，修改处理时间
             if (state ==1)
             {
-                // State 1 stamps OutTime with the current time before the row is logged.
+                // State 1 stamps OutTime with the current time; the item stays in the queue.
                 strSQL = string.Format("update {0} set state=?state,outTime=?out where Id=?id",TABLENORMAL);
                 parameters = new DbParameter[]{
                                           DbHelper.MakeInParameter("?state", DbType.Int32,4,state),
@@ -80,15 +80,14 @@ namespace RendaDex.Media.DBDAO
                                       };
                 DbHelper.ExecuteNonQuery(connection, CommandType.Text, strSQL,parameters);
 
-                // Keeps the in-memory model in step so the log row carries the same OutTime just
-                // written.
+                // Keeps the in-memory model in step with the OutTime just written.
                 model.OutTime = setTime;
             }
             //已完成，则进入日志保留
-            if (state==2||state==1)
+            if (state==2)
             {
-                // States 1 and 2 both copy the item into the log and then delete it from the
-                // queue. After either call the id is no longer found by FindById.
+                // State 2 copies the item into the log and then deletes it from the queue. After
+                // that the id is no longer found by FindById.
                 model.State = state;
                 DataExchangeLogModel log = new DataExchangeLogModel(model);
                 // The log is written before the delete. If AddLog throws, the delete is skipped

@@ -66,6 +66,9 @@ namespace RendaDex.Media.DBDAO.Tests
             var exchanges = new DataExchangeDAO();
             string exchange = exchanges.Add(new DataExchangeModel { Id = NewId(), TargetId = did, Category = 1, Type = 1, InTime = now, OutTime = now, Content = "{}" }, c);
             Assert.Contains(exchanges.FindByState(0, c), e => e.Id == exchange);
+            // An item being processed stays queued until it is done.
+            exchanges.SetState(exchange, 1, c);
+            Assert.Contains(exchanges.FindByState(1, c), e => e.Id == exchange);
             exchanges.SetState(exchange, 2, c);
             Assert.Null(exchanges.FindById(exchange, c));
             Assert.Throws<ArgumentNullException>(() => exchanges.SetState(exchange, 2, c));
