@@ -356,7 +356,7 @@ namespace RendaDex.Media.DBDAO
         public List<SycGroupModel> FindExistPlayers(string groupId, List<string> deviceIds, DbConnection connection)
         {
             StringBuilder sbSql = new StringBuilder();
-            sbSql.Append(string.Format("select * from sysconfig where `tagkey` like '{0}%' ", _SYCGROUPPLAYERPREFIX));
+            sbSql.Append(string.Format("select * from sysconfig where `tagkey` like '{0}%' and name=@name ", _SYCGROUPPLAYERPREFIX));
             List<DbParameter> parameters = new List<DbParameter>();
             parameters.Add(DbHelper.MakeInParameter("@name", DbType.String, 200, groupId));
             StringBuilder devices = new StringBuilder("(");

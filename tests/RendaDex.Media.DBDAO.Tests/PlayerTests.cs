@@ -64,6 +64,8 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.True(sync.AddSycGroup(sg, c) && sync.SaveSycGroup(new SycGroupModel { Value = did, Name = sg.TagKey, CreateTime = DateTime.Today }, c));
             var member = sync.FindSyncMedicalPlayersByGroupId(sg.TagKey, c).Single();
             Assert.Equal(new object[] { "10.0.0.5", DateTime.Today, DateTime.Today }, new object[] { member.PlayerIP, member.CreateTime, sync.FindSycGroupByGroupId(sg.TagKey, c).CreateTime });
+            // The devices are looked up in the group asked for only.
+            Assert.Equal(new[] { 1, 0 }, new[] { sg.TagKey, NewId() }.Select(g => sync.FindExistPlayers(g, new List<string> { did }, c).Count));
 
             Assert.True(players.DeleteByID(id, c));
             Assert.Null(players.FindByDeviceId(did, c));
