@@ -25,6 +25,10 @@ namespace RendaDex.Media.DBDAO.Tests
             var bed = new WmWardBedModel { WardCode = ward, Bed = "1", OrderNo = "1" };
             Assert.True(area.AddWmWardBedInfo(bed, user, c));
             Assert.True(area.ModifyWmWardBedByBedId(room, new List<string> { bed.Id }, c));
+            // Renaming a bed keeps its ward and room.
+            bed.Bed = "2";
+            Assert.True(area.ModifyWmWardBedInfo(bed, user, c));
+            Assert.Equal("2", area.GetAllWmWardRoomInfo(0, 10, out count, "", ward, c).Single().BedName);
             Assert.Equal(name, area.GetAllWmWardBedInfo(0, 10, out count, ward, c).Single().WardName);
             Assert.True(area.AddWmTvWardRefInfo(did, ward, user, room, "8001", "0", c));
             Assert.Equal(ward, area.GetWardCodeByPlayer(did, c).Single());
