@@ -403,7 +403,7 @@ namespace Queue.Helper
 
             if (!string.IsNullOrEmpty(sort))
             {
-                StrWhere.Append(string.Format(" ORDER BY {0} {1} ", sort, direction));
+                StrWhere.Append(BuildOrderBy(sort, direction));
             }
 
             StrWhere.Append(string.Format(" LIMIT {0},{1} ", start, limit));
