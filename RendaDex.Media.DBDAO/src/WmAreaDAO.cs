@@ -827,8 +827,8 @@ namespace RendaDex.Media.DBDAO
         public bool ModifyWmWardBedInfo(WmWardBedModel model, string userId, DbConnection connection)
         {
             StringBuilder sql = new StringBuilder();
-            sql.AppendFormat("update wm_ward_bed set ward_code='{0}',bed='{1}',order_no='{2}',modify_id='{3}',modify_time=NOW() where id='{4}'",
-                SqlText(model.WardCode), SqlText(model.Bed), SqlText(model.OrderNo), SqlText(userId), SqlText(model.Id));
+            sql.AppendFormat("update wm_ward_bed set ward_code='{0}',bed='{1}',room_id='{2}',order_no='{3}',modify_id='{4}',modify_time=NOW() where id='{5}'",
+                SqlText(model.WardCode), SqlText(model.Bed), SqlText(model.RoomName), SqlText(model.OrderNo), SqlText(userId), SqlText(model.Id));
             return DbHelper.ExecuteNonQuery(connection, CommandType.Text, sql.ToString()) > 0;
         }
 

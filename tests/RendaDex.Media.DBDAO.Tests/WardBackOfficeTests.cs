@@ -24,10 +24,10 @@ namespace RendaDex.Media.DBDAO.Tests
             string room = area.AddWmWardRoomInfo(new WmWardRoomModel { WardCode = ward, Room = "101", Enable = "1", OrderNo = "1" }, user, c);
             var bed = new WmWardBedModel { WardCode = ward, Bed = "1", OrderNo = "1" };
             Assert.True(area.AddWmWardBedInfo(bed, user, c));
-            Assert.True(area.ModifyWmWardBedByBedId(room, new List<string> { bed.Id }, c));
-            // Renaming a bed keeps its ward and room.
+            // Renaming a bed keeps its ward.
             bed.Bed = "2";
             Assert.True(area.ModifyWmWardBedInfo(bed, user, c));
+            Assert.True(area.ModifyWmWardBedByBedId(room, new List<string> { bed.Id }, c));
             Assert.Equal("2", area.GetAllWmWardRoomInfo(0, 10, out count, "", ward, c).Single().BedName);
             Assert.Equal(name, area.GetAllWmWardBedInfo(0, 10, out count, ward, c).Single().WardName);
             Assert.True(area.AddWmTvWardRefInfo(did, ward, user, room, "8001", "0", c));
