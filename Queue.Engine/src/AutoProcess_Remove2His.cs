@@ -130,8 +130,8 @@ namespace Queue.Engine
             foreach (queuerecord record in rs)
             {
                 queuerecordhis his = CreateHis(record);
-                AppEngineExec.DeletequeuerecordByID(record.ID);
                 AppEngineExec.Insertqueuerecordhis(his);
+                AppEngineExec.DeletequeuerecordByID(record.ID);
                 NTrace.LogMessage("转移数据完成,{0},{1},{2:yyyy-MM-dd HH:mm:ss}", new object[] { his.ID, his.Queue, his.CreateTime });
             }
         }

@@ -89,4 +89,15 @@ public class EngineTests : IClassFixture<EngineHost>
         Assert.Null(AppEngineExec.TryGetqueuetransferrecordByID(transfer.ID));
         Assert.NotNull(AppEngineExec.TryGetqueuetransferrecord_bakByID(transfer.ID));
     }
+
+    [Fact]
+    public void MoveToHistoryKeepsTheRecordWhenTheHistoryInsertFails()
+    {
+        var r = new queuerecord { ID = Guid.NewGuid().ToString("N"), Queue = "Z002", TypeID = "t", CreateTime = DateTime.Now };
+        AppEngineExec.Insertqueuerecord(r);
+        AppEngineExec.Insertqueuerecordhis(new queuerecordhis { ID = r.ID, Queue = "Z001", CreateTime = DateTime.Now });
+        Assert.ThrowsAny<Exception>(() => AutoProcess_Remove2His.Move(new List<queuerecord> { r }));
+        Assert.NotNull(AppEngineExec.TryGetqueuerecordByID(r.ID));
+        AppEngineExec.DeletequeuerecordByID(r.ID);
+    }
 }
