@@ -309,8 +309,7 @@ namespace Queue.Helper
         public override queue_wx_templatenewssend TryLoadqueue_wx_templatenewssendByid(
 			string input_id)
         {
-            // Returns null when no row matches. Unlike the other methods, read errors are caught
-            // and logged instead of thrown.
+            // Returns null when no row matches. Read errors are logged and rethrown.
             MySqlCommand Cmd = new MySqlCommand(@"SELECT 
 				  `id`
 				, `creater_id`
@@ -350,7 +349,7 @@ namespace Queue.Helper
                 while (Reader.Read())
                 {
                     // The object is created before its fields are filled. A read error part way
-                    // through therefore returns a partly filled object, not null.
+                    // through is rethrown below, so the partly filled object is never returned.
                     temp_obj = new queue_wx_templatenewssend();
 
                     temp_obj.id = (string)GetValueByReaderFieldName(Reader, "id", "string");
@@ -400,9 +399,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception is only logged. The caller sees null or a partial object and
-                // cannot tell that an error occurred.
+                // The exception is logged and rethrown, so the caller never sees null or a
+                // partial object for a failed read.
                 LogHelper.Log.Error<Exception>(ex);
+                throw;
             }
             finally
             {
@@ -410,21 +410,19 @@ namespace Queue.Helper
                 // open, MySql.Data rejects further commands on the same connection.
                 Reader.Close();
             }
-            // Null means no row was read, or an error happened before the first row was filled.
+            // Null means no row was read.
             return temp_obj;
         }
 
         /// <summary>
-        /// This is the throwing variant of TryLoadqueue_wx_templatenewssendByid. A read error that
-        /// TryLoad logged before any row was filled also ends up here as ExSys.
+        /// This is the throwing variant of TryLoadqueue_wx_templatenewssendByid. A read error in
+        /// TryLoad is rethrown, so it never ends in the "does not exist" ExSys.
         /// </summary>
         public override queue_wx_templatenewssend Loadqueue_wx_templatenewssendByid(
 			string input_id)
         {
             queue_wx_templatenewssend res = TryLoadqueue_wx_templatenewssendByid(input_id);
 
-            // Only null is checked, so a partly filled object from a logged read error is returned
-            // as if it were complete.
             if (res == null)
             {
                 throw new ExSys("The queue_wx_templatenewssend does not exist!"

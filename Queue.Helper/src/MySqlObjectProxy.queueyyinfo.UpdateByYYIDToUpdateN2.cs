@@ -260,10 +260,10 @@ namespace Queue.Helper
             }
             catch (Exception err) 
             {
-                // A failure while reading or converting a column is logged and not rethrown. The
-                // method still returns info, which at that point may be null or only partly
-                // filled, depending on where the failure came.
+                // A failure while reading or converting a column is logged and rethrown, so the
+                // caller never gets a null or partly filled info for it.
                 LogHelper.Log.Error(err);                
+                throw;
             }
             finally
             {
@@ -272,8 +272,7 @@ namespace Queue.Helper
                 reader.Close();
             }
 
-            // The caller gets null when no row matched, and it has to tell that case apart from a
-            // failed read.
+            // The caller gets null only when no row matched.
             return info;
         }
         
@@ -285,9 +284,8 @@ namespace Queue.Helper
         public override queueyyinfo LoadqueueyyinfoByYYID(string input_YYID)
         { 
              // This uses the same lookup as TryLoadqueueyyinfoByYYID but turns a missing record
-             // into ExSys, so callers need no null check. A read failure that
-             // TryLoadqueueyyinfoByYYID logs surfaces here only if it left the result null. A
-             // partly filled object is returned as it is.
+             // into ExSys, so callers need no null check. A read failure in
+             // TryLoadqueueyyinfoByYYID is rethrown, so it never ends in the "does not exist" ExSys.
              queueyyinfo obj = TryLoadqueueyyinfoByYYID(input_YYID);
              
              if (obj == null)

@@ -49,4 +49,23 @@ public class QueueHelperTests
         Assert.Equal(2m, AppEngineExec.CountqueuewinsByWinName("N" + id));
         Assert.Equal(0m, AppEngineExec.CountqueuewinsByWinName("N" + id + "x"));
     }
+
+    [Fact]
+    public void LoadByIdThrowsOnAnUnreadableDateInsteadOfAHalfFilledRecord()
+    {
+        AppEngineExec.DBProvider = "mysql";
+        AppEngineExec.DBConnStr = "Server=127.0.0.1;Port=3306;Database=queue;Uid=backend;Pwd=backend;CharSet=utf8mb4;";
+        string id = "z" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        using (var c = new MySql.Data.MySqlClient.MySqlConnection(AppEngineExec.DBConnStr))
+        {
+            c.Open();
+            // A zero date, which MySQL stores for an invalid date outside strict mode, cannot become a DateTime.
+            var cmd = new MySql.Data.MySqlClient.MySqlCommand("INSERT INTO queueyyinfo (YYID, Name, CreateTime) VALUES (?id, 'Ann', '0000-00-00 00:00:00');"
+                + "INSERT INTO queue_wx_templatenewssend (id, msgid, create_time) VALUES (?id, 'm1', '0000-00-00 00:00:00')", c);
+            cmd.Parameters.AddWithValue("id", id);
+            cmd.ExecuteNonQuery();
+        }
+        Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueueyyinfoByYYID(id));
+        Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueue_wx_templatenewssendByid(id));
+    }
 }
