@@ -628,8 +628,8 @@ namespace TelreBex
             }
             using (AppEngineWCF ae = App.NewAE)
             {
-                ae.DeletequeuerecordByID(r.ID);
                 ae.Insertqueuerecordhis(h);
+                ae.DeletequeuerecordByID(r.ID);
             }
 
             return h;

@@ -165,6 +165,17 @@ public class SoftwareCallerTests
     }
 
     [Fact]
+    public void ACallWhoseHistoryRowCannotBeWrittenKeepsTheTicket()
+    {
+        var type = NewType();
+        string account = "k" + Unique().Substring(0, 6), winNumber = NewWindow(type, account);
+        var ticket = AppEngineExec.QueueRecordService_TakeTicket(type.TypeID, null, "Sun", null, "136");
+        AppEngineExec.Insertqueuerecordhis(new queuerecordhis { ID = ticket.ID, Queue = "Z001", CreateTime = DateTime.Now });
+        ByUdp(winNumber, "T", Login((w, c, s) => ByUdp(w, c, s, account), winNumber, account), account);
+        Assert.NotNull(AppEngineExec.TryGetqueuerecordByID(ticket.ID));
+    }
+
+    [Fact]
     public void HttpCallerCallsAndTransfersATicketToAnotherWindow()
     {
         var type = NewType();
