@@ -119,9 +119,10 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // A failure while reading is logged, not thrown. The caller gets Total plus the
-                // rows read so far.
+                // A failure while reading is logged and rethrown, so the caller never gets Total
+                // with only the rows read so far.
                 LogHelper.Log.Error(e);
+                throw;
             }
 
             finally { reader.Close(); }
@@ -240,8 +241,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Read errors are logged here, and the windows read so far are still returned.
+                // Read errors are logged here and rethrown, so no partial list is returned.
                 NTrace.LogAppError("QueueWinService_TryGetWinByDeviceId", ex);
+                throw;
             }
             finally
             {

@@ -8,8 +8,8 @@ namespace Queue.Helper
 	using System.Text.RegularExpressions;
 	
 	/// <summary>
-	/// MySQL implementation of ObjectProxy. Row loaders log read errors and still return a list,
-	/// while inserts and updates let exceptions reach the caller.
+	/// MySQL implementation of ObjectProxy. Row loaders log read errors and rethrow them, and
+	/// inserts and updates let exceptions reach the caller.
 	/// </summary>
 	public partial class MySqlObjectProxy : ObjectProxy
 	{
@@ -53,7 +53,7 @@ namespace Queue.Helper
 				
 			List<queue_wx_templatenewssend> as_queue_wx_templatenewssend=new List<queue_wx_templatenewssend>();
 			// ExecuteReader sits outside the try, so a failed query throws to the caller. Only
-			// errors while reading rows are logged and swallowed.
+			// errors while reading rows are logged, and then rethrown.
 			MySqlDataReader as_reader = as_cmd.ExecuteReader();
 			try
 			{
@@ -63,7 +63,7 @@ namespace Queue.Helper
 					as_obj.id=(string)this.GetValueByReaderFieldName(as_reader,"id","string");
 					as_obj.creater_id=(string)this.GetValueByReaderFieldName(as_reader,"creater_id","string");
 					// If the helper returns null here, the cast to DateTime throws. That lands in
-					// the catch and cuts the list short.
+					// the catch, which logs and rethrows it.
 					as_obj.create_time=(DateTime)this.GetValueByReaderFieldName(as_reader,"create_time","DateTime");
 					as_obj.send_id=(string)this.GetValueByReaderFieldName(as_reader,"send_id","string");
 					as_obj.send_time=(DateTime)this.GetValueByReaderFieldName(as_reader,"send_time","DateTime");
@@ -90,6 +90,7 @@ namespace Queue.Helper
 			catch(Exception exp)
 			{
 				LogHelper.Log.Error(exp);
+				throw;
 			}
 			finally
 			{ 
@@ -167,6 +168,7 @@ namespace Queue.Helper
 			catch(Exception exp)
 			{
 				LogHelper.Log.Error(exp);
+				throw;
 			}
 			finally
 			{ 
@@ -242,6 +244,7 @@ namespace Queue.Helper
 			catch(Exception exp)
 			{
 				LogHelper.Log.Error(exp);
+				throw;
 			}
 			finally
 			{ 
@@ -317,6 +320,7 @@ namespace Queue.Helper
 			catch(Exception exp)
 			{
 				LogHelper.Log.Error(exp);
+				throw;
 			}
 			finally
 			{ 
@@ -415,7 +419,7 @@ namespace Queue.Helper
 			try
 			{
 				// The first result set is the single COUNT row. If this read or GetDecimal throws,
-				// the catch leaves Total at its default and Objs without rows.
+				// the catch logs and rethrows it.
 				reader.Read();
 				model.Total = reader.GetDecimal(0);
 				// Advances to the page rows. Without this step the loop would read the count
@@ -453,6 +457,7 @@ namespace Queue.Helper
 			catch (Exception exp)
 			{
 				LogHelper.Log.Error(exp);
+				throw;
 			}
 			finally
 			{

@@ -66,7 +66,7 @@ namespace Queue.Helper
                     add.id = (string)GetValueByReaderFieldName(r, "id", "string");
                     add.creater_id = (string)GetValueByReaderFieldName(r, "creater_id", "string");
                     // The unboxing cast throws whenever the helper returns anything that is not a
-                    // DateTime. The catch below then logs it, and the read stops at that row.
+                    // DateTime. The catch below then logs and rethrows it.
                     add.create_time = (DateTime)GetValueByReaderFieldName(r, "create_time", "DateTime");
                     add.send_id = (string)GetValueByReaderFieldName(r, "send_id", "string");
                     add.send_time = (DateTime)GetValueByReaderFieldName(r, "send_time", "DateTime");
@@ -95,10 +95,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// A failure while reading is logged and swallowed. The rows mapped before it are
-				// still returned, so the caller gets a partial list it cannot tell apart from a
-				// shorter result.
+				// A failure while reading is logged and rethrown, so the caller never gets a
+				// partial list it cannot tell apart from a shorter result.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -108,7 +108,7 @@ namespace Queue.Helper
 				r.Close();
 			}
 
-			// The result is never null, though it may be empty or partial.
+			// The result is never null, though it may be empty.
 			return ret;
 		}
 		/// <summary>
@@ -153,7 +153,7 @@ namespace Queue.Helper
 			List<queue_wx_templatenewssend> ret = new List<queue_wx_templatenewssend>();
 
 			// As in the other lookups, a query failure escapes unlogged, while a read failure is
-			// logged and yields a partial list.
+			// logged and rethrown.
 			MySqlDataReader r = cmd.ExecuteReader();
 
 			try
@@ -190,6 +190,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -275,11 +276,12 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
 				// The reader is closed here, even after a logged read error, before the list is
-				// returned.
+				// returned or the error passed on.
 				r.Close();
 			}
 
@@ -361,6 +363,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -446,6 +449,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -532,6 +536,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -617,6 +622,7 @@ namespace Queue.Helper
 			catch (Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{

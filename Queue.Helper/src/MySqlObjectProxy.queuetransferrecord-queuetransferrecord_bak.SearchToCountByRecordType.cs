@@ -121,6 +121,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{

@@ -20,8 +20,8 @@ namespace Queue.Helper
         /// <summary>
         /// Returns every window whose N2 equals the given value exactly, or an empty list when none
         /// match. Errors from running the query reach the caller, because ExecuteReader is outside
-        /// the try. Errors while reading rows are only logged, and the rows read before the failure
-        /// are returned.
+        /// the try. Errors while reading rows are logged and rethrown, so no partial list is
+        /// returned.
         /// </summary>
         public override List<queuewin> LoadqueuewinsByN2(decimal input_N2)
         {
@@ -75,8 +75,8 @@ namespace Queue.Helper
                     item.EvaluatingID = (string)GetValueByReaderFieldName(reader, "EvaluatingID", "string");
                     item.TackTicketID = (string)GetValueByReaderFieldName(reader, "TackTicketID", "string");
                     // These are unboxing casts, so the object returned must be exactly the named
-                    // type. Otherwise an InvalidCastException is raised, caught below, and the
-                    // loop stops at that row.
+                    // type. Otherwise an InvalidCastException is raised, logged below and
+                    // rethrown.
                     item.GroupID = (int)GetValueByReaderFieldName(reader, "GroupID", "int");
                     item.Voice = (string)GetValueByReaderFieldName(reader, "Voice", "string");
                     item.Welcome = (string)GetValueByReaderFieldName(reader, "Welcome", "string");
@@ -95,9 +95,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception is logged and swallowed, so a caller cannot tell a partial or
-                // empty list from a genuine short result.
+                // The exception is logged and rethrown, so a caller never takes a partial or
+                // empty list for a genuine short result.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally { reader.Close(); }
 
@@ -170,6 +171,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally { reader.Close(); }
 
@@ -244,6 +246,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally { reader.Close(); }
 
@@ -316,6 +319,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally { reader.Close(); }
 
@@ -388,6 +392,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally { reader.Close(); }
 
@@ -511,9 +516,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // On a failure while reading, Total and Objs keep whatever was filled before the
-                // error, and the partly filled model is returned.
+                // A failure while reading is logged and rethrown, so no partly filled model is
+                // returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally { reader.Close(); }
 
@@ -551,7 +557,7 @@ namespace Queue.Helper
             cmd.Parameters.Add(parameter);
 
             // Returns the affected row count, 1 when the insert succeeds. There is no catch here,
-            // so database errors, a rejected key for example, reach the caller, unlike the load
+            // so database errors, a rejected key for example, reach the caller, as from the load
             // methods.
             return cmd.ExecuteNonQuery();
         }

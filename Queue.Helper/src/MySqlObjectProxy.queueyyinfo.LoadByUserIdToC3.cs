@@ -72,7 +72,7 @@ namespace Queue.Helper
             List<queueyyinfo> list = new List<queueyyinfo>();
             // ExecuteReader sits outside the try, so a failure to run the query itself (closed
             // connection, SQL error, broken transaction) is not logged here and propagates to the
-            // caller. Only errors raised while reading rows are swallowed below.
+            // caller. Only errors raised while reading rows are logged below, and then rethrown.
             MySqlDataReader reader = cmd.ExecuteReader();
             try
             {
@@ -118,10 +118,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Any exception while reading or casting a row ends the loop at that row. The list
-                // keeps the rows added before it and is returned as if complete, so a caller
-                // cannot tell a partial result from a full one.
+                // Any exception while reading or casting a row ends the loop at that row. It is
+                // logged and rethrown, so a caller never takes a partial result for a full one.
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -130,8 +130,7 @@ namespace Queue.Helper
                 // when a row fails.
                 reader.Close();
             }
-            // The list is never null at this point. It is empty when no rows match or when the
-            // first row fails.
+            // The list is never null at this point. It is empty when no rows match.
             return list;
         }
 
@@ -220,8 +219,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A row error stops the read, and the rows read so far are returned as the result.
+                // A row error stops the read and is logged and rethrown, so no partial list is
+                // returned.
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -312,8 +313,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A row error stops the read, and the rows read so far are returned as the result.
+                // A row error stops the read and is logged and rethrown, so no partial list is
+                // returned.
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -405,8 +408,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A row error stops the read, and the rows read so far are returned as the result.
+                // A row error stops the read and is logged and rethrown, so no partial list is
+                // returned.
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -498,8 +503,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A row error stops the read, and the rows read so far are returned as the result.
+                // A row error stops the read and is logged and rethrown, so no partial list is
+                // returned.
                 Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -591,8 +598,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A row error stops the read, and the rows read so far are returned as the result.
+                // A row error stops the read and is logged and rethrown, so no partial list is
+                // returned.
                 Log.Error(ex);
+                throw;
             }
             finally
             {

@@ -60,12 +60,14 @@ public class QueueHelperTests
         {
             c.Open();
             // A zero date, which MySQL stores for an invalid date outside strict mode, cannot become a DateTime.
-            var cmd = new MySql.Data.MySqlClient.MySqlCommand("INSERT INTO queueyyinfo (YYID, Name, CreateTime) VALUES (?id, 'Ann', '0000-00-00 00:00:00');"
+            var cmd = new MySql.Data.MySqlClient.MySqlCommand("INSERT INTO queueyyinfo (YYID, UserId, Name, CreateTime) VALUES (?id, ?id, 'Ann', '0000-00-00 00:00:00');"
                 + "INSERT INTO queue_wx_templatenewssend (id, msgid, create_time) VALUES (?id, 'm1', '0000-00-00 00:00:00')", c);
             cmd.Parameters.AddWithValue("id", id);
             cmd.ExecuteNonQuery();
         }
         Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueueyyinfoByYYID(id));
         Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueue_wx_templatenewssendByid(id));
+        Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.GetqueueyyinfosByUserId(id));
+        Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.Getqueue_wx_templatenewssendsBymsgid("m1"));
     }
 }
