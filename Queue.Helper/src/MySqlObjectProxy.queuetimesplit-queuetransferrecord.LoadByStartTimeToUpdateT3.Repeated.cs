@@ -413,9 +413,10 @@ namespace Queue.Helper
             }
             catch (Exception exception)
             {
-                // A failed read is logged and the method returns null, or the record built before
-                // the failure. LoadqueuetransferrecordByID then reports it as missing.
+                // A failed read is logged and rethrown, so LoadqueuetransferrecordByID never
+                // reports it as missing.
                 LogHelper.Log.Error<Exception>(exception);
+                throw;
             }
             finally
             {

@@ -757,10 +757,10 @@ namespace Queue.Helper
 			            objs.Add(obj);
 		        }
         	} catch (Exception exp) {
-        		// Read and conversion errors are logged and not rethrown. The caller gets whatever
-        		// rows were completed before the failure, which may be an empty list, and cannot
-        		// tell that from a short table.
+        		// Read and conversion errors are logged and rethrown, so the caller never takes a
+        		// partial list for a short table.
         		LogHelper.Log.Error(exp);
+        		throw;
         	} finally {
         		// The reader is closed even on error. MySql.Data allows only one open reader per
         		// connection, so leaving it open would block the next command on conn.
@@ -830,6 +830,7 @@ namespace Queue.Helper
 		        }
         	} catch (Exception exp) {
         		LogHelper.Log.Error(exp);
+        		throw;
         	} finally {
         		// Closing in finally frees the connection for the next command on conn, even after
         		// an error.
@@ -897,6 +898,7 @@ namespace Queue.Helper
 		        }
         	} catch (Exception exp) {
         		LogHelper.Log.Error(exp);
+        		throw;
         	} finally {
         		reader.Close();
         	}
@@ -940,7 +942,7 @@ namespace Queue.Helper
         	cmd.Parameters.AddRange(paras);
         			     
         	List<queuetransferrecord> objs = new List<queuetransferrecord>();
-        	// Query errors propagate, and row errors are logged with a partial list returned.
+        	// Query errors propagate, and row errors are logged and rethrown.
         	MySqlDataReader reader = cmd.ExecuteReader();
         	try {
         		while(reader.Read()) {
@@ -962,6 +964,7 @@ namespace Queue.Helper
 		        }
         	} catch (Exception exp) {
         		LogHelper.Log.Error(exp);
+        		throw;
         	} finally {
         		// Closed in finally so the connection can run another command afterward.
         		reader.Close();

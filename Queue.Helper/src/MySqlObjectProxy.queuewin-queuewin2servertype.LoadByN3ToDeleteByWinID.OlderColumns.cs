@@ -14,7 +14,7 @@ namespace Queue.Helper
         #region Select By N3
         /// <summary>
         /// Returns every window whose N3 equals the given value, or an empty list when none match.
-        /// A read error is logged and the rows read so far are returned.
+        /// A read error is logged and rethrown.
         /// </summary>
         public override List<queuewin> LoadqueuewinsByN3(decimal input_N3)
         {
@@ -85,6 +85,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error<Exception>(e);
+                throw;
             }
             finally
             {
@@ -165,6 +166,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error<Exception>(e);
+                throw;
             }
             finally
             {
@@ -242,6 +244,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error<Exception>(e);
+                throw;
             }
             finally
             {
@@ -319,6 +322,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error<Exception>(e);
+                throw;
             }
             finally
             {
@@ -446,6 +450,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error<Exception>(e);
+                throw;
             }
             finally
             {

@@ -218,9 +218,9 @@ namespace Queue.Helper {
 				FROM `queuewin`";
 			MySqlCommand cmd = new MySqlCommand(sql.Replace("@", "?"),conn,trans);
 			List<queuewin> result = new List<queuewin>();
-			// ExecuteReader runs outside the try, so a failure to run the query is not logged or
-			// swallowed here. It reaches the caller as an exception, unlike a failure while
-			// reading rows.
+			// ExecuteReader runs outside the try, so a failure to run the query is not logged
+			// here. It reaches the caller as an exception, as a failure while reading rows does
+			// once it is logged.
 			MySqlDataReader sdr = cmd.ExecuteReader();
 			try
 			{
@@ -229,8 +229,8 @@ namespace Queue.Helper {
 					queuewin item = new queuewin();
 					// Each field is read through GetValueByReaderFieldName and then cast straight
 					// to the property type, so the type string passed must match the cast. If a
-					// helper value can't be cast, the InvalidCastException is caught below and the
-					// rows read so far are returned.
+					// helper value can't be cast, the InvalidCastException is caught below, logged
+					// and rethrown.
 					item.WinID = (string)GetValueByReaderFieldName(sdr, "WinID", "string");
 					item.WinNumber = (string)GetValueByReaderFieldName(sdr, "WinNumber", "string");
 					item.WinName = (string)GetValueByReaderFieldName(sdr, "WinName", "string");
@@ -262,6 +262,7 @@ namespace Queue.Helper {
 			catch ( Exception e)
 			{
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -336,6 +337,7 @@ namespace Queue.Helper {
 			catch ( Exception e)
 			{
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -407,6 +409,7 @@ namespace Queue.Helper {
 			catch ( Exception e)
 			{
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -477,6 +480,7 @@ namespace Queue.Helper {
 			catch ( Exception e)
 			{
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -549,6 +553,7 @@ namespace Queue.Helper {
 			catch ( Exception e)
 			{
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{
@@ -620,6 +625,7 @@ namespace Queue.Helper {
 			catch ( Exception e)
 			{
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{

@@ -97,10 +97,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Exceptions are logged and swallowed. The caller then gets the rows read before
-                // the failure, which may be none, and cannot tell that list apart from a complete
-                // result.
+                // Exceptions are logged and rethrown, so the caller never takes the rows read
+                // before the failure for a complete result.
                 Queue.Helper.LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -182,9 +182,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // A row that fails part way ends the loop. The rows collected before it are still
-                // returned.
+                // A row that fails part way ends the loop, and the error is rethrown.
                 Queue.Helper.LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -260,8 +260,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The failure is logged and the partial list is returned, as in the other lookups.
+                // The failure is logged and rethrown, as in the other lookups.
                 Queue.Helper.LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -338,6 +339,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 Queue.Helper.LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -413,6 +415,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 Queue.Helper.LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -489,6 +492,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 Queue.Helper.LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -566,6 +570,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 Queue.Helper.LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -643,6 +648,7 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 Queue.Helper.LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
