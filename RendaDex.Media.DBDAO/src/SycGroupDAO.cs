@@ -226,8 +226,8 @@ namespace RendaDex.Media.DBDAO
                     model.Name = reader["name"].ToString();
                     model.State = reader["state"].ToString();
                     model.Remark = reader["remark"].ToString();
-                    model.CreateTime = (!reader.IsDBNull(7) && !string.IsNullOrEmpty(reader["createTime"].ToString())) ? Convert.ToDateTime(reader["createTime"].ToString()) : DateTime.MinValue;
-                    model.ModifyTime = (!reader.IsDBNull(8) && !string.IsNullOrEmpty(reader["modifyTime"].ToString())) ? Convert.ToDateTime(reader["modifyTime"].ToString()) : DateTime.MinValue;
+                    model.CreateTime = (!reader.IsDBNull(9) && !string.IsNullOrEmpty(reader["createTime"].ToString())) ? Convert.ToDateTime(reader["createTime"].ToString()) : DateTime.MinValue;
+                    model.ModifyTime = (!reader.IsDBNull(10) && !string.IsNullOrEmpty(reader["modifyTime"].ToString())) ? Convert.ToDateTime(reader["modifyTime"].ToString()) : DateTime.MinValue;
                     model.CreateUserId = reader["createUserId"].ToString();
                     model.ModifyUserId = reader["modifyUserId"].ToString();
                     list.Add(model);

@@ -57,13 +57,13 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.Equal(group, groups.FindGroupByDeviceId(did, c).Id);
             Assert.Equal(id, players.GetPlayerListByGroupId(group, c).Single().Id);
 
-            // A sync group lists its players with their IP (player_local_ip before ip); rows keep their times.
+            // A sync group lists its players with their IP (player_local_ip before ip); rows keep their times, on a page too.
             Assert.True(attributes.UpdateAttributes(did, new[] { "player_local_ip", "ip" }, new[] { "10.0.0.5", "10.0.0.6" }, c));
             var sync = new SycGroupDAO();
             var sg = new SycGroupModel { Name = name, CreateTime = DateTime.Today };
             Assert.True(sync.AddSycGroup(sg, c) && sync.SaveSycGroup(new SycGroupModel { Value = did, Name = sg.TagKey, CreateTime = DateTime.Today }, c));
             var member = sync.FindSyncMedicalPlayersByGroupId(sg.TagKey, c).Single();
-            Assert.Equal(new object[] { "10.0.0.5", DateTime.Today, DateTime.Today }, new object[] { member.PlayerIP, member.CreateTime, sync.FindSycGroupByGroupId(sg.TagKey, c).CreateTime });
+            Assert.Equal(new object[] { "10.0.0.5", DateTime.Today, DateTime.Today, DateTime.Today }, new object[] { member.PlayerIP, member.CreateTime, sync.FindSycGroupByGroupId(sg.TagKey, c).CreateTime, sync.FindPlayerPageByGroupId(sg.TagKey, 0, 10, null, null, null, c).Single().CreateTime });
             // The devices are looked up in the group asked for only.
             Assert.Equal(new[] { 1, 0 }, new[] { sg.TagKey, NewId() }.Select(g => sync.FindExistPlayers(g, new List<string> { did }, c).Count));
 
