@@ -525,7 +525,7 @@ namespace RendaDex.Media.DBDAO
                     model.LogDate = string.IsNullOrEmpty(reader["logDate"].ToString()) ? DateTime.MinValue : Convert.ToDateTime(reader["logDate"].ToString());
                     model.ItemType = reader["itemtype"].ToString();
                     model.Item = reader["item"].ToString();
-                    model.Gender = int.Parse(reader["gender"].ToString());
+                    model.Gender = Convert.IsDBNull(reader["gender"]) ? -1 : int.Parse(reader["gender"].ToString());
                     model.AgeString = reader["ageString"].ToString();
                     model.BatchNo = reader["batchNo"].ToString();
                     model.Bk = reader["bk"].ToString();
@@ -581,7 +581,7 @@ namespace RendaDex.Media.DBDAO
                     model.LogDate = string.IsNullOrEmpty(reader["logDate"].ToString()) ? DateTime.MinValue : Convert.ToDateTime(reader["logDate"].ToString());
                     model.ItemType = reader["itemtype"].ToString();
                     model.Item = reader["item"].ToString();
-                    model.Gender = int.Parse(reader["gender"].ToString());
+                    model.Gender = Convert.IsDBNull(reader["gender"]) ? -1 : int.Parse(reader["gender"].ToString());
                     model.AgeString = reader["ageString"].ToString();
                     model.BatchNo = reader["batchNo"].ToString();
                     model.Bk = reader["bk"].ToString();

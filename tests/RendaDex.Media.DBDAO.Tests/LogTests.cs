@@ -55,6 +55,12 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.Equal(1, faces.FaceStatAge(new List<string> { odd }, day, day.AddDays(1), c).Single().Count1);
             Assert.Equal(1, faces.FaceStatPlayer(new List<string> { odd }, day, day.AddDays(1), c).Single().Count1);
             Assert.Equal(1, faces.FaceStatTimeGroup(new List<string> { odd }, day, day.AddDays(1), c).Single().Count1);
+            // A face whose gender is not known reads as -1 in the detail lists.
+            faceRows.Clear();
+            faceRows.Rows.Add(NewId(), odd, day.AddHours(10), "face", "video", "a.mp4", "", DBNull.Value, "25", "b4");
+            Assert.True(faces.Insert(faceRows, c));
+            Assert.Equal(new[] { -1, 1 }, faces.FindDetail(new List<string> { odd }, "", day, day.AddDays(1), 0, 100, c).Select(f => f.Gender));
+            Assert.Equal(new[] { -1 }, faces.FindDetailPage(new List<string> { odd }, "", day, day.AddDays(1), 0, 100, 0, 1, c).Select(f => f.Gender));
 
             DbHelper.ExecuteNonQuery(c, CommandType.Text, "drop table " + table);
             DbHelper.ExecuteNonQuery(c, CommandType.Text, "delete from " + faceTable + " where deviceId=?d", DbHelper.MakeInParameter("@d", DbType.String, 64, did[0]));
