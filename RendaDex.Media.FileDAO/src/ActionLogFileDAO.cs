@@ -127,9 +127,9 @@ namespace RendaDex.Media.FileDAO
                         try
                         {
                             var model = Read<ActionLogModel>(f);
-                            // A record is kept if either the keyword or the user name matches; the
+                            // A record is kept if both the keyword and the user name match; the
                             // name comparison ignores case.
-                            if (model.Actions.Contains(keyWord) || string.Compare(uname, model.UserName, true) == 0)
+                            if (model.Actions.Contains(keyWord) && string.Compare(uname, model.UserName, true) == 0)
                                 list.Add(model);
                         }
                         catch { }

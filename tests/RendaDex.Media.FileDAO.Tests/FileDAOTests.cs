@@ -30,6 +30,7 @@ public class FileDAOTests
         Assert.Equal("login ok", dao.FindByUserName("ann").Single().Actions);
         Assert.Equal("bob", dao.Find("program", day, day.AddDays(3)).Single().UserName);
         Assert.Empty(dao.Find("program", day, day.AddDays(2)));
+        Assert.Empty(dao.Find("program", day, day.AddDays(3), "ann"));
         Assert.Equal(2, dao.Find(day, day.AddDays(2)).Count);
         Assert.Equal("bob", dao.Find(day, day.AddDays(2), "BOB").Single().UserName);
     });
