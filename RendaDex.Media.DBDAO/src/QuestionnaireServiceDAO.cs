@@ -371,7 +371,7 @@ namespace RendaDex.Media.DBDAO
                     if (model.questionaireQuestions[i].questionId == null || model.questionaireQuestions[i].questionId == "")
                     {
                         model.questionaireQuestions[i].questionId = NewID();
-                        strSql.AppendFormat(@"insert into wm_questionaire_question (id,questionaire_id,question,option_type,`have_to`,`enable`,order_no,create_id,create_time) VALUES (@questionId,@questionaireId,@question,{1},0,1," + (i.ToString()) + (1).ToString() + ",@Code,'{0}')", DateTime.Now.ToString("s"), model.questionaireQuestions[i].optionType);
+                        strSql.AppendFormat(@"insert into wm_questionaire_question (id,questionaire_id,question,option_type,`have_to`,`enable`,order_no,create_id,create_time) VALUES (@questionId,@questionaireId,@question,{1},0,1," + (i.ToString()) + ",@Code,'{0}')", DateTime.Now.ToString("s"), model.questionaireQuestions[i].optionType);
                     }
                     else
                     {

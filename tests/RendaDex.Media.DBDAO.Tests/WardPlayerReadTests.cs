@@ -75,6 +75,10 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.True(questionnaires.checkQuestionnaireStateByOptionId(c, option));
             Assert.True(questionnaires.setInterfaceAnswer(c, ward, did, option, "b1"));
             Assert.False(questionnaires.setInterfaceAnswer(c, ward, did, NewId(), "b1"));
+            // Questions added while editing take their places in the list.
+            model.questionaireQuestions.InsertRange(0, new[] { "bed?", "tv?" }.Select(q => new QuestionaireQuestionModel { question = q, optionType = 1, questionOptions = new List<QuestionOptionModel>() }));
+            Assert.True(survey.updateQuestionaireinfo(model, admin, c));
+            Assert.Equal(new[] { "bed?", "tv?", "food?" }, survey.getQuestionaireinfo(model.questionaireId, c).questionaireQuestions.Select(q => q.question));
             Assert.True(survey.updatequestionaireinfoState(new List<string> { model.questionaireId }, 3, c));
 
             Assert.True(area.DelWmTvWardRef(new List<string> { did }, c));
