@@ -39,8 +39,9 @@ namespace RendaDex.Media.DBDAO
         public IList<LedSendErrorModel> FindByDate(DateTime date, DbConnection connection)
         {
             List<LedSendErrorModel> ledSendErrorList = new List<LedSendErrorModel>();
-            string sql = "select * from led_sendError where CreatedTime<=@date order by CreatedTime desc";
+            string sql = "select * from led_sendError where CreatedTime>=@begin and CreatedTime<=@date order by CreatedTime desc";
             DbParameter[] parameters ={
+                                   DbHelper.MakeInParameter("@begin", DbType.DateTime,50,date),
                                    DbHelper.MakeInParameter("@date", DbType.DateTime,50,date.AddHours(23).AddMinutes(59).AddSeconds(59))
 			};
             using (DbDataReader dr = DbHelper.ExecuteReader(connection, CommandType.Text, PrepareSql(sql), parameters))

@@ -53,8 +53,10 @@ namespace RendaDex.Media.DBDAO.Tests
 
             var errors = new LEDSendErrorDAO();
             string error = errors.Add(new LedSendErrorModel { LedName = "hall", ProgramName = ip, ErrorType = "net", ErrorContent = "timeout", CreatedTime = now }, c);
-            Assert.Contains(errors.FindByDate(now.Date, c), e => e.ID == error && e.ProgramName == ip);
-            Assert.True(errors.DeleteById(error, c));
+            // An error of the day before is not listed for today.
+            string yesterday = errors.Add(new LedSendErrorModel { LedName = "hall", ProgramName = ip, ErrorType = "net", ErrorContent = "timeout", CreatedTime = now.Date.AddDays(-1) }, c);
+            Assert.Equal(new[] { error }, errors.FindByDate(now.Date, c).Where(e => e.ProgramName == ip).Select(e => e.ID));
+            Assert.True(errors.DeleteById(error, c) && errors.DeleteById(yesterday, c));
 
             Assert.True(programs.DeleteProgramContent(program, c));
             Assert.True(programs.Delete(program, c));
