@@ -583,10 +583,10 @@ namespace RendaDex.Media.DBDAO
 
             StringBuilder afterSqlstr = new StringBuilder();
             afterSqlstr.AppendFormat("SELECT count(*) from player a left join  wm_player_ward_ref b on a.deviceId=b.deviceId left join wm_ward c on b.ward_code = c.ward_code ");
-            // The code filter applies only when the list holds two or more codes. A null list, an
-            // empty one or a single code leaves players unfiltered by code. When it does apply,
-            // the where on d.name drops players that have no matching attribute.
-            if (codeList != null && codeList.Count > 1)
+            // The code filter applies when the list holds one or more codes. A null or empty list
+            // leaves players unfiltered by code. When it does apply, the where on d.name drops
+            // players that have no matching attribute.
+            if (codeList != null && codeList.Count > 0)
             {
                 afterSqlstr.AppendFormat(" left join player_attribute d on a.id = d.playerid where d.name = 'code' and d.value in( '{0}') ", string.Join("','", codeList.Select(x => SqlText(x)).ToArray()));
             }
@@ -616,7 +616,7 @@ namespace RendaDex.Media.DBDAO
 
             StringBuilder sql = new StringBuilder();
             sql.AppendFormat("SELECT a.id,a.DeviceId,a.name playername,b.ward_code,b.call_number,b.room_id,b.enable,c.`name` as wardName,e.room from player a left join  wm_player_ward_ref b on a.deviceId=b.deviceId left join wm_ward c on b.ward_code = c.ward_code ");
-            if (codeList != null && codeList.Count > 1)
+            if (codeList != null && codeList.Count > 0)
             {
                 sql.AppendFormat(" left join player_attribute d on a.id = d.playerid left join wm_ward_room e on b.room_id=e.id where d.name = 'code' and d.value in( '{0}') ", string.Join("','", codeList.Select(x => SqlText(x)).ToArray()));
             }

@@ -32,6 +32,16 @@ namespace RendaDex.Media.DBDAO.Tests
             Assert.Equal(name, area.GetAllWmWardBedInfo(0, 10, out count, ward, c).Single().WardName);
             Assert.True(area.AddWmTvWardRefInfo(did, ward, user, room, "8001", "0", c));
             Assert.Equal(ward, area.GetWardCodeByPlayer(did, c).Single());
+            // A list of one code lists the group's players of that code only.
+            var players = new PlayerDAO();
+            var groups = new GroupDAO();
+            string playerGroup = groups.Add(new GroupModel { Name = name, Code = name }, c);
+            var playerIds = new[] { did, NewId("D") }.Select(p => players.Add(new PlayerModel { Name = name, DeviceId = p }, c)).ToList();
+            Assert.True(playerIds.All(p => players.AllocationGroup(p, playerGroup, c)));
+            Assert.True(new PlayerAttributeDAO().UpdateAttributes(did, new[] { "code" }, new[] { code }, c));
+            Assert.Equal(did, area.GetAllWmTvWardRefInfo(0, 10, out count, new List<string> { code }, "", new List<string> { playerGroup }, "", c).Single().Id);
+            Assert.Equal(1, count);
+            Assert.True(playerIds.All(p => players.DeleteByID(p, c)) && groups.Delete(playerGroup, c));
 
             var doctors = new WmDoctorInfoDAO();
             string doctor = doctors.AddDoctor(new WmDoctorInfoModel { DoctorName = "Li", DoctorCode = code, DeptCode = dept, WardCode = ward, DoctorType = "1", Sex = "1", DoctorTitle = "chief" }, c, new UserModel { Account = user });
