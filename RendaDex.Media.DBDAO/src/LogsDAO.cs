@@ -149,10 +149,17 @@ namespace RendaDex.Media.DBDAO
 
         public int GetCount(List<string> deviceIds,string type, DateTime startDate, DateTime endDate, DbConnection connection)
         {
-            // Only the table for startDate's day is queried, so rows that fall on later days in
-            // the range are not counted. A missing day table counts as 0.
-            string tableName = TableName(startDate);
-            if (!DbHelper.ExistTable(connection, tableName))
+            // The day tables from startDate's day to endDate's are counted together. A missing day
+            // table counts as 0.
+            StringBuilder tables = new StringBuilder();
+            for (DateTime day = startDate.Date; day <= endDate.Date; day = day.AddDays(1))
+            {
+                if (DbHelper.ExistTable(connection, TableName(day)))
+                {
+                    tables.AppendFormat("{0}select * from {1}", tables.Length > 0 ? " UNION ALL " : "", TableName(day));
+                }
+            }
+            if (tables.Length == 0)
             {
                 return 0;
             }
@@ -162,7 +169,7 @@ namespace RendaDex.Media.DBDAO
             parameters.Add(DbHelper.MakeInParameter("@end",DbType.DateTime,0,endDate));
 
             StringBuilder sb = new StringBuilder();
-            sb.AppendFormat("select count(*) from {0} as a",tableName);
+            sb.AppendFormat("select count(*) from ({0}) as a",tables);
             sb.Append(" where a.deviceId in (");
             sb.Append(AppendDeviceIdParameters(deviceIds, parameters));
             sb.Append(")");

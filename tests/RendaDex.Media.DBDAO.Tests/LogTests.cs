@@ -28,6 +28,14 @@ namespace RendaDex.Media.DBDAO.Tests
             var page = logs.FindPage(did, "", day, day.AddDays(1), 0, 2, out total, c);
             Assert.Equal(3, total);
             Assert.Equal(new[] { "b.jpg", "a.mp4" }, page.Select(l => l.Url));
+            // A count over two days takes both day tables.
+            string next = logs.TableName(day.AddDays(1));
+            Assert.True(logs.CreateTable(next, c));
+            DataTable nextRows = logs.NewMemoryTable(next);
+            nextRows.Rows.Add(did[0], day.AddDays(1).AddHours(9), "play", "video", "c.mp4", 30, "");
+            Assert.True(logs.Insert(nextRows, c));
+            Assert.Equal(3, logs.GetCount(did, "video", day, day.AddDays(1).AddHours(12), c));
+            DbHelper.ExecuteNonQuery(c, CommandType.Text, "drop table " + next);
 
             var statistics = new StatisticDAO();
             Assert.Equal(2, statistics.Statistic_Day(day, day.AddDays(1).AddSeconds(-1), c));
