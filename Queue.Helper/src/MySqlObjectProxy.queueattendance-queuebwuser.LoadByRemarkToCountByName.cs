@@ -62,10 +62,10 @@ namespace Queue.Helper
             }
             catch(Exception oo)
             {
-				// An error while reading rows is logged and swallowed. The caller gets the rows
-				// read before it, possibly an empty list, with no sign that the read stopped
-				// early.
+				// An error while reading rows is logged and rethrown, so the caller never gets the
+				// rows read before it as if the read had finished.
 				LogHelper.Log.Error(oo);
+				throw;
             }
             finally
             {
@@ -115,6 +115,7 @@ namespace Queue.Helper
             catch(Exception oo)
             {
 				LogHelper.Log.Error(oo);
+				throw;
             }
             finally
             {
@@ -163,6 +164,7 @@ namespace Queue.Helper
             catch(Exception oo)
             {
 				LogHelper.Log.Error(oo);
+				throw;
             }
             finally
             {
@@ -210,6 +212,7 @@ namespace Queue.Helper
             catch(Exception oo)
             {
 				LogHelper.Log.Error(oo);
+				throw;
             }
             finally
             {
@@ -293,6 +296,7 @@ namespace Queue.Helper
             catch(Exception oo)
             {
 				LogHelper.Log.Error(oo);
+				throw;
             }
             finally
             {

@@ -320,7 +320,7 @@ namespace Queue.Helper
 	            while (reader.Read())
 	            {
 	                // result is assigned before its fields. If a read or cast below throws, the
-	                // catch logs it and the method returns this partly filled record, not null.
+	                // catch logs and rethrows it, so this partly filled record is never returned.
 	                result = new Queue.Helper.queueconfig();
 			result.ID = (System.String)GetValueByReaderFieldName(reader, "ID","string");
 			result.Flag = (System.String)GetValueByReaderFieldName(reader, "Flag","string");
@@ -344,9 +344,10 @@ namespace Queue.Helper
 	        }
 	        catch (Exception ex)
 	        {
-				// Mapping errors are logged and swallowed, so the caller cannot tell them from a
+				// Mapping errors are logged and rethrown, so the caller never takes them for a
 				// successful load.
 				LogHelper.Log.Error(ex);
+				throw;
 	        }
 	        finally
 	        {
@@ -359,8 +360,8 @@ namespace Queue.Helper
 		
     
 		/// <summary>
-		/// Turns absence into an ExSys exception so callers need no null check. A non-null but
-		/// partly filled record from TryLoadqueueconfigByID passes through unchanged.
+		/// Turns absence into an ExSys exception so callers need no null check. A read error in
+		/// TryLoadqueueconfigByID reaches the caller unchanged.
 		/// </summary>
 		public override Queue.Helper.queueconfig LoadqueueconfigByID(string input_ID)
 		{

@@ -9,7 +9,7 @@ namespace Queue.Helper {
         /// <summary>
         /// Returns every queueconfig row whose IsDisabled equals input_IsDisabled. It reads on the
         /// proxy's conn and trans. A query error is thrown to the caller, while a row-reading error
-        /// is logged and ends the read early.
+        /// is logged and rethrown.
         /// </summary>
         public override System.Collections.Generic.List<queueconfig> LoadqueueconfigsByIsDisabled(Byte input_IsDisabled)
 		{
@@ -74,9 +74,10 @@ namespace Queue.Helper {
 					a_ret.Add(temp);
 				}
 			} catch (Exception ex) { 
-				// The exception is logged and not rethrown. The caller gets the rows added before
-				// the failure, with no sign that the list is short.
+				// The exception is logged and rethrown, so the caller never gets the rows added
+				// before the failure as a complete list.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				// The reader is closed on success and on failure. A MySqlConnection allows one
@@ -84,8 +85,7 @@ namespace Queue.Helper {
 				// stayed open.
 				a_reader.Close();
 			}
-			// This is also returned after the catch has run. An empty list can mean either that no
-			// row matched or that the first row failed to read. The result is never null.
+			// An empty list means that no row matched. The result is never null.
 			return a_ret;
 		}
         /// <summary>
@@ -141,6 +141,7 @@ namespace Queue.Helper {
 				}
 			} catch (Exception ex) { 
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				a_reader.Close();
@@ -198,6 +199,7 @@ namespace Queue.Helper {
 				}
 			} catch (Exception ex) { 
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				a_reader.Close();
@@ -255,6 +257,7 @@ namespace Queue.Helper {
 				}
 			} catch (Exception ex) { 
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				a_reader.Close();
@@ -312,6 +315,7 @@ namespace Queue.Helper {
 				}
 			} catch (Exception ex) { 
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				a_reader.Close();
@@ -370,6 +374,7 @@ namespace Queue.Helper {
 				}
 			} catch (Exception ex) { 
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				a_reader.Close();
@@ -426,6 +431,7 @@ namespace Queue.Helper {
 				}
 			} catch (Exception ex) { 
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				a_reader.Close();
@@ -482,6 +488,7 @@ namespace Queue.Helper {
 				}
 			} catch (Exception ex) { 
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				a_reader.Close();
@@ -542,6 +549,7 @@ namespace Queue.Helper {
 				}
 			} catch (Exception ex) { 
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally {
 				a_reader.Close();

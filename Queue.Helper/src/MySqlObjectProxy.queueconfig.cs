@@ -68,6 +68,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -134,6 +135,7 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -151,8 +153,7 @@ namespace Queue.Helper
 		public override SearchModel<queueconfig> Searchqueueconfig(Search_queueconfig args)
 		{
 			// Runs a filtered, sorted, paged search and fills Total with the number of matches
-			// across all pages. Read errors are logged, and the total and rows read so far are
-			// returned.
+			// across all pages. Read errors are logged and rethrown.
 			SearchModel<queueconfig> result = new SearchModel<queueconfig>();
 			// The constant "1=1" gives a fixed WHERE, so each filter below can be appended after
 			// it whether or not earlier ones were.
@@ -265,14 +266,14 @@ namespace Queue.Helper
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
 				dr.Close();
 			}
 
-			// On a read error Total may be set while Objs is short or empty, so the two can
-			// disagree.
+			// A read error is rethrown, so Total and Objs are never returned disagreeing.
 			return result;
 		}
 	}

@@ -12,8 +12,8 @@ namespace Queue.Helper
 	{
 		/// <summary>
 		/// Returns one page of evaluations matching the filters in args, plus the number of all
-		/// matching rows in Total. If reading fails, the error is logged and the partly filled
-		/// model is returned instead of throwing.
+		/// matching rows in Total. If reading fails, the error is logged and rethrown instead of
+		/// returning the partly filled model.
 		/// </summary>
 		public override SearchModel<queueevaluation> Searchqueueevaluation(Search_queueevaluation args)
 		{
@@ -108,9 +108,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Read errors are swallowed after logging; objects read before the failure stay in
-				// the model.
+				// Read errors are rethrown after logging, so no partly filled model is returned.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally{
 				reader.Close();

@@ -82,8 +82,8 @@ namespace Queue.Helper
 			// therefore matched exactly and not as the number 1.
 			parameter_CallNumS.MySqlDbType=MySqlDbType.String;
 			cmd_LoadqueueservertypesByCallNumS.Parameters.Add(parameter_CallNumS);
-																					// A read failure leaves this list holding only the
-																					// rows completed before the failure.
+																					// A read failure is rethrown, so this list is never
+																					// returned holding only the rows before it.
 																					List<queueservertype> result =new List<queueservertype>();
 			// ExecuteReader sits outside the try, so a failed query or lost connection propagates
 			// to the caller unlogged. Only errors raised while reading rows are caught below.
@@ -158,10 +158,10 @@ namespace Queue.Helper
 					result.Add(t);
 				}
 			}catch(Exception ex){
-				// The exception is logged and swallowed, and the caller gets the rows read so far.
-				// An empty result can therefore mean either no match or a failure on the first
-				// row.
+				// The exception is logged and rethrown, so the caller never gets the rows read so
+				// far. An empty result therefore means no match.
 				LogHelper.Log.Error(ex);
+				throw;
 			}finally{
 				// Closing in finally frees the connection for the next command on conn, because
 				// MySql.Data allows only one open reader per connection. This runs whether or not
@@ -240,7 +240,7 @@ namespace Queue.Helper
 			parameter_CallNumE.MySqlDbType=MySqlDbType.String;
 			cmd_LoadqueueservertypesByCallNumE.Parameters.Add(parameter_CallNumE);
 																					List<queueservertype> result =new List<queueservertype>();
-			// Failures here reach the caller; failures inside the loop are only logged.
+			// Failures here reach the caller unlogged; failures inside the loop are logged too.
 			var reader = cmd_LoadqueueservertypesByCallNumE.ExecuteReader();
 			try{
 				while(reader.Read())
@@ -304,6 +304,7 @@ namespace Queue.Helper
 				}
 			}catch(Exception ex){
 				LogHelper.Log.Error(ex);
+				throw;
 			}finally{
 				reader.Close();
 			}
@@ -313,7 +314,7 @@ namespace Queue.Helper
 
         /// <summary>
         /// Returns every queueservertype row whose YYType equals the argument, with the same
-        /// empty-list and partial-list behaviour as the other two lookups.
+        /// empty-list behaviour as the other two lookups, and a read failure rethrown as in them.
         /// </summary>
         public override List<queueservertype> LoadqueueservertypesByYYType(string input_YYType) { 
 			// The WHERE column is the only part of this SQL that differs from the other two
@@ -442,9 +443,10 @@ namespace Queue.Helper
 					result.Add(t);
 				}
 			}catch(Exception ex){
-				// The error is logged and the partial list is still returned; nothing is rethrown
-				// to the caller.
+				// The error is logged and rethrown to the caller; the partial list is not
+				// returned.
 				LogHelper.Log.Error(ex);
+				throw;
 			}finally{
 				reader.Close();
 			}

@@ -8,9 +8,9 @@ namespace Queue.Helper
     {
         /// <summary>
         /// Returns every service type whose GroupID equals the argument. There is no ORDER BY, so
-        /// rows come back in whatever order MySQL yields. An empty list means either no row matched
-        /// or the first row failed to map; errors from ExecuteReader itself are not caught and
-        /// reach the caller.
+        /// rows come back in whatever order MySQL yields. An empty list means no row matched; a row
+        /// that fails to map is logged and rethrown, and errors from ExecuteReader itself are not
+        /// caught and reach the caller.
         /// </summary>
         public override List<queueservertype> LoadqueueservertypesByGroupID(String input_GroupID)
         {
@@ -111,7 +111,7 @@ namespace Queue.Helper
                     temp.PlayerID = (String)GetValueByReaderFieldName(rdr, "PlayerID", "string");
                     // These unboxing casts need the helper to return exactly a boxed Int32. A null
                     // or a differently boxed number, such as a boxed Int64, throws here, and the
-                    // catch then ends the loop with only the earlier rows kept.
+                    // catch then logs and rethrows it.
                     temp.ProcessTimeout = (Int32)GetValueByReaderFieldName(rdr, "ProcessTimeout", "int");
                     temp.NextTypeID = (String)GetValueByReaderFieldName(rdr, "NextTypeID", "string");
                     temp.TypeLevel = (Int32)GetValueByReaderFieldName(rdr, "TypeLevel", "int");
@@ -168,9 +168,10 @@ namespace Queue.Helper
             }
             catch (Exception exp)
             {
-                // The exception is logged and swallowed. The method still returns the rows added
-                // before the failure, so callers get a partial list with no error signal.
+                // The exception is logged and rethrown, so callers never get the rows added before
+                // the failure as a partial list with no error signal.
                 LogHelper.Log.Error(exp);
+                throw;
             }
             finally
             {
@@ -178,9 +179,8 @@ namespace Queue.Helper
                 rdr.Close();
             }
 
-            // This line is reached both on success and after a logged read error. By then the
-            // reader is closed, which MySql.Data requires before this connection can run another
-            // command.
+            // This line is reached only on success. By then the reader is closed, which MySql.Data
+            // requires before this connection can run another command.
             return list;
         }
         /// <summary>
@@ -275,8 +275,8 @@ namespace Queue.Helper
                     temp.YYPrev = (String)GetValueByReaderFieldName(rdr, "YYPrev", "string");
                     temp.YYNumS = (String)GetValueByReaderFieldName(rdr, "YYNumS", "string");
                     temp.YYNumE = (String)GetValueByReaderFieldName(rdr, "YYNumE", "string");
-                    // One bad value in any row stops the loop at that row; the rows before it are
-                    // still returned.
+                    // One bad value in any row stops the loop at that row, and the error is
+                    // rethrown.
                     temp.PlayerID = (String)GetValueByReaderFieldName(rdr, "PlayerID", "string");
                     temp.ProcessTimeout = (Int32)GetValueByReaderFieldName(rdr, "ProcessTimeout", "int");
                     temp.NextTypeID = (String)GetValueByReaderFieldName(rdr, "NextTypeID", "string");
@@ -325,9 +325,10 @@ namespace Queue.Helper
             }
             catch (Exception exp)
             {
-                // Logs and swallows, so the caller receives whatever rows were read before the
-                // error.
+                // Logs and rethrows, so the caller never receives whatever rows were read before
+                // the error.
                 LogHelper.Log.Error(exp);
+                throw;
             }
             finally
             {
@@ -481,8 +482,9 @@ namespace Queue.Helper
             }
             catch (Exception exp)
             {
-                // Logs and swallows; rows read before the failure are still returned.
+                // Logs and rethrows; rows read before the failure are not returned.
                 LogHelper.Log.Error(exp);
+                throw;
             }
             finally
             {

@@ -142,15 +142,16 @@ namespace Queue.Helper
 					item.T2 = (DateTime)GetValueByReaderFieldName(reader, "T2", "DateTime");
 					item.T3 = (DateTime)GetValueByReaderFieldName(reader, "T3", "DateTime");
 					// A record is added only after every field has been read. A row that fails
-					// midway is never added, although the rows read before it are kept.
+					// midway is never added, and the rows read before it are not returned.
 					items.Add(item);
 				}
 			}
 			catch (Exception ex)
 			{
-				// Errors during reading or mapping are logged and swallowed. The caller gets the
-				// rows gathered so far and cannot tell a partial result from a complete one.
+				// Errors during reading or mapping are logged and rethrown. The caller never gets
+				// the rows gathered so far as if they were a complete result.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -163,8 +164,8 @@ namespace Queue.Helper
 		}
 		/// <summary>
 		/// This method selects the categories whose IsID flag equals the argument. It runs on the
-		/// proxy's current connection and transaction, and its mapping, error handling and
-		/// partial-result behavior match the IsPassword lookup above.
+		/// proxy's current connection and transaction, and its mapping and error handling match
+		/// the IsPassword lookup above.
 		/// </summary>
 		public override List<queueservertype> LoadqueueservertypesByIsID(byte input_IsID)
 		{
@@ -227,7 +228,7 @@ namespace Queue.Helper
 			cmd.Parameters.Add(param);
 			List<queueservertype> items = new List<queueservertype>();
 			// As above, a failure while executing the query is thrown to the caller, and only
-			// errors that occur while reading are logged and swallowed.
+			// errors that occur while reading are logged and rethrown.
 			MySqlDataReader reader = cmd.ExecuteReader();
 			try
 			{
@@ -288,9 +289,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// The rows read before the failure are still returned, and the caller sees no sign
-				// of the error.
+				// The error is rethrown, so the rows read before the failure are not returned as
+				// if nothing had gone wrong.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{

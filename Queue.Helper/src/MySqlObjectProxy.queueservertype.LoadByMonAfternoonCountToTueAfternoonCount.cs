@@ -164,9 +164,9 @@ namespace Queue.Helper
 			}
 			catch(System.Exception e)
 			{
-				// The error is logged and not rethrown. The caller gets the rows read before the
-				// failure and cannot tell that partial list from a complete one.
+				// The error is logged and rethrown.
 				LogHelper.Log.Error(e);
+				throw;
 			}
 			finally
 			{

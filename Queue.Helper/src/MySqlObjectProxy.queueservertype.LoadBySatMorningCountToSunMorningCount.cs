@@ -175,10 +175,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception is logged and not rethrown, so a failed read looks like a short
-                // result to the caller. The list holds the records built before the failing row,
-                // or is empty if the first row failed.
+                // The exception is logged and rethrown, so a failed read never looks like a short
+                // result to the caller.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -341,9 +341,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception is not rethrown. The caller receives the records read before the
-                // failure, or an empty list.
+                // The exception is rethrown. The caller never receives the records read before
+                // the failure, or an empty list, in its place.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -507,9 +508,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The exception is not rethrown. The caller receives the records read before the
-                // failure, or an empty list.
+                // The exception is rethrown. The caller never receives the records read before
+                // the failure, or an empty list, in its place.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {

@@ -130,9 +130,10 @@ namespace Queue.Helper
 				}
 				catch (Exception err)
 				{
-					// Read failures are logged and the rows gathered so far are still returned, so
-					// a short list does not prove fewer rows match.
+					// Read failures are logged and rethrown, so the rows gathered so far are never
+					// returned as a short list.
 					LogHelper.Log.Error(err);
+					throw;
 					
 				}
 				finally

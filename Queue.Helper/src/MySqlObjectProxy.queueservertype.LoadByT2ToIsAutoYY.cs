@@ -11,8 +11,8 @@ namespace Queue.Helper
 	{
 		/// <summary>
 		/// Loads every service type whose T2 column equals input_T2 exactly, time part included.
-		/// Returns an empty list, never null, when no row matches. If reading fails, the rows
-		/// mapped before the failure are still returned and the error is only logged.
+		/// Returns an empty list, never null, when no row matches. If reading fails, the error is
+		/// logged and rethrown, and the rows mapped before the failure are not returned.
 		/// </summary>
 		public override List<queueservertype> LoadqueueservertypesByT2(DateTime input_T2)
 		{
@@ -43,7 +43,7 @@ namespace Queue.Helper
 					queueservertype item = new queueservertype();
 					// Each cast must match the boxed type GetValueByReaderFieldName returns for
 					// the type name passed with it. A mismatch throws InvalidCastException, which
-					// the catch below turns into a logged error and a shorter list.
+					// the catch below logs and rethrows.
 					item.TypeID = (string)GetValueByReaderFieldName(mySqlDataReader, "TypeID", "string");
 					item.GroupID = (string)GetValueByReaderFieldName(mySqlDataReader, "GroupID", "string");
 					item.GroupName = (string)GetValueByReaderFieldName(mySqlDataReader, "GroupName", "string");
@@ -113,9 +113,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// The exception is logged and swallowed. The caller receives the rows read so far
-				// and cannot tell this apart from a smaller result set.
+				// The exception is logged and rethrown. The caller never receives the rows read so
+				// far as if they were a smaller result set.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -129,7 +130,7 @@ namespace Queue.Helper
 
 		/// <summary>
 		/// Same as LoadqueueservertypesByT2, but filters on the T3 column: exact date-and-time
-		/// match, empty list when nothing matches, and a partial list with a logged error on a read
+		/// match, empty list when nothing matches, and a logged and rethrown error on a read
 		/// failure.
 		/// </summary>
 		public override List<queueservertype> LoadqueueservertypesByT3(DateTime input_T3)
@@ -217,8 +218,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Logged and swallowed; the caller sees only the rows mapped before the failure.
+				// Logged and rethrown; the caller never sees only the rows mapped before the failure.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{
@@ -231,7 +233,7 @@ namespace Queue.Helper
 
 		/// <summary>
 		/// Loads the service types whose IsAutoYY flag equals input_IsAutoYY. It behaves like the
-		/// date lookups: empty list when nothing matches, partial list with a logged error when
+		/// date lookups: empty list when nothing matches, a logged and rethrown error when
 		/// reading fails, and query errors thrown to the caller.
 		/// </summary>
 		public override List<queueservertype> LoadqueueservertypesByIsAutoYY(byte input_IsAutoYY)
@@ -321,9 +323,10 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Logged and swallowed; an error here is indistinguishable, to the caller, from a
-				// short result.
+				// Logged and rethrown, so an error here never passes, to the caller, for a short
+				// result.
 				LogHelper.Log.Error<Exception>(ex);
+				throw;
 			}
 			finally
 			{

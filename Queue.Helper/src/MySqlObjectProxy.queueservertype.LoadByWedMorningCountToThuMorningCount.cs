@@ -218,9 +218,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Read errors are logged, and the rows completed so far are returned as if the
-				// read had succeeded.
+				// Read errors are logged and rethrown, as in the Wednesday morning loader.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -318,9 +318,9 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// Read errors are logged, and the rows completed so far are returned as if the
-				// read had succeeded.
+				// Read errors are logged and rethrown, as in the Wednesday morning loader.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{

@@ -100,8 +100,7 @@ namespace Queue.Helper
                     // also be in the SELECT list above, while the column order there does not
                     // matter. The value-type casts unbox, so the returned object must be exactly
                     // Int32, Byte, Decimal or DateTime. Any other boxed type throws
-                    // InvalidCastException, which the catch logs, ending the list at the previous
-                    // row.
+                    // InvalidCastException, which the catch logs and rethrows.
                     obj.TypeID = (System.String)GetValueByReaderFieldName(reader, "TypeID", "string");
                     obj.GroupID = (System.String)GetValueByReaderFieldName(reader, "GroupID", "string");
                     obj.GroupName = (System.String)GetValueByReaderFieldName(reader, "GroupName", "string");
@@ -165,9 +164,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Errors while reading rows are logged and not rethrown. The caller gets the rows
-                // read before the failure and has no way to tell that list from a shorter result.
+                // Errors while reading rows are logged and rethrown. The caller never gets the rows
+                // read before the failure in place of a shorter result.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -324,8 +324,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Logged and swallowed; the rows read before the error are still returned.
+                // Logged and rethrown; the rows read before the error are not returned.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -476,8 +477,9 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Logged and swallowed; the caller receives the rows read so far.
+                // Logged and rethrown; the caller never receives the rows read so far.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {

@@ -163,9 +163,10 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Errors while reading rows are logged and swallowed. The caller gets the rows
-                // mapped so far and cannot tell a failed read from a shorter result.
+                // Errors while reading rows are logged and rethrown. The caller never gets the rows
+                // mapped so far in place of a shorter result.
                 LogHelper.Log.Error<Exception>(e);
+                throw;
             }
             finally
             {
@@ -174,7 +175,7 @@ namespace Queue.Helper
                 reader.Close();
             }
 
-            // Holds every fully mapped row, or the rows read before an error.
+            // Holds every fully mapped row.
             return list;
         }
         /// <summary>
@@ -317,8 +318,9 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Swallowed after logging; the partial list is still returned.
+                // Rethrown after logging; the partial list is not returned.
                 LogHelper.Log.Error<Exception>(e);
+                throw;
             }
             finally
             {
@@ -467,8 +469,9 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Swallowed after logging; the partial list is still returned.
+                // Rethrown after logging; the partial list is not returned.
                 LogHelper.Log.Error<Exception>(e);
+                throw;
             }
             finally
             {

@@ -61,13 +61,36 @@ public class QueueHelperTests
             c.Open();
             // A zero date, which MySQL stores for an invalid date outside strict mode, cannot become a DateTime.
             var cmd = new MySql.Data.MySqlClient.MySqlCommand("INSERT INTO queueyyinfo (YYID, UserId, Name, CreateTime) VALUES (?id, ?id, 'Ann', '0000-00-00 00:00:00');"
-                + "INSERT INTO queue_wx_templatenewssend (id, msgid, create_time) VALUES (?id, 'm1', '0000-00-00 00:00:00')", c);
+                + "INSERT INTO queue_wx_templatenewssend (id, msgid, create_time) VALUES (?id, 'm1', '0000-00-00 00:00:00');"
+                + "INSERT INTO queueservertype (TypeID, GroupID, T1) VALUES (?id, ?id, '0000-00-00 00:00:00');"
+                + "INSERT INTO queueconfig (ID, T1) VALUES (?id, '0000-00-00 00:00:00');"
+                + "INSERT INTO queueattendance (KQID, Remark, InWorkTime) VALUES (?id, ?id, '0000-00-00 00:00:00');"
+                + "INSERT INTO queueevaluation (ID, T1) VALUES (?id, '0000-00-00 00:00:00')", c);
             cmd.Parameters.AddWithValue("id", id);
             cmd.ExecuteNonQuery();
         }
-        Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueueyyinfoByYYID(id));
-        Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueue_wx_templatenewssendByid(id));
-        Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.GetqueueyyinfosByUserId(id));
-        Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.Getqueue_wx_templatenewssendsBymsgid("m1"));
+        try
+        {
+            Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueueyyinfoByYYID(id));
+            Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueue_wx_templatenewssendByid(id));
+            Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.GetqueueyyinfosByUserId(id));
+            Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.Getqueue_wx_templatenewssendsBymsgid("m1"));
+            Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.GetqueueservertypesByGroupID(id));
+            Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueueconfigByID(id));
+            Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.GetqueueattendancesByRemark(id));
+            Assert.ThrowsAny<MySql.Data.Types.MySqlConversionException>(() => AppEngineExec.TryGetqueueevaluationByID(id));
+        }
+        finally
+        {
+            // These tables are loaded whole elsewhere, so the unreadable rows must not stay.
+            using (var c = new MySql.Data.MySqlClient.MySqlConnection(AppEngineExec.DBConnStr))
+            {
+                c.Open();
+                var cmd = new MySql.Data.MySqlClient.MySqlCommand("DELETE FROM queueservertype WHERE TypeID=?id; DELETE FROM queueconfig WHERE ID=?id;"
+                    + "DELETE FROM queueattendance WHERE KQID=?id; DELETE FROM queueevaluation WHERE ID=?id", c);
+                cmd.Parameters.AddWithValue("id", id);
+                cmd.ExecuteNonQuery();
+            }
+        }
     }
 }
