@@ -538,8 +538,7 @@ commmand.Parameters.Add(ID);
 
 		/// <summary>
 		/// Returns null when no row matches. If several rows share the ID, each one overwrites the
-		/// last and the final row wins. A read error is logged and also results in null or a
-		/// half-filled object.
+		/// last and the final row wins. A read error is logged and rethrown.
 		/// </summary>
 		public override queueconfig TryLoadqueueconfigByID(string input_ID)
         {
@@ -596,6 +595,7 @@ commmand.Parameters.Add(ID);
 			catch (Exception ex)
 			{
                 LogHelper.Log.Error(ex);
+                throw;
 			}
 			finally
 			{

@@ -43,7 +43,7 @@ namespace Queue.Helper
             List<queueconfig> outputs=new List<queueconfig>();
 
             // ExecuteReader sits outside the try, so a failing query throws to the caller. From
-            // here on, a failure while reading is logged and swallowed.
+            // here on, a failure while reading is logged and rethrown.
             var reader = cmd.ExecuteReader();
             try
             {
@@ -91,9 +91,10 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Rows read before the failure stay in the list, so the caller can get a partial
-                // result with no error.
+                // The failure is logged and rethrown, so the caller never gets a partial result
+                // with no error.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -173,6 +174,7 @@ namespace Queue.Helper
             catch (Exception e)
             {
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -303,9 +305,10 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // A failure here leaves Total and any rows already added in place, so the result
-                // can hold a count with an incomplete page.
+                // A failure here is logged and rethrown, so the result never holds a count with an
+                // incomplete page.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {

@@ -128,8 +128,8 @@ namespace Queue.Helper
 
         /// <summary>
         /// Loads every row of queueconfig. There is no ORDER BY, so the order of the list is not
-        /// guaranteed. A read failure after the query has started is logged and the rows read so
-        /// far are returned, so a short or empty list does not prove the table is short or empty.
+        /// guaranteed. A read failure after the query has started is logged and rethrown, so the
+        /// rows read before it are never returned as the whole table.
         /// </summary>
         public override List<queueconfig> Loadqueueconfigs()
         {
@@ -163,8 +163,8 @@ namespace Queue.Helper
             MySqlDataReader r = cmd.ExecuteReader();
 			try
 			{
-				// Each Read advances one row. An exception on any row stops the loop, and the rows
-				// already added stay in the list.
+				// Each Read advances one row. An exception on any row stops the loop and is rethrown
+				// below.
 				while (r.Read())
 				{
 					queueconfig queueconfig = new queueconfig();
@@ -198,9 +198,10 @@ namespace Queue.Helper
             }
             catch(Exception ex)
             {
-                // The exception is logged and swallowed. The method then returns normally with
-                // whatever was collected, and the caller is not told about the failure.
+                // The exception is logged and rethrown, so the caller is told about the failure
+                // instead of getting whatever was collected.
                 Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -209,8 +210,7 @@ namespace Queue.Helper
 				// fail.
 				r.Close();
 			}
-			// This is never null: it is empty when no rows match or when reading fails on the
-			// first row.
+			// This is never null: it is empty when no rows match.
 			return queueconfigs;
         }
 		/// <summary>
@@ -275,6 +275,7 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -339,6 +340,7 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -403,6 +405,7 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -470,6 +473,7 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -534,6 +538,7 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -598,6 +603,7 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
 			finally
 			{
@@ -662,6 +668,7 @@ namespace Queue.Helper
             catch(Exception ex)
             {
                 Log.Error(ex);
+                throw;
             }
 			finally
 			{

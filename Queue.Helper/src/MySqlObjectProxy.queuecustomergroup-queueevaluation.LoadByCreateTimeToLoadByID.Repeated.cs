@@ -591,8 +591,8 @@ comm7.Parameters.Add(param40);
 				// is returned. When no row matches, obj stays null.
 				while (dr8.Read())
 				{
-					// obj is created before its fields are read, so a field error is logged and a
-					// partly filled object is still returned.
+					// obj is created before its fields are read, but a field error is logged and
+					// rethrown, so a partly filled object is never returned.
 					obj = new queueevaluation();
 					obj.ID=(string)GetValueByReaderFieldName(dr8,"ID","string");
 					obj.Description=(string)GetValueByReaderFieldName(dr8,"Description","string");
@@ -611,6 +611,7 @@ comm7.Parameters.Add(param40);
 			catch(Exception ex)
 			{
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{

@@ -16,8 +16,8 @@ namespace Queue.Helper
     {
         /// <summary>
         /// Returns service groups whose ModifiedTime exactly equals the input, not a range. No rows
-        /// gives an empty list. Errors while reading are logged and swallowed, so callers may get a
-        /// partial or empty list.
+        /// gives an empty list. Errors while reading are logged and rethrown, so callers never get a
+        /// partial list.
         /// </summary>
         public override List<queueservergroup> LoadqueueservergroupsByModifiedTime(DateTime input_ModifiedTime)
 		{
@@ -58,6 +58,7 @@ namespace Queue.Helper
                 catch (Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
             }
 			return queueservergroups;
@@ -141,6 +142,7 @@ namespace Queue.Helper
                 catch (Exception ex)
                 {
                     LogHelper.Log.Error(ex);
+                    throw;
                 }
             }
 			return result;

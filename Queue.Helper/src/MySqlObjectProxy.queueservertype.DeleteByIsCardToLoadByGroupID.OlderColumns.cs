@@ -389,10 +389,11 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// A read error is logged and not rethrown. The caller then gets the rows read
-				// before the error, with no sign that the list is short; for example, a failure on
-				// the 4th row returns 3 records.
+				// A read error is logged and rethrown. The caller never gets the rows read before
+				// the error as a complete list; for example, a failure on the 4th row does not
+				// return 3 records.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -544,16 +545,17 @@ namespace Queue.Helper
 			}
 			catch (Exception ex)
 			{
-				// The read error is logged and swallowed, so the list holds only the rows
-				// completed before the failure.
+				// The read error is logged and rethrown, so a list of only the rows completed
+				// before the failure is never returned.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
 				// The reader is closed in every case, so the shared connection can be used again.
 				reader.Close();
 			}
-			// Returns an empty list, not null, when no rows match or the first row fails.
+			// Returns an empty list, not null, when no rows match.
 			return queueservertypes;
 		}
 		#endregion

@@ -10,8 +10,7 @@ namespace Queue.Helper
 
 		/// <summary>
 		/// Returns every queueservertype row whose CallNumE equals the argument, or an empty list
-		/// when none match. The result is never null, but it may hold fewer rows than the table
-		/// when a read fails partway.
+		/// when none match. The result is never null, and a read that fails partway is rethrown.
 		/// </summary>
 		public override List<Queue.Helper.queueservertype> LoadqueueservertypesByCallNumE(System.String input_CallNumE)
 		{
@@ -84,7 +83,7 @@ namespace Queue.Helper
 			
 			List<Queue.Helper.queueservertype> searchlist=new List<Queue.Helper.queueservertype>();
 			// ExecuteReader sits outside the try, so errors when the query runs go to the caller
-			// and are not logged here. Only errors while reading rows are logged and dropped
+			// and are not logged here. Only errors while reading rows are logged and rethrown
 			// below.
 			MySqlDataReader dr = cmd.ExecuteReader();
 			try{
@@ -152,9 +151,10 @@ o.T3 = (System.DateTime)this.GetValueByReaderFieldName(dr,"T3","DateTime");
 			}
 			catch(Exception ex)
 			{
-				// The error is logged and dropped. The caller gets only the rows added before the
-				// failure, and cannot tell that list apart from a shorter genuine result.
+				// The error is logged and rethrown. The caller never gets only the rows added
+				// before the failure as if they were a shorter genuine result.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -297,9 +297,10 @@ o.T3 = (System.DateTime)this.GetValueByReaderFieldName(dr,"T3","DateTime");
 			}
 			catch(Exception ex)
 			{
-				// The error is logged and dropped, so a partial list is returned as if it were
-				// complete.
+				// The error is logged and rethrown, so a partial list is never returned as if it
+				// were complete.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{
@@ -442,8 +443,9 @@ o.T3 = (System.DateTime)this.GetValueByReaderFieldName(dr,"T3","DateTime");
 			}
 			catch(Exception ex)
 			{
-				// The error is only logged, and the rows gathered so far are still returned.
+				// The error is logged and rethrown, so the rows gathered so far are not returned.
 				LogHelper.Log.Error(ex);
+				throw;
 			}
 			finally
 			{

@@ -78,8 +78,8 @@ namespace Queue.Helper
             paramFriMorningCount.MySqlDbType = MySql.Data.MySqlClient.MySqlDbType.Int32;
             sqlCommand.Parameters.Add(paramFriMorningCount);
 
-            // The list is created before the query runs so that a failure part-way through still
-            // returns what was collected.
+            // The list is created before the query runs. A failure part-way through is rethrown,
+            // so what was collected is not returned.
             List<queueservertype> objItemList = new List<queueservertype>();
             // ExecuteReader sits outside the try, so bad SQL or a lost connection throws to the
             // caller instead of producing an empty list.
@@ -104,7 +104,7 @@ namespace Queue.Helper
                     objItem.PlayerID = (string)GetValueByReaderFieldName(reader, "PlayerID", "string");
                     // Each cast is an unboxing cast and must match the boxed type from
                     // GetValueByReaderFieldName exactly. A mismatch throws InvalidCastException,
-                    // which the catch logs, and the list ends early. The type name passed as the
+                    // which the catch logs and rethrows. The type name passed as the
                     // last argument must stay in step with the cast.
                     objItem.ProcessTimeout = (int)GetValueByReaderFieldName(reader, "ProcessTimeout", "int");
                     objItem.NextTypeID = (string)GetValueByReaderFieldName(reader, "NextTypeID", "string");
@@ -152,11 +152,12 @@ namespace Queue.Helper
             catch (Exception ex)
             {
                 // Only failures inside the read loop reach this catch, and the error is logged
-                // rather than rethrown. The caller then gets the rows read before the failure. The
-                // row being mapped is lost because it is added to the list only after every field
-                // is set. A failure in ExecuteReader happens before the try and goes to the
-                // caller.
+                // and rethrown. The caller never gets the rows read before the failure as a
+                // complete list. The row being mapped is lost because it is added to the list only
+                // after every field is set. A failure in ExecuteReader happens before the try and
+                // goes to the caller.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -169,7 +170,7 @@ namespace Queue.Helper
 
         /// <summary>
         /// Same as the Friday-morning loader, but the filter is FriAfternoonCount. An empty list
-        /// means no match, or a read error on the first row.
+        /// means no match; a read error is rethrown.
         /// </summary>
         public override List<queueservertype> LoadqueueservertypesByFriAfternoonCount(int input_FriAfternoonCount)
         {
@@ -300,9 +301,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // The error is logged and swallowed. The caller cannot tell a truncated list from
-                // a complete one.
+                // The error is logged and rethrown, so a truncated list never passes for a complete
+                // one.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {
@@ -444,9 +446,10 @@ namespace Queue.Helper
             }
             catch (Exception ex)
             {
-                // Any mapping or read error ends the loop here. The caller receives only the rows
-                // that were fully mapped before it.
+                // Any mapping or read error ends the loop here and is rethrown. The caller never
+                // receives only the rows that were fully mapped before it.
                 LogHelper.Log.Error(ex);
+                throw;
             }
             finally
             {

@@ -155,10 +155,11 @@ namespace Queue.Helper
         }
 				catch (Exception ex)
 				{
-					// Any failure while mapping a row ends the loop. The rows already added are
-					// still returned, so callers get a partial list with no error flag. The row
+					// Any failure while mapping a row ends the loop and is rethrown, so callers never
+					// get the rows already added as a partial list with no error flag. The row
 					// that failed is never added because the Add call comes last.
 					LogHelper.Log.Error(ex);
+					throw;
 				} 
       finally
       {
@@ -171,7 +172,7 @@ namespace Queue.Helper
 
 		/// <summary>
 		/// Returns every service type whose CallPrev equals the argument. It uses the same
-		/// connection, transaction, error handling and partial-result behaviour as the lookup by
+		/// connection, transaction and error handling as the lookup by
 		/// group name. Nothing in the query makes the prefix unique, so more than one row may come
 		/// back.
 		/// </summary>
@@ -302,9 +303,10 @@ namespace Queue.Helper
         }
 				catch (Exception ex)
 				{
-					// Errors during reading are logged and swallowed, and the rows mapped so far
-					// are returned.
+					// Errors during reading are logged and rethrown, and the rows mapped so far
+					// are not returned.
 					LogHelper.Log.Error(ex);
+					throw;
 				} 
       finally
       {
@@ -317,8 +319,8 @@ namespace Queue.Helper
 		/// <summary>
 		/// Returns every service type whose CallNumS equals the argument. The start number is bound
 		/// as a string, so the comparison follows MySQL's rules for the column's type. For example,
-		/// "001" and "1" are different values when the column is text. The same partial-result
-		/// behaviour on error applies.
+		/// "001" and "1" are different values when the column is text. The same rethrow on error
+		/// applies.
 		/// </summary>
 		public override List<queueservertype> LoadqueueservertypesByCallNumS(string input_CallNumS)
 		{
@@ -448,9 +450,10 @@ namespace Queue.Helper
         }
 				catch (Exception ex)
 				{
-					// Mapping errors are logged and swallowed. The caller cannot tell a partial
-					// list from a complete one.
+					// Mapping errors are logged and rethrown, so a partial list never passes for a
+					// complete one.
 					LogHelper.Log.Error(ex);
+					throw;
 				} 
       finally
       {

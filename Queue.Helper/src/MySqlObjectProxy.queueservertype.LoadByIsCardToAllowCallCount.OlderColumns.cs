@@ -106,10 +106,11 @@ namespace Queue.Helper
     	    }
     	    catch (Exception ex)
     	    {
-    		    // The error is logged and swallowed. The method then returns whatever rows were
-    		    // read before the failure, so a caller cannot tell a short list from a complete
+    		    // The error is logged and rethrown. The method never returns whatever rows were
+    		    // read before the failure, so a caller cannot take a short list for a complete
     		    // one.
     		    Queue.Helper.LogHelper.Log.Error(ex);
+    		    throw;
     	    }
     	    finally
     	    {
@@ -199,8 +200,9 @@ namespace Queue.Helper
     	    }
     	    catch (Exception ex)
     	    {
-    		    // The error is logged and the rows read so far are still returned.
+    		    // The error is logged and rethrown; the rows read so far are not returned.
     		    Queue.Helper.LogHelper.Log.Error(ex);
+    		    throw;
     	    }
     	    finally
     	    {
@@ -288,8 +290,9 @@ namespace Queue.Helper
     	    }
     	    catch (Exception ex)
     	    {
-    		    // The error is logged and the rows read so far are still returned.
+    		    // The error is logged and rethrown; the rows read so far are not returned.
     		    Queue.Helper.LogHelper.Log.Error(ex);
+    		    throw;
     	    }
     	    finally
     	    {

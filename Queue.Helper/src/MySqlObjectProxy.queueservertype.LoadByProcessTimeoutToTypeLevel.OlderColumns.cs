@@ -86,7 +86,7 @@ namespace Queue.Helper
 			List<queueservertype> objList = new List<queueservertype>();
 			// ExecuteReader sits outside the try, so a failure to execute the query (bad SQL,
 			// closed connection, transaction problem) propagates to the caller instead of being
-			// logged; only errors raised while reading rows are swallowed below.
+			// logged; only errors raised while reading rows are logged and rethrown below.
 			MySqlDataReader dr = cmd.ExecuteReader();
 			try
 			{
@@ -160,11 +160,11 @@ namespace Queue.Helper
 			}
 			catch (Exception error)
 			{
-				// Errors during row mapping are logged and not rethrown: the caller receives every
-				// row completed before the failure, and cannot tell a partial list from a full
-				// one. A row that fails midway is never added, because Add runs only after all
-				// fields are set.
+				// Errors during row mapping are logged and rethrown: the caller never receives the
+				// rows completed before the failure as if they were a full list. A row that fails
+				// midway is never added, because Add runs only after all fields are set.
 				LogHelper.Log.Error(error);
+				throw;
 			}
 			finally { dr.Close(); } 
 
@@ -307,9 +307,10 @@ namespace Queue.Helper
 			}
 			catch (Exception error)
 			{
-				// Failures are logged and the rows read so far are returned, so a short list may
-				// mean a read error as well as fewer matches.
+				// Failures are logged and rethrown, so a short list means fewer matches, not a read
+				// error.
 				LogHelper.Log.Error(error);
+				throw;
 			}
 			finally { dr.Close(); } 
 
@@ -318,8 +319,8 @@ namespace Queue.Helper
 
 		/// <summary>
 		/// Returns every service type whose TypeLevel equals the argument, using the shared
-		/// connection and transaction, with the same mapping and partial-result behaviour as the
-		/// other two loaders.
+		/// connection and transaction, with the same mapping and error handling as the other two
+		/// loaders.
 		/// </summary>
 		public override List<queueservertype> LoadqueueservertypesByTypeLevel(int input_TypeLevel)
 		{
@@ -382,8 +383,7 @@ namespace Queue.Helper
 			parameterTypeLevel.MySqlDbType = MySqlDbType.Int32; cmd.Parameters.Add(parameterTypeLevel);
 
 		
-			// Never null; empty when no row has the given TypeLevel or when the first row fails to
-			// map.
+			// Never null; empty when no row has the given TypeLevel.
 			List<queueservertype> objList = new List<queueservertype>();
 			// ExecuteReader is outside the try, so query execution errors propagate to the caller
 			// unlogged.
@@ -449,9 +449,10 @@ namespace Queue.Helper
 			}
 			catch (Exception error)
 			{
-				// Only reading and mapping errors reach this catch; they are logged and the rows
-				// collected so far are still returned.
+				// Only reading and mapping errors reach this catch; they are logged and rethrown, so
+				// the rows collected so far are not returned.
 				LogHelper.Log.Error(error);
+				throw;
 			}
 			finally { dr.Close(); } 
 

@@ -164,6 +164,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -171,8 +172,7 @@ namespace Queue.Helper
                 // since it is shared through this.conn and not owned by this method.
                 reader.Close();
             }
-            // Never null: an empty table match, or a failure on the first row, both give an empty
-            // list.
+            // Never null: an empty table match gives an empty list.
             return Result;
         }
         /// <summary>
@@ -301,6 +301,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {
@@ -434,6 +435,7 @@ namespace Queue.Helper
             catch (Exception err)
             {
                 LogHelper.Log.Error(err);
+                throw;
             }
             finally
             {

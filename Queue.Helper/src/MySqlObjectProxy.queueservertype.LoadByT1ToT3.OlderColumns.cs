@@ -147,11 +147,10 @@ namespace Queue.Helper
 		ret.Add(model);
 		}
 		}
-		catch (Exception ex) { LogHelper.Log.Error(ex); }
+		catch (Exception ex) { LogHelper.Log.Error(ex); throw; }
 		finally{reader.Close();}
 		}
-		// ret holds whatever was added before the loop ended, whether it ended normally or through
-		// the catch.
+		// ret is returned only when the loop ended normally; an error from the catch is rethrown.
 		return ret;
 	}
 
@@ -278,7 +277,7 @@ namespace Queue.Helper
 		ret.Add(model);
 		}
 		}
-		catch (Exception ex) { LogHelper.Log.Error(ex); }
+		catch (Exception ex) { LogHelper.Log.Error(ex); throw; }
 		finally{reader.Close();}
 		}
 		return ret;
@@ -407,10 +406,10 @@ namespace Queue.Helper
 		ret.Add(model);
 		}
 		}
-		catch (Exception ex) { LogHelper.Log.Error(ex); }
+		catch (Exception ex) { LogHelper.Log.Error(ex); throw; }
 		finally{reader.Close();}
 		}
-		// Never null. The list is empty when nothing matched or when the first row failed to map.
+		// Never null. The list is empty when nothing matched.
 		return ret;
 	}
 

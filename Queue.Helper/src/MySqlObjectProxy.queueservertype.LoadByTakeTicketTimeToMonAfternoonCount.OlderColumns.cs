@@ -152,10 +152,11 @@ namespace Queue.Helper
                     list.Add(_queueservertype);
                 }
             } catch (Exception e) {
-                // Any exception while reading is logged and swallowed. The caller then gets the
-                // rows added before the failing row, possibly none, and cannot tell this from a
-                // shorter result.
+                // Any exception while reading is logged and rethrown. The caller never gets the
+                // rows added before the failing row, possibly none, in place of a shorter
+                // result.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -163,8 +164,7 @@ namespace Queue.Helper
                 // reader and the next command on conn would fail while this one stays open.
                 readerTake.Close();
             }
-            // An empty list, never null, is returned when no row matches or when the first row
-            // fails to read.
+            // An empty list, never null, is returned when no row matches.
             return list;
         }
 
@@ -300,9 +300,10 @@ namespace Queue.Helper
                     list.Add(_queueservertype);
                 }
             } catch (Exception e) {
-                // The exception is logged and swallowed, so the returned list holds only the rows
-                // read before the failure.
+                // The exception is logged and rethrown, so no list holding only the rows read
+                // before the failure is returned.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -444,9 +445,10 @@ namespace Queue.Helper
                     list.Add(_queueservertype);
                 }
             } catch (Exception e) {
-                // Read failures are logged and swallowed, so the caller gets the rows read before
-                // the failure.
+                // Read failures are logged and rethrown, so the caller never gets the rows read
+                // before the failure.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {

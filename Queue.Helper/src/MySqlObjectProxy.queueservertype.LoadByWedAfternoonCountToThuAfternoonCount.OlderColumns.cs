@@ -79,8 +79,8 @@ namespace Queue.Helper
 			parameter.MySqlDbType = MySqlDbType.Int32;
 			cmd.Parameters.Add(parameter);
 			List<Model.queueservertype> items = new List<Model.queueservertype>();
-			// ExecuteReader sits outside the try, so a failure to run the query is not logged here
-			// and propagates to the caller, unlike a failure while reading rows.
+			// ExecuteReader sits outside the try, so a failure to run the query is not logged here,
+			// unlike a failure while reading rows, and propagates to the caller.
 			using (MySqlDataReader reader = cmd.ExecuteReader())
 			{
 				try
@@ -150,10 +150,10 @@ namespace Queue.Helper
 				}
 				catch (Exception e)
 				{
-					// A failure on any row is logged and swallowed; the caller receives the rows
-					// mapped before it, so a short list can mean either fewer matches or a read
-					// error.
+					// A failure on any row is logged and rethrown; the caller never receives the
+					// rows mapped before it, so a short list means fewer matches, not a read error.
 					LogHelper.Log.Error(e);
+					throw;
 				}
 				finally
 				{
@@ -301,10 +301,10 @@ namespace Queue.Helper
 				}
 				catch (Exception e)
 				{
-					// A failure on any row is logged and swallowed; the caller receives the rows
-					// mapped before it, so a short list can mean either fewer matches or a read
-					// error.
+					// A failure on any row is logged and rethrown; the caller never receives the
+					// rows mapped before it, so a short list means fewer matches, not a read error.
 					LogHelper.Log.Error(e);
+					throw;
 				}
 				finally
 				{
@@ -450,10 +450,10 @@ namespace Queue.Helper
 				}
 				catch (Exception e)
 				{
-					// A failure on any row is logged and swallowed; the caller receives the rows
-					// mapped before it, so a short list can mean either fewer matches or a read
-					// error.
+					// A failure on any row is logged and rethrown; the caller never receives the
+					// rows mapped before it, so a short list means fewer matches, not a read error.
 					LogHelper.Log.Error(e);
+					throw;
 				}
 				finally
 				{

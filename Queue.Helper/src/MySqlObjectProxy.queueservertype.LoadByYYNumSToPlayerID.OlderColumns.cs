@@ -157,10 +157,11 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Any exception while reading is logged and swallowed, and the rows read before it
-                // are still returned, so a caller gets a shorter list with no sign that the read
-                // stopped early.
+                // Any exception while reading is logged and rethrown, and the rows read before it
+                // are not returned, so a caller never gets a shorter list with no sign that the
+                // read stopped early.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -305,9 +306,10 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Errors are logged and swallowed; the caller receives whatever rows were read
+                // Errors are logged and rethrown; the caller never receives whatever rows were read
                 // before the error.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
@@ -449,8 +451,9 @@ namespace Queue.Helper
             }
             catch (Exception e)
             {
-                // Logged and swallowed; a partial list is returned with no error signal.
+                // Logged and rethrown; no partial list is returned with no error signal.
                 LogHelper.Log.Error(e);
+                throw;
             }
             finally
             {
